@@ -1,0 +1,8 @@
+using System.Linq.Expressions;
+
+namespace GardeVo.Databases
+{
+    public partial class dhla_ShipmentSpecialService
+    {
+    }
+}
