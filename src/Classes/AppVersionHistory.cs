@@ -19,8 +19,8 @@ namespace GardeVo.Classes
         {
             get
             {
-                if (Versions.ContainsKey(Settings.Default.AppVersion))
-                    return Versions[Settings.Default.AppVersion];
+                if (Versions.ContainsKey(Properties.Settings.Default.AppVersion))
+                    return Versions[Properties.Settings.Default.AppVersion];
                 throw new Exception("Nie zdefiniowano wersji aplikacji!");
             }
         }

@@ -91,7 +91,7 @@ namespace GardeVo.Classes
         {
             // The user list is picked by the web API that serves this service type, not by the
             // country; the country name is used only in the messages.
-            var CompatibleDhlsList = (DRAVARIO_Enums.GetWebApiForServiceType(ServiceType) == DRAVARIO_Enums.WebApi.DRAVARIO24) ? DravarioUserManager.GetListForDravario24() : DravarioUserManager.GetListForDravarioPs();
+            var CompatibleDhlsList = (DRAVARIO_Enums.GetWebApiForServiceType(ServiceType) == DRAVARIO_Enums.DravarioWebApi.DRAVARIO24) ? DravarioUserManager.GetListForDravario24() : DravarioUserManager.GetListForDravarioPs();
             
             if (CompatibleDhlsList.Count == 0)
                 throw new Exception(String.Format("Niestety żaden ze zdefiniowanych użytkowników DRAVARIO nie obsługuje wysyłki typu {0} do kraju {1}.", ServiceType.GetDescription(), CountryName));

@@ -81,7 +81,7 @@ namespace GardeVo.Classes
         public bool ImportCategoryNameAsMpk = false;
         public bool AddDocumentSymbolToComment = false;
         public bool SynchronizeSendedDocuments = false;
-        public bool SynchronizeFormatAcana = false;
+        public bool SynchronizeFormatTallador = false;
 
         public bool KredytKupiecki = false;
         public bool DebugLog = false;
@@ -180,7 +180,7 @@ namespace GardeVo.Classes
             ImportCategoryNameAsMpk = SettingsManager.GetRegistryValue("import_category_name_as_mpk") == "1";
             AddDocumentSymbolToComment = SettingsManager.GetRegistryValue("add_document_symbol_to_comment") == "1";
             SynchronizeSendedDocuments = SettingsManager.GetRegistryValue("synchronize_sended_documents") == "1";
-            SynchronizeFormatAcana = SettingsManager.GetRegistryValue("synchronize_format_acana") == "1";
+            SynchronizeFormatTallador = SettingsManager.GetRegistryValue("synchronize_format_acana") == "1";
 
             KredytKupiecki = SettingsManager.GetRegistryValue("kredyt_kupiecki") == "1";
             DebugLog = SettingsManager.GetRegistryValue("debuglog") == "1";
@@ -204,7 +204,7 @@ namespace GardeVo.Classes
             SettingsManager.SetRegistryValue("import_category_name_as_mpk", ImportCategoryNameAsMpk == true ? "1" : "0");
             SettingsManager.SetRegistryValue("add_document_symbol_to_comment", AddDocumentSymbolToComment == true ? "1" : "0");
             SettingsManager.SetRegistryValue("synchronize_sended_documents", SynchronizeSendedDocuments == true ? "1" : "0");
-            SettingsManager.SetRegistryValue("synchronize_format_acana", SynchronizeFormatAcana == true ? "1" : "0");
+            SettingsManager.SetRegistryValue("synchronize_format_acana", SynchronizeFormatTallador == true ? "1" : "0");
 
             SettingsManager.SetRegistryValue("kredyt_kupiecki", KredytKupiecki == true ? "1" : "0");
             SettingsManager.SetRegistryValue("debuglog", DebugLog == true ? "1" : "0");

@@ -704,10 +704,10 @@ namespace GardeVo.Classes
             }
             else
             {
-                // Domestic shipments, and those whose country could not be parsed, use PR when the
-                // user has DRAVARIO24 credentials and DE otherwise. This has to run after IdDravarioUser is
+                // Domestic shipments, and those whose country could not be parsed, use AH when the
+                // user has DRAVARIO24 credentials and LM otherwise. This has to run after IdDravarioUser is
                 // set, because DravarioUser resolves from it, and a null user throws here.
-                ServiceType = (DravarioUser.HasDravario24AuthData ? DRAVARIO_Enums.ServiceType.PR : DRAVARIO_Enums.ServiceType.DE); // paczka krajowa
+                ServiceType = (DravarioUser.HasDravario24AuthData ? DRAVARIO_Enums.ServiceType.AH : DRAVARIO_Enums.ServiceType.LM); // paczka krajowa
             }
 
             // Jeżeli dany typ usługi nie jest dostępny dla tego klienta - szukamy odpowiedniego klienta do wysyłania
@@ -887,7 +887,7 @@ namespace GardeVo.Classes
         {
             if (!IsSendedToDravario) return null;
 
-            return string.Format(Settings.Default.DravarioTrackLinkTemplate, this.DravarioShipmentId);
+            return string.Format(Properties.Settings.Default.DravarioTrackLinkTemplate, this.DravarioShipmentId);
         }
 
         /// <summary>

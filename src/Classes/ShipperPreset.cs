@@ -3,7 +3,6 @@ using System.Linq;
 using GardeVo.Classes.Extensions;
 using GardeVo.Databases;
 using GardeVo.Enums;
-using Subiekt_GT_DllHelper;
 
 namespace GardeVo.Classes
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using GardeVo.Classes.Extensions;
 using GardeVo.Databases;
-using Subiekt_GT_DllHelper;
 
 namespace GardeVo.Classes
 {

@@ -86,11 +86,11 @@ namespace GardeVo.Classes
             return result;
         }
 
-        public static Shipment GetShipmentForDocumentId(int DocumentId, bool? ShipmentCenter = null)
+        public static Shipment GetShipmentForDocumentId(int DocumentId, bool? markAsNotNew = null)
         {
             var doc = GetDocumentById(DocumentId);
             if (doc == null) throw new Exception(String.Format("Błąd pobierania dokumentu o id {0}!", DocumentId));
-            return new Shipment(doc, ShipmentCenter);
+            return new Shipment(doc, markAsNotNew);
         }
 
         public static void UpdateSubiektDocumentAfterSend(Shipment shipment, bool NotifyDbContentChange = true)

@@ -223,7 +223,8 @@ namespace GardeVo.Enums
             [Description("Polska")]
             PL,
             [Description("Niemcy")]
-            DE
+            DE,
+            UNDEFINED
         }
 
         public enum DravarioWebApi
@@ -251,7 +252,11 @@ namespace GardeVo.Enums
             [Description("Etykieta BLP (Zebra)")]
             ZBLP,
             [Description("Etykieta LBLP (PDF)")]
-            LBLP
+            LBLP,
+            [Description("Zwrot dokumentów (ROD)")]
+            ROD,
+            [Description("Brak")]
+            None
         }
 
         public enum PackageType

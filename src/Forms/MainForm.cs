@@ -188,7 +188,7 @@ namespace GardeVo.Forms
             // A null key with the text "<dowolne>" stands for "any user". GetShipmentsFilters
             // skips the filter when SelectedValue is null.
             System.Collections.ArrayList filterDravarioUsers = new System.Collections.ArrayList { new KeyValuePair<Classes.DravarioUser, string>(null, "<dowolne>") };
-            filterDravarioUsers.AddRange(Classes.DravarioUserManager.GetList(noEmptyItems: false));
+            filterDravarioUsers.AddRange(Classes.DravarioUserManager.GetList(FirstEmpty: true));
 
             this.ShipmentDgvFilterDravarioUserComboBox.ValueMember = "Key";
             this.ShipmentDgvFilterDravarioUserComboBox.DisplayMember = "Value";
@@ -286,7 +286,7 @@ namespace GardeVo.Forms
 
             this.ShipmentCenterDravarioUserSetComboBox.ValueMember = "Key";
             this.ShipmentCenterDravarioUserSetComboBox.DisplayMember = "Value";
-            this.ShipmentCenterDravarioUserSetComboBox.DataSource = Classes.DravarioUserManager.GetList(noEmptyItems: false);
+            this.ShipmentCenterDravarioUserSetComboBox.DataSource = Classes.DravarioUserManager.GetList(FirstEmpty: true);
 
             if (DravarioUserValue != null) { this.ShipmentCenterDravarioUserSetComboBox.SelectedItem = DravarioUserValue; }
 
@@ -299,7 +299,7 @@ namespace GardeVo.Forms
 
             this.ShipmentCenterShipperPresetSetComboBox.ValueMember = "Key";
             this.ShipmentCenterShipperPresetSetComboBox.DisplayMember = "Value";
-            this.ShipmentCenterShipperPresetSetComboBox.DataSource = Classes.ShipperPresetManager.GetList(noEmptyItems: false);
+            this.ShipmentCenterShipperPresetSetComboBox.DataSource = Classes.ShipperPresetManager.GetList(FirstEmpty: true);
 
             if (DravarioUserValue != null) { this.ShipmentCenterShipperPresetSetComboBox.SelectedItem = DravarioUserValue; }
 
@@ -916,7 +916,7 @@ namespace GardeVo.Forms
             this.ShipmentCenterShipmentPresetSetComboBox.ValueMember = "Key";
             this.ShipmentCenterShipmentPresetSetComboBox.DisplayMember = "Value";
             // The list depends on the selected user. A null user is passed on as is.
-            this.ShipmentCenterShipmentPresetSetComboBox.DataSource = ShipmentPresetManager.GetList((DravarioUser)this.ShipmentCenterDravarioUserSetComboBox.SelectedValue, noEmptyItems: false);
+            this.ShipmentCenterShipmentPresetSetComboBox.DataSource = ShipmentPresetManager.GetList((DravarioUser)this.ShipmentCenterDravarioUserSetComboBox.SelectedValue, FirstEmpty: true);
             if (presetValue != null) { this.ShipmentCenterShipmentPresetSetComboBox.SelectedItem = presetValue; }
         }
         

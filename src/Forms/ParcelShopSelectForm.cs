@@ -128,7 +128,7 @@ namespace GardeVo.Forms
             if (SelectedPoint.latitude != null && SelectedPoint.longitude != null)
             {
                 this._MapUrl = String.Format(
-                    Settings.Default.ParcelShopGoogleMapsLink,
+                    Properties.Settings.Default.ParcelShopGoogleMapsLink,
                     SelectedPoint.latitude,
                     SelectedPoint.longitude);
 

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using GardeVo.Classes;
 using GardeVo.Enums;
-using GardeVo.CDNHlmn;
 using GardeVo.Classes.Extensions;
-using GardeVo.Resources;
 
 namespace GardeVo.Forms
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using GardeVo.Classes;
 using GardeVo.Classes.Extensions;
 using GardeVo.Enums;
-using GardeVo.Exceptions;
 
 #endregion
 

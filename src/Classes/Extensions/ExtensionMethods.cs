@@ -31,6 +31,21 @@ namespace GardeVo.Classes.Extensions
             return ExtendedClass.GetDescription<Enum>(e);
         }
 
+        public static string GetValue<T>(this T value)
+        {
+            return ExtendedClass.GetValue<T>(value);
+        }
+
+        public static string GetDescription<T>(this T value)
+        {
+            return ExtendedClass.GetDescription<T>(value);
+        }
+
+        public static T GetByValue<T>(this string value)
+        {
+            return ExtendedClass.GetByValue<T>(value);
+        }
+
         /// <summary>
         /// Last millisecond of the day; ticks below a millisecond are not included.
         /// </summary>
