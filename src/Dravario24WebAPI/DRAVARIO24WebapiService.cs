@@ -51,7 +51,7 @@ namespace GardeVo.Dravario24WebAPI {
         }
         
         public DRAVARIO24WebapiService() {
-            this.Url = "https://dravario24.com.pl/webapi2/provider/service.html?ws=1";
+            this.Url = global::GardeVo.Properties.Settings.Default.GardeVo_Dravario24WebAPI_DRAVARIO24WebapiService;
         }
 
         /// <remarks/>

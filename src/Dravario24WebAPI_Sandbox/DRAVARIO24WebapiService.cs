@@ -1,6 +1,7 @@
 namespace GardeVo.Dravario24WebAPI_Sandbox {
     using System.Xml.Serialization;
     using System.Diagnostics;
+    using GardeVo.Dravario24WebAPI;
     
     
     /// <remarks/>
@@ -52,7 +53,7 @@ namespace GardeVo.Dravario24WebAPI_Sandbox {
 
         /// <remarks/>
         public DRAVARIO24WebapiService() {
-            this.Url = "https://sandbox.dravario24.com.pl/webapi2/provider/service.html?ws=1";
+            this.Url = global::GardeVo.Properties.Settings.Default.GardeVo_Dravario24WebAPI_Sandbox_DRAVARIO24WebapiService;
         }
         
         /// <remarks/>

@@ -2,6 +2,7 @@ namespace GardeVo.Dravario24WebAPI_Sandbox {
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
     using System.Xml.Schema;
+    using GardeVo.Dravario24WebAPI;
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
