@@ -78,6 +78,15 @@ namespace GardeVo.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8088/parcelshopmap")]
+        public string ParcelShopMapLink {
+            get {
+                return ((string)(this["ParcelShopMapLink"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("HKEY_CURRENT_USER\\Software\\GardeVo\\AsystentDravario")]
         public string RegistryKeyName {
             get {
