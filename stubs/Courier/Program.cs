@@ -58,6 +58,11 @@ static class Program
             await Send(ctx, 200, "text/xml; charset=utf-8", await File.ReadAllBytesAsync(Path.Combine(AppContext.BaseDirectory, "notices.xml")));
             return;
         }
+        if (HttpMethods.IsGet(ctx.Request.Method) && path == "/parcelshopmap")
+        {
+            await Send(ctx, 200, "text/html; charset=utf-8", Encoding.UTF8.GetBytes(MapPage()));
+            return;
+        }
         Func<string, XElement, XElement> service = path switch
         {
             "/dravario24" => Dravario24.Call,
@@ -72,6 +77,13 @@ static class Program
         string body = await new StreamReader(ctx.Request.Body, Encoding.UTF8).ReadToEndAsync();
         var (status, xml) = Soap(body, service);
         await Send(ctx, status, "text/xml; charset=utf-8", Encoding.UTF8.GetBytes(xml));
+    }
+
+    /// <summary>The ParcelShop map page of MapSelectForm: every service point, each handing its SAP back to the program.</summary>
+    static string MapPage()
+    {
+        var rows = Store.Catalog.points.Select(p => $"<li><button onclick=\"window.external.SelectPoint('{System.Net.WebUtility.HtmlEncode(p.sap)}')\">{System.Net.WebUtility.HtmlEncode(p.sap)}</button> {System.Net.WebUtility.HtmlEncode(p.name)}, {System.Net.WebUtility.HtmlEncode(p.city)}</li>");
+        return "<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title>Punkty ParcelShop</title></head><body><ul>" + string.Concat(rows) + "</ul></body></html>";
     }
 
     static async Task Send(HttpContext ctx, int status, string type, byte[] bytes)
