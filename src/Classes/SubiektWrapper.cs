@@ -373,6 +373,64 @@ namespace GardeVo.Classes
             return GetShipmentSide(GetSubiektHAddress(HAddressId));
         }
 
+        /// <summary>
+        /// Main address of the contractor who owns the given main, correspondence or delivery
+        /// address; null for any other address or when the contractor has no main address.
+        /// </summary>
+        private static adr__Ewid _GetContractorMainAddress(SubiektDbDataContext Db, adr_Historia HAddress)
+        {
+            return (from ae in Db.adr__Ewids join main in Db.adr__Ewids on
+                        ae.adr_IdObiektu equals main.adr_IdObiektu
+                    where ae.adr_Id == HAddress.adrh_IdAdresu &&
+                    EwidAddressTypes.Keys.Contains(ae.adr_TypAdresu) &&
+                    main.adr_TypAdresu == 1
+                    select main).ToList().FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The phone kept with this address; without one, the phone of the current version of the
+        /// contractor's main address. Null when neither has a phone.
+        /// </summary>
+        public static string GetDefaultContractorPhoneByHAddress(adr_Historia HAddress)
+        {
+            if (HAddress == null) return null;
+            if (HAddress.adrh_Telefon.Trim().Length > 0) return HAddress.adrh_Telefon.Trim();
+            using (var db = GetDb())
+            {
+                var main = _GetContractorMainAddress(db, HAddress);
+                if (main == null || main.adr_Id == HAddress.adrh_IdAdresu || main.adr_IdWersja == null)
+                    return null;
+                var phones = (from ah in db.adr_Historias
+                              where ah.adrh_IdAdresu == main.adr_Id && ah.adrh_IdWersja == main.adr_IdWersja
+                              select ah.adrh_Telefon).ToList();
+                return phones.Select(p => p.Trim()).FirstOrDefault(p => p.Length > 0);
+            }
+        }
+
+        /// <summary>
+        /// The e-mail of this address, else of the contractor's main address; within one address
+        /// the primary one (am_Podstawowy) comes first. Null when there is none.
+        /// </summary>
+        public static string GetDefaultContractorEmailByHAddress(adr_Historia HAddress)
+        {
+            if (HAddress == null) return null;
+            using (var db = GetDb())
+            {
+                var addressIds = new List<int>() { HAddress.adrh_IdAdresu };
+                var main = _GetContractorMainAddress(db, HAddress);
+                if (main != null && main.adr_Id != HAddress.adrh_IdAdresu) addressIds.Add(main.adr_Id);
+                foreach (int addressId in addressIds)
+                {
+                    var emails = (from am in db.adr_Emails where am.am_IdAdres == addressId
+                                  orderby am.am_Podstawowy descending, am.am_Id
+                                  select am.am_Email).ToList();
+                    var email = emails.Select(e => e.Trim()).FirstOrDefault(e => e.Length > 0);
+                    if (email != null) return email;
+                }
+            }
+            return null;
+        }
+
         public static kh__Kontrahent GetContractor(int ContractorId, bool RaiseException = false)
         {
             var db = SubiektWrapper.GetDb();

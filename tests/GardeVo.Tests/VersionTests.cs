@@ -1,4 +1,5 @@
 using GardeVo.Classes;
+using System.Collections.Generic;
 using Xunit;
 
 namespace GardeVo.Tests
@@ -30,6 +31,19 @@ namespace GardeVo.Tests
             Assert.False(v.Parse("1.x", false));
             Assert.False(v.Parse("1.2-a-b", false));
             Assert.Throws<System.Exception>(() => v.Parse("1"));
+        }
+    
+        [Fact]
+        public void CurrentReleaseWalksItsUpdatePaths()
+        {
+            Assert.Equal("1.0.21.0-seldavex", AppVersionHistory.Current.Version);
+            Assert.Equal(new List<string> { "1.0.12.0-standard" }, AppVersionHistory.GetDbUpdatePath("1.0.0"));
+            Assert.Equal(new List<string> { "1.0.13.0-standard", "1.0.14.0-standard", "1.0.19.0-seldavex", "1.0.20.0-seldavex", "1.0.21.0-seldavex" }, AppVersionHistory.GetRegUpdatePath("1.0"));
+            Assert.Equal(new List<string> { "1.0.21.0-seldavex" }, AppVersionHistory.GetRegUpdatePath("1.3"));
+            // Already current, or a version the chain never reaches: no path.
+            Assert.Null(AppVersionHistory.GetDbUpdatePath("1.1.0"));
+            Assert.Null(AppVersionHistory.GetRegUpdatePath("1.4"));
+            Assert.Null(AppVersionHistory.GetRegUpdatePath("0.9"));
         }
     }
 }
