@@ -39,6 +39,11 @@ namespace GardeVo.Tests
             return new StandIn(Name);
         }
 
+        public string Url(string Path)
+        {
+            return string.Format("http://127.0.0.1:{0}/{1}", Port, Path);
+        }
+
         /// <summary>
         /// Points the program at the Subiekt GT stand-in database of this SQL Server stand-in.
         /// </summary>
