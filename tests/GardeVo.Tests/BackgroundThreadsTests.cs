@@ -74,7 +74,9 @@ namespace GardeVo.Tests
             TabPage Centre = Field<TabPage>(AssistantManager.MainForm, typeof(MainForm), "ShipmentCenterTabPage");
             string Before = Centre.Text;
             DateTime? Seen = SettingsManager.LastDbContentChanged;
-            // Another connection saves a shipment; this workstation has not seen that change.
+            // Another connection saves a shipment a second later (the change time is stored to the
+            // second); this workstation has not seen that change.
+            Thread.Sleep(1100);
             var Other = new Thread(() => SubiektWrapper.GetShipmentForDocumentId(2, markAsNotNew: true).SaveToDb());
             Other.Start();
             Other.Join();
