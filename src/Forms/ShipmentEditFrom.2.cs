@@ -128,7 +128,7 @@ namespace GardeVo.Forms
             this.ShipmentEndHourComboBox.Text = shipment.ShipmentEndHour;
 
             this.PaymentSideComboBox.SelectedValue = shipment.ShippingPaymentType;
-            this.PaymentTypeComboBox.SelectedItem = shipment.PaymentType;
+            this.PaymentTypeComboBox.SelectedValue = shipment.PaymentType;
             this.PaymentBillingAccountNumberTextBox.Text = shipment.BillingAccountNumber.HasValue ? shipment.BillingAccountNumber.ToString() : "";
             this.PaymentCostsCenterTextBox.Text = shipment.CostsCenter;
 
@@ -468,7 +468,7 @@ namespace GardeVo.Forms
             }
             else
             {
-                this.S_ROD_CheckBox.Enabled = true;
+                this.S_ROD_CheckBox.Enabled = editableList.Contains(this.S_ROD_CheckBox);
             }
 
             bool RodControlsEnabled = this.S_ROD_CheckBox.Checked;
@@ -482,7 +482,7 @@ namespace GardeVo.Forms
             }
             else
             {
-                this.S_SAS_CheckBox.Enabled = true;
+                this.S_SAS_CheckBox.Enabled = editableList.Contains(this.S_SAS_CheckBox);
             }
 
             // Delivery services 1722 and SOBOTA exclude each other in the same way.
@@ -493,7 +493,7 @@ namespace GardeVo.Forms
             }
             else
             {
-                this.S_SOBOTA_CheckBox.Enabled = true;
+                this.S_SOBOTA_CheckBox.Enabled = editableList.Contains(this.S_SOBOTA_CheckBox);
             }
 
             if (this.S_SOBOTA_CheckBox.Checked)
@@ -503,7 +503,7 @@ namespace GardeVo.Forms
             }
             else
             {
-                this.S_1722_CheckBox.Enabled = true;
+                this.S_1722_CheckBox.Enabled = editableList.Contains(this.S_1722_CheckBox);
             }
         }
 
