@@ -1,0 +1,469 @@
+using GardeVo.Classes;
+using GardeVo.Enums;
+using GardeVo.Forms;
+using GardeVo.Forms.Extensions;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace GardeVo.Tests
+{
+    /// <summary>
+    /// The program's dialogs, each opened by its caller (main window, settings window, error handler,
+    /// shipment import) and driven through its own handlers.
+    /// </summary>
+    public class DialogTests : IClassFixture<Installed>, IDisposable
+    {
+        private readonly Installed Env;
+        private static readonly string Spool = Path.Combine(Path.GetTempPath(), "gardevo-spool-" + Guid.NewGuid().ToString("N"));
+
+        public DialogTests(Installed Env)
+        {
+            this.Env = Env;
+            Env.Sql.Connect();
+            Environment.SetEnvironmentVariable("WINSPOOL_DIR", Spool);
+        }
+
+        public void Dispose()
+        {
+            if (AssistantManager.MainForm != null) AssistantManager.MainForm.Dispose();
+            AssistantManager.MainForm = null;
+        }
+
+        static T Get<T>(Form Window, string Name) where T : Control
+        {
+            return (T)Window.Controls.Find(Name, true)[0];
+        }
+
+        static void Set(Form Window, string Name, string Text)
+        {
+            Get<Control>(Window, Name).Text = Text;
+        }
+
+        static object Prop(object Item, string Name)
+        {
+            return Item.GetType().GetProperty(Name).GetValue(Item);
+        }
+
+        /// <summary>
+        /// Runs the call; a window of type T goes to OnForm (a failed assertion there closes it and
+        /// fails the test), every other one (message boxes) is answered Yes and its text returned.
+        /// </summary>
+        static List<string> Drive<T>(Action Call, Action<T> OnForm) where T : Form
+        {
+            var Shown = new List<string>();
+            Exception Failure = null;
+            Ui.Run(Call, Window =>
+            {
+                if (!(Window is T)) { Shown.Add(Ui.MessageText(Window)); Window.DialogResult = DialogResult.Yes; return; }
+                try { OnForm((T)Window); }
+                catch (Exception Ex) { Failure = Failure ?? Ex; Window.Close(); }
+            });
+            if (Failure != null) ExceptionDispatchInfo.Capture(Failure).Throw();
+            return Shown;
+        }
+
+        static List<object> Rows(Form Window, string Grid)
+        {
+            return Get<DataGridView>(Window, Grid).Rows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).ToList();
+        }
+
+        static List<string> Names(Form Window, string Grid)
+        {
+            return Rows(Window, Grid).Select(r => (string)Prop(r, "Name")).ToList();
+        }
+
+        static void Pick(Form Window, string Grid, int? Id)
+        {
+            var Dgv = Get<DataGridView>(Window, Grid);
+            Dgv.ClearSelection();
+            Dgv.Rows.Cast<DataGridViewRow>().First(r => Equals(Prop(r.DataBoundItem, "Id"), Id)).Selected = true;
+        }
+
+        /// <summary>
+        /// The main window as AssistantManager.Run opens it (shown without blocking).
+        /// </summary>
+        static MainForm OpenMain()
+        {
+            AssistantManager.MainForm = new MainForm();
+            AssistantManager.MainForm.Show();
+            AssistantManager.RefreshGrids(false, true);
+            return AssistantManager.MainForm;
+        }
+
+        static SettingsManagerForm OpenSettings()
+        {
+            var Window = new SettingsManagerForm();
+            Window.Show();
+            return Window;
+        }
+
+        static Shipment Sent(int DocumentId)
+        {
+            // The sender and pickup date the edit form or the shipment centre always adds.
+            var Shipment = SubiektWrapper.GetShipmentForDocumentId(DocumentId);
+            Shipment.Shipper.Address = new Address() { Name = "Firma", PostalCode = "00950", City = "Warszawa", Street = "Długa", HouseNumber = "5", Country = DRAVARIO_Enums.Country.PL };
+            Shipment.ShipmentDate = DateTime.Today;
+            Shipment.SendToDravario();
+            return Shipment;
+        }
+
+        /// <summary>
+        /// PDFs go RAW to the printer Name, Zebra labels to Name-zebra.
+        /// </summary>
+        static void PrintTo(string Name)
+        {
+            SettingsManager.ActualSettings.DefaultPdfPrintingMethod = Classes.Settings.PdfPrintingMethod.RAW;
+            SettingsManager.ActualSettings.DefaultDocumentPrinterName = Name;
+            SettingsManager.ActualSettings.DefaultZebraPrinterName = Name + "-zebra";
+        }
+
+        static List<string> Printed(string Name)
+        {
+            string Dir = Path.Combine(Spool, Name);
+            return Directory.Exists(Dir) ? Directory.GetFiles(Dir).Select(f => Encoding.ASCII.GetString(File.ReadAllBytes(f))).ToList() : new List<string>();
+        }
+
+        [Fact]
+        public void ConnectsToDatabaseChosenInServerDialog()
+        {
+            var Dialog = new SqlServerSelectForm();
+            var Shown = Drive<SqlServerSelectForm>(() => Dialog.ShowDialog(), w =>
+            {
+                Set(w, "ServerComboBox", "127.0.0.1," + Env.Sql.Port);
+                Get<CheckBox>(w, "WindowsAuthCheckBox").Checked = false;
+                Set(w, "LoginTextBox", "sa");
+                Set(w, "PasswordTextBox", "zle");
+                Ui.Invoke(w, "DatabaseListButton_Click");
+                Set(w, "PasswordTextBox", "GardeVo.1");
+                Ui.Invoke(w, "DatabaseListButton_Click");
+                Assert.Equal("SubiektDemo", Get<ComboBox>(w, "DatabaseComboBox").Text);
+                Ui.Invoke(w, "ConnectButton_Click");
+            });
+            Assert.Equal(new[] { "Błąd połączenia z bazą danych!" }, Shown.Select(s => s.Split('\n')[0]));
+            Assert.True(Dialog.Result);
+            Assert.Equal("SubiektDemo", SqlManager.ConnectionData.Catalog);
+            Assert.True(InstallationManager.IsAssistantDb());
+            // The next start offers the same server and database; cancelling gives no connection.
+            var Next = new SqlServerSelectForm();
+            Drive<SqlServerSelectForm>(() => Next.ShowDialog(), w =>
+            {
+                Assert.Equal("127.0.0.1," + Env.Sql.Port, Get<ComboBox>(w, "ServerComboBox").Text);
+                Assert.Equal("SubiektDemo", Get<ComboBox>(w, "DatabaseComboBox").Text);
+                Ui.Invoke(w, "CancelButton_Click");
+            });
+            Assert.False(Next.Result);
+        }
+
+        [Fact]
+        public void ManagesDravarioUsersFromSettingsWindow()
+        {
+            using (var Settings = OpenSettings())
+            {
+                var Shown = Drive<DravarioUserEditForm>(() => Ui.Invoke(Settings, "DravarioUsersAdd"), w =>
+                {
+                    Set(w, "NameTextBox", Env.User.Name);
+                    Set(w, "Dravario24LoginTextBox", "test24");
+                    Set(w, "Dravario24PasswordTextBox", "zle");
+                    Ui.Invoke(w, "SaveButton_Click");
+                    Set(w, "Dravario24PasswordTextBox", "test24pass");
+                    Ui.Invoke(w, "SaveButton_Click");
+                    Set(w, "NameTextBox", "Drugi");
+                    Ui.Invoke(w, "SaveButton_Click");
+                });
+                Assert.Equal(new[] { "Nieprawidłowy login lub hasło DRAVARIO24 WebAPI!", "W bazie danych istnieje już użytkownik o nazwie \"Test\"" }, Shown);
+                Assert.Contains("Drugi", Names(Settings, "DravarioUsersDataGridView"));
+                var Added = DravarioUserManager.GetInfoList().Cast<DravarioUserInfo>().Single(u => u.Name == "Drugi").DravarioUser;
+                Assert.False(Added.HasDravarioPsAuthData);
+
+                Pick(Settings, "DravarioUsersDataGridView", Added.Id);
+                Drive<DravarioUserEditForm>(() => Ui.Invoke(Settings, "DravarioUsersEdit"), w =>
+                {
+                    Assert.Equal("test24pass", Get<TextBox>(w, "Dravario24PasswordTextBox").Text);
+                    Set(w, "NameTextBox", "Trzeci");
+                    Set(w, "DravarioPsLoginTextBox", "testps");
+                    Set(w, "DravarioPsPasswordTextBox", "testpspass");
+                    Ui.Invoke(w, "SaveButton_Click");
+                });
+                Assert.Contains("Trzeci", Names(Settings, "DravarioUsersDataGridView"));
+                Assert.True(DravarioUserManager.GetById(Added.Id.Value).HasDravarioPsAuthData);
+
+                Pick(Settings, "DravarioUsersDataGridView", Added.Id);
+                Ui.Answering(DialogResult.Yes, () => Ui.Invoke(Settings, "DravarioUsersDelete"));
+                Assert.Equal(new[] { Env.User.Name }, Names(Settings, "DravarioUsersDataGridView"));
+                // The last user cannot be deleted.
+                Pick(Settings, "DravarioUsersDataGridView", Env.User.Id);
+                Assert.Contains("Nie można skasować wszystkich użytkowników DRAVARIO!", Ui.Answering(DialogResult.Yes, () => Ui.Invoke(Settings, "DravarioUsersDelete")));
+                Assert.Equal(1, DravarioUserManager.CountDravarioUsers());
+            }
+        }
+
+        [Fact]
+        public void ManagesShipperPresetsFromSettingsWindow()
+        {
+            using (var Settings = OpenSettings())
+            {
+                var Shown = Drive<ShipperPresetEditFrom>(() => Ui.Invoke(Settings, "ShipperPresetsAdd"), w =>
+                {
+                    Set(w, "NameTextBox", "Magazyn");
+                    Set(w, "AddressNameTextBox", "Firma");
+                    Set(w, "StreetTextBox", "Długa");
+                    Set(w, "HouseNumberTextBox", "5");
+                    Set(w, "PostalCodeTextBox", "00950");
+                    Set(w, "CityTextBox", "Warszawa");
+                    Set(w, "BillingAccountNumberTextBox", "x");
+                    Ui.Invoke(w, "SaveButton_Click");
+                    Set(w, "BillingAccountNumberTextBox", "1234567");
+                    Ui.Invoke(w, "SaveButton_Click");
+                });
+                Assert.Equal(new[] { "Numer SAP musi być liczbą całkowitą!" }, Shown);
+                var Added = ShipperPresetManager.GetInfoList().Cast<ShipperPresetInfo>().Single(p => p.Name == "Magazyn").ShipperPreset;
+                Assert.Equal("00950", Added.Shipper.Address.PostalCode);
+                Assert.Equal(1234567, Added.BillingAccountNumber);
+
+                Pick(Settings, "ShipperPresetsDataGridView", Added.Id);
+                Drive<ShipperPresetEditFrom>(() => Ui.Invoke(Settings, "ShipperPresetsEdit"), w =>
+                {
+                    Assert.Equal("00-950", Get<MaskedTextBox>(w, "PostalCodeTextBox").Text);
+                    Set(w, "CityTextBox", "Kraków");
+                    Ui.Invoke(w, "SaveButton_Click");
+                });
+                Assert.Equal("Kraków", ShipperPresetManager.GetById(Added.Id.Value).Shipper.Address.City);
+
+                Pick(Settings, "ShipperPresetsDataGridView", Added.Id);
+                Ui.Answering(DialogResult.Yes, () => Ui.Invoke(Settings, "ShipperPresetsDelete"));
+                Assert.DoesNotContain("Magazyn", Names(Settings, "ShipperPresetsDataGridView"));
+            }
+        }
+
+        [Fact]
+        public void ManagesShipmentPresetsFromSettingsWindow()
+        {
+            using (var Settings = OpenSettings())
+            {
+                var Shown = Drive<ShipmentPresetEditFrom>(() => Ui.Invoke(Settings, "ShipmentPresetsAdd"), w =>
+                {
+                    Set(w, "NameTextBox", "Paleta");
+                    Get<ComboBox>(w, "ServiceTypeComboBox").SelectedValue = DRAVARIO_Enums.ServiceType.LM;
+                    Get<CheckBox>(w, "S_COD_CheckBox").Checked = true;
+                    Set(w, "S_COD_ValueTextBox", "12" + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + "5");
+                    Set(w, "PackageWeightTextBox", "dużo");
+                    Ui.Invoke(w, "SaveButton_Click");
+                    Set(w, "PackageWeightTextBox", "7");
+                    Get<NumericUpDown>(w, "PackageQuantityUpDown").Value = 3;
+                    Ui.Invoke(w, "SaveButton_Click");
+                });
+                Assert.Equal(new[] { "Pole \"Waga\" musi zawierać liczbę całkowitą!" }, Shown);
+                var Added = ShipmentPresetManager.GetInfoList().Cast<ShipmentPresetInfo>().Single(p => p.Name == "Paleta").ShipmentPreset;
+                Assert.Equal(DRAVARIO_Enums.ServiceType.LM, Added.ServiceType);
+                Assert.Equal(12.5f, Added.SpecialServices.COD_Value);
+                Assert.Equal(7, Added.PackageInfo.Weight);
+                Assert.Equal(3, Added.PackageInfo.Quantity);
+                // The label types offered follow the service (LM has no LP).
+                Assert.Equal(DRAVARIO_Enums.LabelType.BLP, Added.LabelType);
+
+                Pick(Settings, "ShipmentPresetsDataGridView", Added.Id);
+                Drive<ShipmentPresetEditFrom>(() => Ui.Invoke(Settings, "ShipmentPresetsEdit"), w =>
+                {
+                    Assert.Equal("7", Get<TextBox>(w, "PackageWeightTextBox").Text);
+                    Set(w, "ContentTextBox", "Części");
+                    Ui.Invoke(w, "SaveButton_Click");
+                });
+                Assert.Equal("Części", ShipmentPresetManager.GetById(Added.Id.Value).Content);
+
+                Pick(Settings, "ShipmentPresetsDataGridView", Added.Id);
+                Ui.Answering(DialogResult.Yes, () => Ui.Invoke(Settings, "ShipmentPresetsDelete"));
+                Assert.DoesNotContain("Paleta", Names(Settings, "ShipmentPresetsDataGridView"));
+            }
+        }
+
+        [Fact]
+        public void AsksForAnotherUserWhenDefaultLacksTheService()
+        {
+            var PsOnly = new DravarioUser() { Name = "Tylko PS", DravarioUser24Login = "", DravarioUser24Password = "", DravarioUserPsLogin = "testps", DravarioUserPsPassword = "testpspass" };
+            PsOnly.SaveToDb();
+            SettingsManager.ActualSettings.DefaultDravarioUserId = PsOnly.Id;
+            try
+            {
+                Shipment Shipment = null;
+                string Message = null;
+                // Closing the dialog without the button still gives the user shown.
+                Drive<DravarioUserSelectForm>(() => Shipment = SubiektWrapper.GetShipmentForDocumentId(3), w => { Message = Get<Label>(w, "MessageLabel").Text; w.Close(); });
+                Assert.Equal(DRAVARIO_Enums.ServiceType.EK, Shipment.ServiceType);
+                Assert.Equal(Env.User.Id, Shipment.IdDravarioUser);
+                Assert.Contains("Niemcy", Message);
+            }
+            finally
+            {
+                SettingsManager.ActualSettings.DefaultDravarioUserId = Env.User.Id;
+                DravarioUserManager.DeleteById(PsOnly.Id.Value);
+            }
+        }
+
+        [Fact]
+        public void ShowsExceptionDetailsInDiagnosticMode()
+        {
+            var Error = new Exception("Zewnętrzny", new InvalidOperationException("Wewnętrzny"));
+            SettingsManager.ActualSettings.DebugLog = true;
+            try
+            {
+                string Type = null, Details = null;
+                var Shown = new List<string>();
+                Ui.Run(() => ErrorHandler.ShowError(Error), w =>
+                {
+                    if (w is ExceptionDetailsShowForm)
+                    {
+                        Type = Get<TextBox>(w, "TypeTextBox").Text;
+                        Details = Get<TextBox>(w, "DetailsTextBox").Text;
+                        Ui.Invoke(w, "CloseButton_Click");
+                    }
+                    else { Shown.Add(Ui.MessageText(w)); w.DialogResult = DialogResult.No; }
+                });
+                Assert.Equal(new[] { "Zewnętrzny\nPominąć szczegóły?" }, Shown);
+                Assert.Equal("System.Exception", Type);
+                Assert.Contains("System.InvalidOperationException", Details);
+                Assert.Contains("Wewnętrzny", Details);
+                // Skipping the details (Yes) shows the plain message instead.
+                Assert.Equal(new[] { Shown[0], "Zewnętrzny" }, Ui.Answering(DialogResult.Yes, () => ErrorHandler.ShowError(Error)));
+            }
+            finally { SettingsManager.ActualSettings.DebugLog = false; }
+        }
+
+        [Fact]
+        public void AboutShowsVersionAndSupportedSubiektVersions()
+        {
+            var Main = OpenMain();
+            string Version = null, Supported = null;
+            Drive<AboutForm>(() => Ui.Invoke(Main, "AboutToolStripMenuItem_Click"), w =>
+            {
+                Version = Get<Label>(w, "AppVersionLabel").Text;
+                Supported = Get<TextBox>(w, "CompatibleSubiektVersionsTextBox").Text;
+                Ui.Invoke(w, "OkButton_Click");
+            });
+            Assert.Contains(Properties.Settings.Default.AppVersion, Version);
+            Assert.Contains(AppVersionHistory.Current.CompatibleSubiektVersion.First(), Supported);
+        }
+
+        [Fact]
+        public void ReprintsLabelOfChosenType()
+        {
+            var Shipment = Sent(1);
+            PrintTo("reprint");
+            var Main = OpenMain();
+            Func<DRAVARIO_Enums.LabelType?, List<string>> Print = Type =>
+            {
+                Pick(Main, "ShipmentsDataGridView", Shipment.IdSql);
+                return Drive<LabelTypeSelectForm>(() => Ui.Invoke(Main, "PrintLabelToolStripMenuItem_Click"), w =>
+                {
+                    if (Type == null) { Ui.Invoke(w, "CancelButton_Click"); return; }
+                    Get<ComboBox>(w, "LabelTypeComboBox").SelectedValue = Type.Value;
+                    Ui.Invoke(w, "SelectButton_Click");
+                });
+            };
+            Assert.Empty(Print(DRAVARIO_Enums.LabelType.BLP));
+            Assert.StartsWith("%PDF-", Assert.Single(Printed("reprint")));
+            Assert.Empty(Print(DRAVARIO_Enums.LabelType.ZBLP));
+            Assert.StartsWith("^XA", Assert.Single(Printed("reprint-zebra")));
+            // Cancelling prints nothing; "none" prints nothing and is kept for the shipment.
+            Assert.Empty(Print(null));
+            Print(DRAVARIO_Enums.LabelType.None);
+            Assert.Single(Printed("reprint"));
+            Assert.Single(Printed("reprint-zebra"));
+            Assert.Equal(DRAVARIO_Enums.LabelType.None, ShipmentManager.GetById(Shipment.IdSql.Value).LabelType);
+        }
+
+        [Fact]
+        public void BooksCourierForSentShipment()
+        {
+            var Shipment = Sent(2);
+            DateTime Tomorrow = DateTime.Today.AddDays(1);
+            var Main = OpenMain();
+            Pick(Main, "ShipmentsDataGridView", Shipment.IdSql);
+            var Shown = Drive<CourierBookForm>(() => Ui.Invoke(Main, "BookCourierToolStripMenuItem_Click"), w =>
+            {
+                Get<DateTimePicker>(w, "PickupDateDateTimePicker").Value = Tomorrow;
+                var Hours = Get<ComboBox>(w, "StartHourComboBox");
+                Hours.SelectedIndex = Hours.Items.Count - 1;
+                Get<ComboBox>(w, "EndHourComboBox").SelectedIndex = 0;
+                // The service refuses an end before the start; the form stays open.
+                Ui.Invoke(w, "BookButton_Click");
+                Hours.SelectedIndex = 0;
+                Get<ComboBox>(w, "EndHourComboBox").SelectedIndex = Hours.Items.Count - 1;
+                Ui.Invoke(w, "BookButton_Click");
+            });
+            Assert.Contains(Shown, s => s.Contains("musi być wcześniejsza"));
+            var Booked = ShipmentManager.GetById(Shipment.IdSql.Value);
+            Assert.NotNull(Booked.DravarioOrderId);
+            Assert.Equal(Tomorrow, Booked.ShipmentDate.Value.Date);
+            Assert.Equal(DRAVARIO_Enums.DropOffType.REQUEST_COURIER, Booked.DropOffType);
+            Assert.Contains(Rows(Main, "ShipmentsDataGridView").Cast<ShipmentInfo>(), r => r.DravarioOrderId == Booked.DravarioOrderId);
+        }
+
+        [Fact]
+        public void ShowsTrackingHistory()
+        {
+            var Shipment = Sent(9);
+            var Main = OpenMain();
+            Pick(Main, "ShipmentsDataGridView", Shipment.IdSql);
+            List<string> Lines = null;
+            Drive<TrackAndTraceInfoForm>(() => Ui.Invoke(Main, "ShowTrackInfoToolStripMenuItem_Click"), w =>
+            {
+                Assert.Contains(Shipment.Reference, w.Text);
+                Lines = Get<ListBox>(w, "HistoryListBox").Items.Cast<object>().Select(i => i.ToString()).ToList();
+                Ui.Invoke(w, "CloseButton_Click");
+            });
+            Assert.Contains(Lines, l => l.Contains("Dane przesyłki zarejestrowane w systemie"));
+        }
+
+        [Fact]
+        public void FetchesAndPrintsPnpReport()
+        {
+            PrintTo("pnp");
+            var Main = OpenMain();
+            foreach (var Api in new[] { DRAVARIO_Enums.DravarioWebApi.DRAVARIO24, DRAVARIO_Enums.DravarioWebApi.DHLPS })
+            {
+                Drive<PnpSelectForm>(() => Ui.Invoke(Main, "MainMenuStripGetPnpReportToolStripMenuItem_Click"), w =>
+                {
+                    Get<ComboBox>(w, "WebApiComboBox").SelectedValue = Api;
+                    Assert.Equal(Api == DRAVARIO_Enums.DravarioWebApi.DRAVARIO24, Get<ComboBox>(w, "PackageTypeComboBox").Enabled);
+                    Ui.Invoke(w, "PrintButton_Click");
+                });
+            }
+            var Reports = Printed("pnp");
+            Assert.Equal(2, Reports.Count);
+            Assert.All(Reports, r => Assert.StartsWith("%PDF-", r));
+        }
+
+        [Fact]
+        public void DocumentGridFollowsCheckedFilters()
+        {
+            var Main = OpenMain();
+            var Types = Get<CheckedComboBox>(Main, "SubiektDocumentsDgvFilterDocTypesCheckedComboBox");
+            var Categories = Get<CheckedComboBox>(Main, "SubiektDocumentsDgvFilterCategoriesCheckedComboBox");
+            Func<List<SubiektDocumentInfo>> Documents = () => Rows(Main, "SubiektDocumentsDataGridView").Cast<SubiektDocumentInfo>().ToList();
+            Assert.Contains(Documents(), d => d.DocumentType == "Faktura sprzedaży");
+
+            // Unchecking every type but the customer order leaves only orders.
+            var Items = Types.Items.Cast<CCBoxItem>().ToList();
+            foreach (var Item in Items.Where(i => i.Value != 16)) Types.SetItemChecked(Items.IndexOf(Item), false);
+            Assert.Equal("Zamówienie klienta", Types.Text);
+            Assert.NotEmpty(Documents());
+            Assert.All(Documents(), d => Assert.Equal("Zamówienie klienta", d.DocumentType));
+            Types.SetItemChecked(Items.FindIndex(i => i.Value == 2), true);
+            Assert.Contains(Documents(), d => d.DocumentType == "Faktura sprzedaży");
+
+            // Only "<brak>" checked: the orders without a category.
+            var Cats = Categories.Items.Cast<CCBoxItem>().ToList();
+            foreach (var Item in Cats.Where(i => i.Value != null)) Categories.SetItemChecked(Cats.IndexOf(Item), false);
+            Assert.NotEmpty(Documents());
+            Assert.All(Documents(), d => Assert.Equal("<brak>", d.Category));
+            Categories.ClearSelected();
+            Assert.Equal("", Categories.Text);
+        }
+    }
+}
