@@ -397,7 +397,8 @@ namespace GardeVo.Tests
             Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Invoke(Main, "PrintShipmentScanStripMenuItem_Click")));
             var Watch = Stopwatch.StartNew();
             while (Watch.ElapsedMilliseconds < 30000 && (!Directory.Exists(Out) || Directory.GetFiles(Out).Length == Before.Length)) Thread.Sleep(200);
-            string Pdf = File.ReadAllText(Directory.GetFiles(Out).Except(Before).Single());
+            string Printed = Directory.GetFiles(Out).Except(Before).Single(), Pdf = File.ReadAllText(Printed);
+            File.Delete(Printed);
             Assert.StartsWith("%PDF-", Pdf);
             Assert.Contains("/Subtype/Image", Pdf);
         }
