@@ -25,7 +25,9 @@ namespace GardeVo.Classes
 
         public static SubiektDbDataContext GetDb()
         {
-            return new SubiektDbDataContext(SqlManager.GetConnection(true));
+            // Left closed, so the context opens it for each query and closes it again: a connection
+            // passed in open stays open after the context is disposed, and the pool runs out.
+            return new SubiektDbDataContext(SqlManager.GetConnection(true, false));
         }
 
         public static dok__Dokument GetDocumentById(int DocumentId, bool RaiseException = true, SubiektDbDataContext ExtDb = null)

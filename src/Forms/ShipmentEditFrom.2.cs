@@ -128,7 +128,7 @@ namespace GardeVo.Forms
             this.ShipmentEndHourComboBox.Text = shipment.ShipmentEndHour;
 
             this.PaymentSideComboBox.SelectedValue = shipment.ShippingPaymentType;
-            this.PaymentTypeComboBox.SelectedItem = shipment.PaymentType;
+            this.PaymentTypeComboBox.SelectedValue = shipment.PaymentType;
             this.PaymentBillingAccountNumberTextBox.Text = shipment.BillingAccountNumber.HasValue ? shipment.BillingAccountNumber.ToString() : "";
             this.PaymentCostsCenterTextBox.Text = shipment.CostsCenter;
 

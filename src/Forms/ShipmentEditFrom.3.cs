@@ -28,7 +28,7 @@ namespace GardeVo.Forms
             ShipmentDropOffTypeComboBox.ValueMember = "Key";
             ShipmentDropOffTypeComboBox.DisplayMember = "Value";
             ShipmentDropOffTypeComboBox.DataSource = DRAVARIO_Enums.GetDropOffTypeForServiceType(serviceType);
-            if (tmp_selected_item != null)
+            if (tmp_selected_item != null && ShipmentDropOffTypeComboBox.Items.Contains(tmp_selected_item))
                 ShipmentDropOffTypeComboBox.SelectedItem = tmp_selected_item;
 
             // Typ etykiety
@@ -36,7 +36,7 @@ namespace GardeVo.Forms
             ShipmentLabelTypeComboBox.ValueMember = "Key";
             ShipmentLabelTypeComboBox.DisplayMember = "Value";
             ShipmentLabelTypeComboBox.DataSource = DRAVARIO_Enums.GetLabelTypeForServiceType(serviceType);
-            if (tmp_selected_item != null)
+            if (tmp_selected_item != null && ShipmentLabelTypeComboBox.Items.Contains(tmp_selected_item))
                 ShipmentLabelTypeComboBox.SelectedItem = tmp_selected_item;
             
             // format opakowania przesyłki
@@ -44,7 +44,7 @@ namespace GardeVo.Forms
             PackageTypeComboBox.ValueMember = "Key";
             PackageTypeComboBox.DisplayMember = "Value";
             PackageTypeComboBox.DataSource = DRAVARIO_Enums.GetPackageTypeForServiceType(serviceType);
-            if (tmp_selected_item != null)
+            if (tmp_selected_item != null && PackageTypeComboBox.Items.Contains(tmp_selected_item))
                 PackageTypeComboBox.SelectedItem = tmp_selected_item;
             
             // Płatność za przesyłkę
@@ -52,7 +52,7 @@ namespace GardeVo.Forms
             PaymentSideComboBox.ValueMember = "Key";
             PaymentSideComboBox.DisplayMember = "Value";
             PaymentSideComboBox.DataSource = DRAVARIO_Enums.GetShippingPaymentTypeForServiceType(serviceType);
-            if (tmp_selected_item != null)
+            if (tmp_selected_item != null && PaymentSideComboBox.Items.Contains(tmp_selected_item))
                 PaymentSideComboBox.SelectedItem = tmp_selected_item;
 
             // AH, D09, D12 and LM force a receiver in PL and EK forces DE; the other service types
@@ -95,7 +95,7 @@ namespace GardeVo.Forms
             ShipmentServiceTypeComboBox.ValueMember = "Key";
             ShipmentServiceTypeComboBox.DisplayMember = "Value";
             ShipmentServiceTypeComboBox.DataSource = DRAVARIO_Enums.GetServiceTypeForDravarioUser(actUser);
-            if (selected_item != null)
+            if (selected_item != null && ShipmentServiceTypeComboBox.Items.Contains(selected_item))
                 ShipmentServiceTypeComboBox.SelectedItem = selected_item;
 
             // Called by hand so the drop-off, label, package and payment lists are rebuilt for the
@@ -108,7 +108,7 @@ namespace GardeVo.Forms
             ReceiverCountryComboBox.ValueMember = "Key";
             ReceiverCountryComboBox.DisplayMember = "Value";
             ReceiverCountryComboBox.DataSource = DRAVARIO_Enums.GetReceiverCountryForDravarioUser(actUser);
-            if (selected_item != null)
+            if (selected_item != null && ReceiverCountryComboBox.Items.Contains(selected_item))
                 ReceiverCountryComboBox.SelectedItem = selected_item;
 
             // ShipmentPreset
