@@ -157,8 +157,9 @@ namespace GardeVo.Classes
                 query = query.Where(d => d.dok_DataWyst <= (DateTime)Filters["date_to"]);
             if (Filters.ContainsKey("type_ids"))
                 query = query.Where(d => ((List<int?>)Filters["type_ids"]).Contains(d.dok_Typ));
+            // SQL's IN never matches NULL, so the "<brak>" entry (null) is matched with IS NULL.
             if (Filters.ContainsKey("category_ids"))
-                query = query.Where(d => ((List<int?>)Filters["category_ids"]).Contains(d.dok_KatId));
+                query = query.Where(d => ((List<int?>)Filters["category_ids"]).Contains(d.dok_KatId) || (d.dok_KatId == null && ((List<int?>)Filters["category_ids"]).Contains(null)));
             if (Filters.ContainsKey("owner_id"))
                 query = query.Where(d => d.dok_PersonelId == (int)Filters["owner_id"]);
             // Newest documents come first, going by descending id.
@@ -274,7 +275,7 @@ namespace GardeVo.Classes
             if (DocTypes != null && DocTypes.Count > 0)
                 query = query.Where(d => DocTypes.Contains(d.dok_Typ));
             if (CategoryIds != null && CategoryIds.Count > 0)
-                query = query.Where(d => CategoryIds.Contains(d.dok_KatId));
+                query = query.Where(d => CategoryIds.Contains(d.dok_KatId) || (d.dok_KatId == null && CategoryIds.Contains(null)));
             if (OwnerId != null)
                 query = query.Where(d => d.dok_PersonelId == OwnerId);
             // Keeps only the newest matching document by id. Empty or null filter lists are

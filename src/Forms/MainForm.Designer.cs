@@ -141,6 +141,7 @@ namespace GardeVo.Forms
             this.ShipmentsDataGridView.StandardTab = true;
             this.ShipmentsDataGridView.TabIndex = 60;
             this.ShipmentsDataGridView.CellContextMenuStripNeeded += new System.Windows.Forms.DataGridViewCellContextMenuStripNeededEventHandler(this.ShipmentsDataGridView_CellContextMenuStripNeeded);
+            this.ShipmentsDataGridView.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.ShipmentsDataGridView_CellMouseClick);
             this.ShipmentsDataGridView.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.EditShipmentEvent_DataGridView_CellMouseDoubleClick);
             this.ShipmentsDataGridView.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.MainFormDataGridView_DataError);
             // 

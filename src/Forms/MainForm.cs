@@ -624,6 +624,19 @@ namespace GardeVo.Forms
         }
 
         /// <summary>
+        /// Mono's DataGridView never raises CellContextMenuStripNeeded, so a right click asks for
+        /// the menu itself.
+        /// </summary>
+        private void ShipmentsDataGridView_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button != System.Windows.Forms.MouseButtons.Right) { return; }
+
+            DataGridViewCellContextMenuStripNeededEventArgs args = new DataGridViewCellContextMenuStripNeededEventArgs(e.ColumnIndex, e.RowIndex);
+            this.ShipmentsDataGridView_CellContextMenuStripNeeded(sender, args);
+            if (args.ContextMenuStrip != null) { args.ContextMenuStrip.Show(Cursor.Position); }
+        }
+
+        /// <summary>
         /// Removes the shipment from this program's database only. The grids are refreshed even
         /// when deletion fails or is cancelled.
         /// </summary>

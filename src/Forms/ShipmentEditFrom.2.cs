@@ -29,7 +29,9 @@ namespace GardeVo.Forms
             this.ReceiverApartmentTextBox.Text = shipment.Receiver.Address.ApartmentNumber;
             this.ReceiverCityTextBox.Text = shipment.Receiver.Address.City;
             this.ReceiverPostCodeTextBox.Text = shipment.Receiver.Address.PostalCode;
-            this.ReceiverCountryComboBox.SelectedValue = shipment.Receiver.Address.Country;
+            // An undetermined country (import flag) is not in the list: the country the service forces stays.
+            if (shipment.Receiver.Address.Country != DRAVARIO_Enums.Country.UNDEFINED)
+                this.ReceiverCountryComboBox.SelectedValue = shipment.Receiver.Address.Country;
             this.ReceiverIsDEPackStationCheckBox.Checked = shipment.Receiver.Address.IsDEPackStation;
             this.ReceiverDEPostnummerTextBox.Text = shipment.Receiver.Address.DEPostNummer;
             this.ReceiverIsDEPostCheckBox.Checked = shipment.Receiver.Address.IsDEPost;
