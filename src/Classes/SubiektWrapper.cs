@@ -157,7 +157,8 @@ namespace GardeVo.Classes
                 query = query.Where(d => d.dok_DataWyst <= (DateTime)Filters["date_to"]);
             if (Filters.ContainsKey("type_ids"))
                 query = query.Where(d => ((List<int?>)Filters["type_ids"]).Contains(d.dok_Typ));
-            // SQL's IN never matches NULL, so the "<brak>" entry (null) is matched with IS NULL.
+            // A null id is the "<brak>" category of GetCategories; LINQ to SQL leaves nulls out of
+            // an IN list, so documents without a category are matched on their own.
             if (Filters.ContainsKey("category_ids"))
                 query = query.Where(d => ((List<int?>)Filters["category_ids"]).Contains(d.dok_KatId) || (d.dok_KatId == null && ((List<int?>)Filters["category_ids"]).Contains(null)));
             if (Filters.ContainsKey("owner_id"))

@@ -470,7 +470,7 @@ namespace GardeVo.Forms
             }
             else
             {
-                this.S_ROD_CheckBox.Enabled = true;
+                this.S_ROD_CheckBox.Enabled = editableList.Contains(this.S_ROD_CheckBox);
             }
 
             bool RodControlsEnabled = this.S_ROD_CheckBox.Checked;
@@ -484,7 +484,7 @@ namespace GardeVo.Forms
             }
             else
             {
-                this.S_SAS_CheckBox.Enabled = true;
+                this.S_SAS_CheckBox.Enabled = editableList.Contains(this.S_SAS_CheckBox);
             }
 
             // Delivery services 1722 and SOBOTA exclude each other in the same way.
@@ -495,7 +495,7 @@ namespace GardeVo.Forms
             }
             else
             {
-                this.S_SOBOTA_CheckBox.Enabled = true;
+                this.S_SOBOTA_CheckBox.Enabled = editableList.Contains(this.S_SOBOTA_CheckBox);
             }
 
             if (this.S_SOBOTA_CheckBox.Checked)
@@ -505,7 +505,7 @@ namespace GardeVo.Forms
             }
             else
             {
-                this.S_1722_CheckBox.Enabled = true;
+                this.S_1722_CheckBox.Enabled = editableList.Contains(this.S_1722_CheckBox);
             }
         }
 
