@@ -95,7 +95,7 @@ namespace GardeVo.Forms
             ShipmentServiceTypeComboBox.ValueMember = "Key";
             ShipmentServiceTypeComboBox.DisplayMember = "Value";
             ShipmentServiceTypeComboBox.DataSource = DRAVARIO_Enums.GetServiceTypeForDravarioUser(actUser);
-            if (selected_item != null)
+            if (selected_item != null && ShipmentServiceTypeComboBox.Items.Contains(selected_item))
                 ShipmentServiceTypeComboBox.SelectedItem = selected_item;
 
             // Called by hand so the drop-off, label, package and payment lists are rebuilt for the
@@ -108,7 +108,7 @@ namespace GardeVo.Forms
             ReceiverCountryComboBox.ValueMember = "Key";
             ReceiverCountryComboBox.DisplayMember = "Value";
             ReceiverCountryComboBox.DataSource = DRAVARIO_Enums.GetReceiverCountryForDravarioUser(actUser);
-            if (selected_item != null)
+            if (selected_item != null && ReceiverCountryComboBox.Items.Contains(selected_item))
                 ReceiverCountryComboBox.SelectedItem = selected_item;
 
             // ShipmentPreset
