@@ -13,5 +13,6 @@ if [ -f stubs/winspool/winspool.c ]; then
 fi
 dotnet build tests/GardeVo.Tests -c Release -nologo -v q
 if [ "${1:-}" = test ]; then
+  bash cups.sh
   xvfb-run -a dotnet test tests/GardeVo.Tests -c Release --no-build --logger "console;verbosity=normal"
 fi

@@ -14,12 +14,5 @@ start() {
 }
 start SqlServer 1433
 start Courier 8088
-if command -v cupsd >/dev/null; then
-  pgrep -x cupsd >/dev/null || cupsd
-  until [ "$(lpstat -r 2>/dev/null)" = 'scheduler is running' ]; do sleep 0.2; done
-  # cups-pdf's queue (PDFs land in ~/PDF); its package only adds it when cupsd ran during the install
-  lpstat -p PDF >/dev/null 2>&1 || { lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd && lpadmin -d PDF; }
-  # a label printer to pick for Zebra labels; raw jobs reach $WINSPOOL_DIR/<printer>, not cups
-  lpstat -p Zebra >/dev/null 2>&1 || lpadmin -p Zebra -E -v socket://127.0.0.1:9100
-fi
+bash cups.sh
 mono src/bin/Release/net48/GardeVo.exe
