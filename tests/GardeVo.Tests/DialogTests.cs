@@ -35,14 +35,18 @@ namespace GardeVo.Tests
             AssistantManager.MainForm = null;
         }
 
-        static T Get<T>(Form Window, string Name) where T : Control
+
+        /// <summary>
+        /// Ui.Drive answering every message box Yes.
+        /// </summary>
+        static List<string> Drive<T>(Action Call, Action<T> OnForm) where T : Form
         {
-            return (T)Window.Controls.Find(Name, true)[0];
+            return Ui.Drive(Call, OnForm, DialogResult.Yes);
         }
 
         static void Set(Form Window, string Name, string Text)
         {
-            Get<Control>(Window, Name).Text = Text;
+            Ui.Find<Control>(Window, Name).Text = Text;
         }
 
         static object Prop(object Item, string Name)
@@ -50,27 +54,10 @@ namespace GardeVo.Tests
             return Item.GetType().GetProperty(Name).GetValue(Item);
         }
 
-        /// <summary>
-        /// Runs the call; a window of type T goes to OnForm (a failed assertion there closes it and
-        /// fails the test), every other one (message boxes) is answered Yes and its text returned.
-        /// </summary>
-        static List<string> Drive<T>(Action Call, Action<T> OnForm) where T : Form
-        {
-            var Shown = new List<string>();
-            Exception Failure = null;
-            Ui.Run(Call, Window =>
-            {
-                if (!(Window is T)) { Shown.Add(Ui.MessageText(Window)); Window.DialogResult = DialogResult.Yes; return; }
-                try { OnForm((T)Window); }
-                catch (Exception Ex) { Failure = Failure ?? Ex; Window.Close(); }
-            });
-            if (Failure != null) ExceptionDispatchInfo.Capture(Failure).Throw();
-            return Shown;
-        }
 
         static List<object> Rows(Form Window, string Grid)
         {
-            return Get<DataGridView>(Window, Grid).Rows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).ToList();
+            return Ui.Find<DataGridView>(Window, Grid).Rows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).ToList();
         }
 
         static List<string> Names(Form Window, string Grid)
@@ -80,7 +67,7 @@ namespace GardeVo.Tests
 
         static void Pick(Form Window, string Grid, int? Id)
         {
-            var Dgv = Get<DataGridView>(Window, Grid);
+            var Dgv = Ui.Find<DataGridView>(Window, Grid);
             Dgv.ClearSelection();
             Dgv.Rows.Cast<DataGridViewRow>().First(r => Equals(Prop(r.DataBoundItem, "Id"), Id)).Selected = true;
         }
@@ -136,13 +123,13 @@ namespace GardeVo.Tests
             var Shown = Drive<SqlServerSelectForm>(() => Dialog.ShowDialog(), w =>
             {
                 Set(w, "ServerComboBox", "127.0.0.1," + Env.Sql.Port);
-                Get<CheckBox>(w, "WindowsAuthCheckBox").Checked = false;
+                Ui.Find<CheckBox>(w, "WindowsAuthCheckBox").Checked = false;
                 Set(w, "LoginTextBox", "sa");
                 Set(w, "PasswordTextBox", "zle");
                 Ui.Invoke(w, "DatabaseListButton_Click");
                 Set(w, "PasswordTextBox", "GardeVo.1");
                 Ui.Invoke(w, "DatabaseListButton_Click");
-                Assert.Equal("SubiektDemo", Get<ComboBox>(w, "DatabaseComboBox").Text);
+                Assert.Equal("SubiektDemo", Ui.Find<ComboBox>(w, "DatabaseComboBox").Text);
                 Ui.Invoke(w, "ConnectButton_Click");
             });
             Assert.Equal(new[] { "Błąd połączenia z bazą danych!" }, Shown.Select(s => s.Split('\n')[0]));
@@ -153,8 +140,8 @@ namespace GardeVo.Tests
             var Next = new SqlServerSelectForm();
             Drive<SqlServerSelectForm>(() => Next.ShowDialog(), w =>
             {
-                Assert.Equal("127.0.0.1," + Env.Sql.Port, Get<ComboBox>(w, "ServerComboBox").Text);
-                Assert.Equal("SubiektDemo", Get<ComboBox>(w, "DatabaseComboBox").Text);
+                Assert.Equal("127.0.0.1," + Env.Sql.Port, Ui.Find<ComboBox>(w, "ServerComboBox").Text);
+                Assert.Equal("SubiektDemo", Ui.Find<ComboBox>(w, "DatabaseComboBox").Text);
                 Ui.Invoke(w, "CancelButton_Click");
             });
             Assert.False(Next.Result);
@@ -184,7 +171,7 @@ namespace GardeVo.Tests
                 Pick(Settings, "DravarioUsersDataGridView", Added.Id);
                 Drive<DravarioUserEditForm>(() => Ui.Invoke(Settings, "DravarioUsersEdit"), w =>
                 {
-                    Assert.Equal("test24pass", Get<TextBox>(w, "Dravario24PasswordTextBox").Text);
+                    Assert.Equal("test24pass", Ui.Find<TextBox>(w, "Dravario24PasswordTextBox").Text);
                     Set(w, "NameTextBox", "Trzeci");
                     Set(w, "DravarioPsLoginTextBox", "testps");
                     Set(w, "DravarioPsPasswordTextBox", "testpspass");
@@ -229,7 +216,7 @@ namespace GardeVo.Tests
                 Pick(Settings, "ShipperPresetsDataGridView", Added.Id);
                 Drive<ShipperPresetEditFrom>(() => Ui.Invoke(Settings, "ShipperPresetsEdit"), w =>
                 {
-                    Assert.Equal("00-950", Get<MaskedTextBox>(w, "PostalCodeTextBox").Text);
+                    Assert.Equal("00-950", Ui.Find<MaskedTextBox>(w, "PostalCodeTextBox").Text);
                     Set(w, "CityTextBox", "Kraków");
                     Ui.Invoke(w, "SaveButton_Click");
                 });
@@ -249,13 +236,13 @@ namespace GardeVo.Tests
                 var Shown = Drive<ShipmentPresetEditFrom>(() => Ui.Invoke(Settings, "ShipmentPresetsAdd"), w =>
                 {
                     Set(w, "NameTextBox", "Paleta");
-                    Get<ComboBox>(w, "ServiceTypeComboBox").SelectedValue = DRAVARIO_Enums.ServiceType.LM;
-                    Get<CheckBox>(w, "S_COD_CheckBox").Checked = true;
+                    Ui.Find<ComboBox>(w, "ServiceTypeComboBox").SelectedValue = DRAVARIO_Enums.ServiceType.LM;
+                    Ui.Find<CheckBox>(w, "S_COD_CheckBox").Checked = true;
                     Set(w, "S_COD_ValueTextBox", "12" + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + "5");
                     Set(w, "PackageWeightTextBox", "dużo");
                     Ui.Invoke(w, "SaveButton_Click");
                     Set(w, "PackageWeightTextBox", "7");
-                    Get<NumericUpDown>(w, "PackageQuantityUpDown").Value = 3;
+                    Ui.Find<NumericUpDown>(w, "PackageQuantityUpDown").Value = 3;
                     Ui.Invoke(w, "SaveButton_Click");
                 });
                 Assert.Equal(new[] { "Pole \"Waga\" musi zawierać liczbę całkowitą!" }, Shown);
@@ -270,7 +257,7 @@ namespace GardeVo.Tests
                 Pick(Settings, "ShipmentPresetsDataGridView", Added.Id);
                 Drive<ShipmentPresetEditFrom>(() => Ui.Invoke(Settings, "ShipmentPresetsEdit"), w =>
                 {
-                    Assert.Equal("7", Get<TextBox>(w, "PackageWeightTextBox").Text);
+                    Assert.Equal("7", Ui.Find<TextBox>(w, "PackageWeightTextBox").Text);
                     Set(w, "ContentTextBox", "Części");
                     Ui.Invoke(w, "SaveButton_Click");
                 });
@@ -293,7 +280,7 @@ namespace GardeVo.Tests
                 Shipment Shipment = null;
                 string Message = null;
                 // Closing the dialog without the button still gives the user shown.
-                Drive<DravarioUserSelectForm>(() => Shipment = SubiektWrapper.GetShipmentForDocumentId(3), w => { Message = Get<Label>(w, "MessageLabel").Text; w.Close(); });
+                Drive<DravarioUserSelectForm>(() => Shipment = SubiektWrapper.GetShipmentForDocumentId(3), w => { Message = Ui.Find<Label>(w, "MessageLabel").Text; w.Close(); });
                 Assert.Equal(DRAVARIO_Enums.ServiceType.EK, Shipment.ServiceType);
                 Assert.Equal(Env.User.Id, Shipment.IdDravarioUser);
                 Assert.Contains("Niemcy", Message);
@@ -318,8 +305,8 @@ namespace GardeVo.Tests
                 {
                     if (w is ExceptionDetailsShowForm)
                     {
-                        Type = Get<TextBox>(w, "TypeTextBox").Text;
-                        Details = Get<TextBox>(w, "DetailsTextBox").Text;
+                        Type = Ui.Find<TextBox>(w, "TypeTextBox").Text;
+                        Details = Ui.Find<TextBox>(w, "DetailsTextBox").Text;
                         Ui.Invoke(w, "CloseButton_Click");
                     }
                     else { Shown.Add(Ui.MessageText(w)); w.DialogResult = DialogResult.No; }
@@ -341,8 +328,8 @@ namespace GardeVo.Tests
             string Version = null, Supported = null;
             Drive<AboutForm>(() => Ui.Invoke(Main, "AboutToolStripMenuItem_Click"), w =>
             {
-                Version = Get<Label>(w, "AppVersionLabel").Text;
-                Supported = Get<TextBox>(w, "CompatibleSubiektVersionsTextBox").Text;
+                Version = Ui.Find<Label>(w, "AppVersionLabel").Text;
+                Supported = Ui.Find<TextBox>(w, "CompatibleSubiektVersionsTextBox").Text;
                 Ui.Invoke(w, "OkButton_Click");
             });
             Assert.Contains(Properties.Settings.Default.AppVersion, Version);
@@ -361,7 +348,7 @@ namespace GardeVo.Tests
                 return Drive<LabelTypeSelectForm>(() => Ui.Invoke(Main, "PrintLabelToolStripMenuItem_Click"), w =>
                 {
                     if (Type == null) { Ui.Invoke(w, "CancelButton_Click"); return; }
-                    Get<ComboBox>(w, "LabelTypeComboBox").SelectedValue = Type.Value;
+                    Ui.Find<ComboBox>(w, "LabelTypeComboBox").SelectedValue = Type.Value;
                     Ui.Invoke(w, "SelectButton_Click");
                 });
             };
@@ -386,14 +373,14 @@ namespace GardeVo.Tests
             Pick(Main, "ShipmentsDataGridView", Shipment.IdSql);
             var Shown = Drive<CourierBookForm>(() => Ui.Invoke(Main, "BookCourierToolStripMenuItem_Click"), w =>
             {
-                Get<DateTimePicker>(w, "PickupDateDateTimePicker").Value = Tomorrow;
-                var Hours = Get<ComboBox>(w, "StartHourComboBox");
+                Ui.Find<DateTimePicker>(w, "PickupDateDateTimePicker").Value = Tomorrow;
+                var Hours = Ui.Find<ComboBox>(w, "StartHourComboBox");
                 Hours.SelectedIndex = Hours.Items.Count - 1;
-                Get<ComboBox>(w, "EndHourComboBox").SelectedIndex = 0;
+                Ui.Find<ComboBox>(w, "EndHourComboBox").SelectedIndex = 0;
                 // The service refuses an end before the start; the form stays open.
                 Ui.Invoke(w, "BookButton_Click");
                 Hours.SelectedIndex = 0;
-                Get<ComboBox>(w, "EndHourComboBox").SelectedIndex = Hours.Items.Count - 1;
+                Ui.Find<ComboBox>(w, "EndHourComboBox").SelectedIndex = Hours.Items.Count - 1;
                 Ui.Invoke(w, "BookButton_Click");
             });
             Assert.Contains(Shown, s => s.Contains("musi być wcześniejsza"));
@@ -414,7 +401,7 @@ namespace GardeVo.Tests
             Drive<TrackAndTraceInfoForm>(() => Ui.Invoke(Main, "ShowTrackInfoToolStripMenuItem_Click"), w =>
             {
                 Assert.Contains(Shipment.Reference, w.Text);
-                Lines = Get<ListBox>(w, "HistoryListBox").Items.Cast<object>().Select(i => i.ToString()).ToList();
+                Lines = Ui.Find<ListBox>(w, "HistoryListBox").Items.Cast<object>().Select(i => i.ToString()).ToList();
                 Ui.Invoke(w, "CloseButton_Click");
             });
             Assert.Contains(Lines, l => l.Contains("Dane przesyłki zarejestrowane w systemie"));
@@ -429,8 +416,8 @@ namespace GardeVo.Tests
             {
                 Drive<PnpSelectForm>(() => Ui.Invoke(Main, "MainMenuStripGetPnpReportToolStripMenuItem_Click"), w =>
                 {
-                    Get<ComboBox>(w, "WebApiComboBox").SelectedValue = Api;
-                    Assert.Equal(Api == DRAVARIO_Enums.DravarioWebApi.DRAVARIO24, Get<ComboBox>(w, "PackageTypeComboBox").Enabled);
+                    Ui.Find<ComboBox>(w, "WebApiComboBox").SelectedValue = Api;
+                    Assert.Equal(Api == DRAVARIO_Enums.DravarioWebApi.DRAVARIO24, Ui.Find<ComboBox>(w, "PackageTypeComboBox").Enabled);
                     Ui.Invoke(w, "PrintButton_Click");
                 });
             }
@@ -443,8 +430,8 @@ namespace GardeVo.Tests
         public void DocumentGridFollowsCheckedFilters()
         {
             var Main = OpenMain();
-            var Types = Get<CheckedComboBox>(Main, "SubiektDocumentsDgvFilterDocTypesCheckedComboBox");
-            var Categories = Get<CheckedComboBox>(Main, "SubiektDocumentsDgvFilterCategoriesCheckedComboBox");
+            var Types = Ui.Find<CheckedComboBox>(Main, "SubiektDocumentsDgvFilterDocTypesCheckedComboBox");
+            var Categories = Ui.Find<CheckedComboBox>(Main, "SubiektDocumentsDgvFilterCategoriesCheckedComboBox");
             Func<List<SubiektDocumentInfo>> Documents = () => Rows(Main, "SubiektDocumentsDataGridView").Cast<SubiektDocumentInfo>().ToList();
             Assert.Contains(Documents(), d => d.DocumentType == "Faktura sprzedaży");
 

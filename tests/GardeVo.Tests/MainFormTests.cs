@@ -38,10 +38,6 @@ namespace GardeVo.Tests
             if (AssistantManager.MainForm != null) AssistantManager.CloseMainForm();
         }
 
-        static T Get<T>(Control Window, string Name) where T : Control
-        {
-            return (T)Window.Controls.Find(Name, true)[0];
-        }
 
         /// <summary>
         /// The main window as AssistantManager.Run opens it (shown without blocking).
@@ -54,23 +50,6 @@ namespace GardeVo.Tests
             return AssistantManager.MainForm;
         }
 
-        /// <summary>
-        /// Runs the call; a window of type T goes to OnForm (a failed assertion there closes it and
-        /// fails the test), every message box is answered OK and its text returned.
-        /// </summary>
-        static List<string> Drive<T>(Action Call, Action<T> OnForm) where T : Form
-        {
-            var Shown = new List<string>();
-            Exception Failure = null;
-            Ui.Run(Call, Window =>
-            {
-                if (!(Window is T)) { Shown.Add(Ui.MessageText(Window)); Window.DialogResult = DialogResult.OK; return; }
-                try { OnForm((T)Window); }
-                catch (Exception Ex) { Failure = Failure ?? Ex; Window.Close(); }
-            });
-            if (Failure != null) ExceptionDispatchInfo.Capture(Failure).Throw();
-            return Shown;
-        }
 
         /// <summary>
         /// A button's own handler, called with that button as sender; returns the messages shown.
@@ -78,7 +57,7 @@ namespace GardeVo.Tests
         static List<string> Click(Form Window, string Button, string Handler = null)
         {
             MethodInfo Method = Window.GetType().GetMethod(Handler ?? Button + "_Click", BindingFlags.NonPublic | BindingFlags.Instance);
-            return Ui.Answering(DialogResult.OK, () => Method.Invoke(Window, new object[] { Get<Button>(Window, Button), EventArgs.Empty }));
+            return Ui.Answering(DialogResult.OK, () => Method.Invoke(Window, new object[] { Ui.Find<Button>(Window, Button), EventArgs.Empty }));
         }
 
         /// <summary>The text of a combo entry (KeyValuePair).</summary>
@@ -89,12 +68,12 @@ namespace GardeVo.Tests
 
         static List<T> Rows<T>(Form Window, string Grid, bool SelectedOnly = false)
         {
-            return Get<DataGridView>(Window, Grid).Rows.Cast<DataGridViewRow>().Where(r => !SelectedOnly || r.Selected).Select(r => (T)r.DataBoundItem).ToList();
+            return Ui.Find<DataGridView>(Window, Grid).Rows.Cast<DataGridViewRow>().Where(r => !SelectedOnly || r.Selected).Select(r => (T)r.DataBoundItem).ToList();
         }
 
         static void Select<T>(Form Window, string Grid, Func<T, bool> Which)
         {
-            var Dgv = Get<DataGridView>(Window, Grid);
+            var Dgv = Ui.Find<DataGridView>(Window, Grid);
             Dgv.ClearSelection();
             foreach (DataGridViewRow Row in Dgv.Rows) Row.Selected = Which((T)Row.DataBoundItem);
         }
@@ -148,12 +127,12 @@ namespace GardeVo.Tests
 
             // The start steps of AssistantManager.Run again, from server selection to the main window.
             var Dialog = new SqlServerSelectForm();
-            Drive<SqlServerSelectForm>(() => Dialog.ShowDialog(), w =>
+            Ui.Drive<SqlServerSelectForm>(() => Dialog.ShowDialog(), w =>
             {
-                Get<ComboBox>(w, "ServerComboBox").Text = "127.0.0.1," + Env.Sql.Port;
-                Get<CheckBox>(w, "WindowsAuthCheckBox").Checked = false;
-                Get<TextBox>(w, "LoginTextBox").Text = "sa";
-                Get<TextBox>(w, "PasswordTextBox").Text = "GardeVo.1";
+                Ui.Find<ComboBox>(w, "ServerComboBox").Text = "127.0.0.1," + Env.Sql.Port;
+                Ui.Find<CheckBox>(w, "WindowsAuthCheckBox").Checked = false;
+                Ui.Find<TextBox>(w, "LoginTextBox").Text = "sa";
+                Ui.Find<TextBox>(w, "PasswordTextBox").Text = "GardeVo.1";
                 Ui.Invoke(w, "DatabaseListButton_Click");
                 Ui.Invoke(w, "ConnectButton_Click");
             });
@@ -182,9 +161,9 @@ namespace GardeVo.Tests
             Ui.Invoke(Main, "RefreshGridsButton_Click");
             Assert.Contains(Shipment.IdSql, Centre(Main));
 
-            var Service = Get<ComboBox>(Main, "ShipmentDgvFilterServiceTypeComboBox");
-            var From = Get<DateTimePicker>(Main, "SubiektDocumentsDgvFilterCreatedFromDateTimePicker");
-            var Types = Get<CheckedComboBox>(Main, "SubiektDocumentsDgvFilterDocTypesCheckedComboBox");
+            var Service = Ui.Find<ComboBox>(Main, "ShipmentDgvFilterServiceTypeComboBox");
+            var From = Ui.Find<DateTimePicker>(Main, "SubiektDocumentsDgvFilterCreatedFromDateTimePicker");
+            var Types = Ui.Find<CheckedComboBox>(Main, "SubiektDocumentsDgvFilterDocTypesCheckedComboBox");
             int Checked = Types.CheckedItems.Count, Count = Documents(Main).Count;
             Service.SelectedIndex = 1;
             From.Value = DateTime.Today;
@@ -220,7 +199,7 @@ namespace GardeVo.Tests
             InCentre(8);
             InCentre(1);
             var Main = OpenMain();
-            var Combo = Get<ComboBox>(Main, "ShipmentCenterShipmentSelectComboBox");
+            var Combo = Ui.Find<ComboBox>(Main, "ShipmentCenterShipmentSelectComboBox");
             var All = Rows<ShipmentInfo>(Main, "ShipmentCenterDataGridView");
             Assert.Contains(All, s => s.HasError);
             Assert.Contains(All, s => !s.HasError);
@@ -248,7 +227,7 @@ namespace GardeVo.Tests
             var Main = OpenMain();
             Action<string, string> Choose = (Combo, Name) =>
             {
-                var Box = Get<ComboBox>(Main, Combo);
+                var Box = Ui.Find<ComboBox>(Main, Combo);
                 Box.SelectedIndex = Box.Items.Cast<object>().ToList().FindIndex(i => Text(i) == Name);
             };
             Func<int?, bool> Mine = Id => Id == First.IdSql || Id == Second.IdSql;
@@ -288,10 +267,10 @@ namespace GardeVo.Tests
             SettingsManager.ActualSettings.DefaultDocumentPrinterName = "centrum";
             var Main = OpenMain();
             var Pickup = DateTime.Today.AddDays(2);
-            Get<DateTimePicker>(Main, "ShipmentCenterPickupDateTimePicker").Value = Pickup;
+            Ui.Find<DateTimePicker>(Main, "ShipmentCenterPickupDateTimePicker").Value = Pickup;
 
             // Nothing selected: nothing happens.
-            Get<DataGridView>(Main, "ShipmentCenterDataGridView").ClearSelection();
+            Ui.Find<DataGridView>(Main, "ShipmentCenterDataGridView").ClearSelection();
             Assert.Empty(Click(Main, "ShipmentCenterSendButton"));
             // With document sync on and an unsupported Subiekt version, "No" stops the send.
             SettingsManager.ActualSettings.SynchronizeSendedDocuments = true;
@@ -343,11 +322,11 @@ namespace GardeVo.Tests
         {
             var Tabs = new List<string>();
             var Added = new List<string>();
-            Drive<Form>(() => AssistantManager.EditShipment(SubiektWrapper.GetShipmentForDocumentId(2, markAsNotNew: true)), w =>
+            Ui.Drive<Form>(() => AssistantManager.EditShipment(SubiektWrapper.GetShipmentForDocumentId(2, markAsNotNew: true)), w =>
             {
                 if (w is SettingsManagerForm)
                 {
-                    Tabs.Add(Get<TabControl>(w, "SettingsManagerTabControl").SelectedTab.Name);
+                    Tabs.Add(Ui.Find<TabControl>(w, "SettingsManagerTabControl").SelectedTab.Name);
                     // A preset added meanwhile is offered by the edit form afterwards.
                     NewShipper("Z ustawień " + Tabs.Count);
                     Ui.Invoke(w, "CancelButton_Click");
@@ -356,7 +335,7 @@ namespace GardeVo.Tests
                 {
                     Ui.Invoke(w, "ShipperPresetsManageButton_Click");
                     Ui.Invoke(w, "ShipmentPresetsManageButton_Click");
-                    Added.AddRange(Get<ComboBox>(w, "ShipperPresetCB").Items.Cast<object>().Select(Text));
+                    Added.AddRange(Ui.Find<ComboBox>(w, "ShipperPresetCB").Items.Cast<object>().Select(Text));
                     w.Close();
                 }
                 else w.DialogResult = DialogResult.OK;
@@ -374,10 +353,10 @@ namespace GardeVo.Tests
             Select<ShipmentInfo>(Main, "ShipmentsDataGridView", s => s.Id == Shipment.IdSql);
             string Number = null;
             bool CanSend = true;
-            Drive<ShipmentEditFrom>(() => Ui.Invoke(Main, "EditShipmentsEvent_ShipmentDataGridView_ToolStripMenuItem_Click"), w =>
+            Ui.Drive<ShipmentEditFrom>(() => Ui.Invoke(Main, "EditShipmentsEvent_ShipmentDataGridView_ToolStripMenuItem_Click"), w =>
             {
-                Number = Get<TextBox>(w, "ShipmentInfoDravarioShipmentIdTextBox").Text;
-                CanSend = Get<Button>(w, "SendButton").Enabled;
+                Number = Ui.Find<TextBox>(w, "ShipmentInfoDravarioShipmentIdTextBox").Text;
+                CanSend = Ui.Find<Button>(w, "SendButton").Enabled;
                 w.Close();
             });
             Assert.Equal(Shipment.DravarioShipmentId, Number);
@@ -411,23 +390,23 @@ namespace GardeVo.Tests
             string Default = new System.Drawing.Printing.PrinterSettings().PrinterName;
             try
             {
-                var Shown = Drive<SettingsManagerForm>(() => Ui.Invoke(Main, "MainMenuStripSettingsToolStripMenuItem_Click"), W =>
+                var Shown = Ui.Drive<SettingsManagerForm>(() => Ui.Invoke(Main, "MainMenuStripSettingsToolStripMenuItem_Click"), W =>
                 {
-                    var Save = Get<Button>(W, "SaveButton");
+                    var Save = Ui.Find<Button>(W, "SaveButton");
                     Assert.False(Save.Enabled);
-                    var Types = Get<CheckedComboBox>(W, "CheckNewDocumentsForDocTypesCheckedComboBox");
+                    var Types = Ui.Find<CheckedComboBox>(W, "CheckNewDocumentsForDocTypesCheckedComboBox");
                     for (int i = 0; i < Types.Items.Count; i++) Types.SetItemChecked(i, ((CCBoxItem)Types.Items[i]).Value == 16);
-                    Get<ComboBox>(W, "CheckNewDocumentsForOwnerComboBox").SelectedValue = 3;
-                    Get<ComboBox>(W, "PdfPrintingMethodComboBox").SelectedValue = Classes.Settings.PdfPrintingMethod.RAW;
+                    Ui.Find<ComboBox>(W, "CheckNewDocumentsForOwnerComboBox").SelectedValue = 3;
+                    Ui.Find<ComboBox>(W, "PdfPrintingMethodComboBox").SelectedValue = Classes.Settings.PdfPrintingMethod.RAW;
                     Assert.True(Save.Enabled);
                     // The TALLADOR format needs the document sync.
-                    var Tallador = Get<CheckBox>(W, "SynchronizeFormatTalladorCheckBox");
+                    var Tallador = Ui.Find<CheckBox>(W, "SynchronizeFormatTalladorCheckBox");
                     Assert.False(Tallador.Enabled);
-                    Get<CheckBox>(W, "SynchronizeSendedDocumentsCheckBox").Checked = true;
+                    Ui.Find<CheckBox>(W, "SynchronizeSendedDocumentsCheckBox").Checked = true;
                     Assert.True(Tallador.Enabled);
                     // Unticking "zawsze pytaj" without a printer opens the printer dialog at once (answered OK: the system's default).
-                    Get<CheckBox>(W, "DocumentDefaultPrinterAlwaysAskCheckBox").Checked = false;
-                    Assert.Equal(Default, Get<Label>(W, "DocumentDefaultPrinterLabel").Text);
+                    Ui.Find<CheckBox>(W, "DocumentDefaultPrinterAlwaysAskCheckBox").Checked = false;
+                    Assert.Equal(Default, Ui.Find<Label>(W, "DocumentDefaultPrinterLabel").Text);
                     Ui.Invoke(W, "SaveButton_Click");
                     Assert.False(Save.Enabled);
                     Ui.Invoke(W, "CancelButton_Click");
@@ -441,8 +420,8 @@ namespace GardeVo.Tests
                 Assert.True(Read.SynchronizeSendedDocuments);
                 Assert.Equal(Default, Read.DefaultDocumentPrinterName);
                 // The main window's document filters follow the saved settings.
-                Assert.Equal("Zamówienie klienta", Get<CheckedComboBox>(Main, "SubiektDocumentsDgvFilterDocTypesCheckedComboBox").Text);
-                Assert.Equal(3, Get<ComboBox>(Main, "SubiektDocumentsDgvFilterOwnerComboBox").SelectedValue);
+                Assert.Equal("Zamówienie klienta", Ui.Find<CheckedComboBox>(Main, "SubiektDocumentsDgvFilterDocTypesCheckedComboBox").Text);
+                Assert.Equal(3, Ui.Find<ComboBox>(Main, "SubiektDocumentsDgvFilterOwnerComboBox").SelectedValue);
                 Assert.Contains(9, Documents(Main));
                 Assert.All(Rows<SubiektDocumentInfo>(Main, "SubiektDocumentsDataGridView"), d => Assert.Equal(new int?[] { 16, 3 }, new int?[] { d.Document.dok_Typ, d.Document.dok_PersonelId }));
             }

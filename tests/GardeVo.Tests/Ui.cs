@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 
 namespace GardeVo.Tests
@@ -36,6 +37,30 @@ namespace GardeVo.Tests
             var Texts = new List<string>();
             Run(Call, Window => { Texts.Add(MessageText(Window)); Window.DialogResult = Answer; });
             return Texts;
+        }
+
+        /// <summary>
+        /// Runs the call; a window of type T goes to OnForm (a failed assertion there closes it and
+        /// fails the test), every other one (message boxes) is answered with Answer and its text
+        /// returned.
+        /// </summary>
+        public static List<string> Drive<T>(Action Call, Action<T> OnForm, DialogResult Answer = DialogResult.OK) where T : Form
+        {
+            var Shown = new List<string>();
+            Exception Failure = null;
+            Run(Call, Window =>
+            {
+                if (!(Window is T)) { Shown.Add(MessageText(Window)); Window.DialogResult = Answer; return; }
+                try { OnForm((T)Window); }
+                catch (Exception Ex) { Failure = Failure ?? Ex; Window.Close(); }
+            });
+            if (Failure != null) ExceptionDispatchInfo.Capture(Failure).Throw();
+            return Shown;
+        }
+
+        public static T Find<T>(Control Window, string Name) where T : Control
+        {
+            return (T)Window.Controls.Find(Name, true)[0];
         }
 
         /// <summary>
