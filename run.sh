@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts the SQL Server stand-in (port 1433, catalog SubiektDemo seeded on first run), the courier
-# stand-in (port 8088) and cups, then the program. Stops the stand-ins when the program ends.
+# stand-in (port 8088) and cups, then the program with the Polish culture of its users' workstations.
+# Stops the stand-ins when the program ends.
 set -euo pipefail
 cd "$(dirname "$0")"
 [ -f src/bin/Release/net48/GardeVo.exe ] || bash build.sh
@@ -15,4 +16,4 @@ start() {
 start SqlServer 1433
 start Courier 8088
 bash cups.sh
-mono src/bin/Release/net48/GardeVo.exe
+LC_ALL=pl_PL.UTF-8 LANG=pl_PL.UTF-8 mono src/bin/Release/net48/GardeVo.exe
