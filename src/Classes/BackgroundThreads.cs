@@ -91,11 +91,12 @@ namespace GardeVo.Classes
                 try
                 {
                     bool Changed = SettingsManager.CheckDbContentChanged();
-                    DravarioUserManager.LoadAll();
-                    ShipperPresetManager.LoadAll();
-                    ShipmentPresetManager.LoadAll();
+                    // The caches are plain lists that the main window reads, so they reload on its thread.
                     _InvokeOnMainForm(() =>
                     {
+                        DravarioUserManager.LoadAll();
+                        ShipperPresetManager.LoadAll();
+                        ShipmentPresetManager.LoadAll();
                         AssistantManager.RefreshGrids(true, false);
                         if (Changed) AssistantManager.ReloadDbDependedComboBoxes();
                     });

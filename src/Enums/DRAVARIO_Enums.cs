@@ -224,6 +224,7 @@ namespace GardeVo.Enums
             PL,
             [Description("Niemcy")]
             DE,
+            [Description("Nieokreślony")]
             UNDEFINED
         }
 

@@ -21,7 +21,8 @@ namespace GardeVo.Forms
         {
             InitializeComponent();
 
-            this._Preset = preset;
+            // A copy is edited, so a refused save leaves the cached preset as it was.
+            this._Preset = preset.Clone();
 
             // An empty hour leaves the shipment's own hour when the preset is applied.
             List<string> StartHours = Helper.GetShipmentHoursList();
@@ -230,6 +231,8 @@ namespace GardeVo.Forms
                 this._Preset.PackageInfo.EuroReturn = this.PackageEuroReturnCheckBox.Checked;
 
                 this._Preset.SaveToDb();
+                // A change of the address or services alone leaves the preset table's time as it was.
+                ShipmentPresetManager.ResetLastModificationTimes();
 
                 this.Close();
                 this.Dispose();

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using GardeVo.Classes;
+using GardeVo.Classes.Extensions;
 
 namespace GardeVo.Forms
 {
@@ -17,7 +18,8 @@ namespace GardeVo.Forms
         {
             InitializeComponent();
 
-            this._Preset = preset;
+            // A copy is edited, so a refused save leaves the cached preset as it was.
+            this._Preset = preset.Clone();
 
             this.NameTextBox.Text = preset.Name;
 
@@ -84,6 +86,8 @@ namespace GardeVo.Forms
                 this._Preset.CostsCenter = this.CostsCenterTextBox.Text.Trim();
 
                 this._Preset.SaveToDb();
+                // A change of the address or services alone leaves the preset table's time as it was.
+                ShipperPresetManager.ResetLastModificationTimes();
 
                 this.Close();
                 this.Dispose();

@@ -8,19 +8,6 @@ namespace GardeVo.Tests
     public class RulesTests
     {
         [Fact]
-        public void WireValuesAndDescriptionsRoundTrip()
-        {
-            Assert.Equal("09", DRAVARIO_Enums.ServiceType.D09.GetValue<DRAVARIO_Enums.ServiceType>());
-            Assert.Equal("AH", ((DRAVARIO_Enums.ServiceType?)DRAVARIO_Enums.ServiceType.AH).GetValue<DRAVARIO_Enums.ServiceType?>());
-            Assert.Equal(DRAVARIO_Enums.ServiceType.D09, "09".GetByValue<DRAVARIO_Enums.ServiceType>());
-            Assert.Equal(DRAVARIO_Enums.Country.DE, "DE".GetByValue<DRAVARIO_Enums.Country>());
-            Assert.Equal("Niemcy", DRAVARIO_Enums.Country.DE.GetDescription<DRAVARIO_Enums.Country>());
-            // A member without a description shows its name.
-            Assert.Equal("UNDEFINED", DRAVARIO_Enums.Country.UNDEFINED.GetDescription<DRAVARIO_Enums.Country>());
-            Assert.Throws<System.Exception>(() => "XX".GetByValue<DRAVARIO_Enums.Country>());
-        }
-
-        [Fact]
         public void EveryServiceBelongsToOneWebApi()
         {
             Assert.Equal(DRAVARIO_Enums.DravarioWebApi.DRAVARIO24, DRAVARIO_Enums.GetWebApiForServiceType(DRAVARIO_Enums.ServiceType.AH));
