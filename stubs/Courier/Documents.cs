@@ -48,7 +48,7 @@ static class Documents
             var z = new StringBuilder("^XA^CI28^PW812^LL1218\n^FO40,30^A0N,40,40^FDDRAVARIO ").Append(s.ServiceType).Append("^FS\n");
             int y = 90;
             foreach (var line in lines) { z.Append($"^FO40,{y}^A0N,26,26^FD{line.Replace('^', ' ').Replace('~', ' ')}^FS\n"); y += 34; }
-            z.Append($"^FO60,{y + 20}^BY3^B2N,160,Y,N,N^FD{Even(s.Id)}^FS\n^XZ\n");
+            z.Append("^XZ\n");
             return Encoding.UTF8.GetBytes(z.ToString());
         }
         // LP: A4 waybill; BLP: A4 sheet with the label; LBLP: 10x15 cm label.
@@ -58,8 +58,6 @@ static class Documents
         page.Text(left, top, small ? 12 : 16, type == "LP" ? "DRAVARIO - LIST PRZEWOZOWY" : $"DRAVARIO - ETYKIETA {type}", true);
         double y2 = top - size * 2;
         foreach (var line in lines) { page.Text(left, y2, size, line, line.EndsWith(':') || line.StartsWith("Nr ")); y2 -= size * 1.45; }
-        page.Bars(left, y2 - (small ? 60 : 80), small ? 0.9 : 1.4, small ? 50 : 70, s.Id);
-        page.Text(left, y2 - (small ? 72 : 96), size, s.Id, true);
         if (type == "LP") page.Text(left, 40, 8, "Egzemplarz dla nadawcy i kuriera. Podpis kuriera: ....................  Podpis nadawcy: ....................", false);
         return Pdf(page.W, page.H, new List<Page> { page });
     }
@@ -95,25 +93,6 @@ static class Documents
 
     static string Cut(string s, int n) => s.Length <= n ? s : s[..n];
 
-    /// <summary>Interleaved 2 of 5 needs an even number of digits.</summary>
-    static string Even(string digits) => digits.Length % 2 == 0 ? digits : "0" + digits;
-
-    /// <summary>Interleaved 2 of 5 modules: (isBar, width 1 or 3) from start to stop pattern.</summary>
-    static List<(bool bar, int w)> I25(string digits)
-    {
-        string[] p = { "nnwwn", "wnnnw", "nwnnw", "wwnnn", "nnwnw", "wnwnn", "nwwnn", "nnnww", "wnnwn", "nwnwn" };
-        var m = new List<(bool, int)> { (true, 1), (false, 1), (true, 1), (false, 1) };
-        digits = Even(new string(digits.Where(char.IsAsciiDigit).ToArray()));
-        for (int i = 0; i < digits.Length; i += 2)
-            for (int k = 0; k < 5; k++)
-            {
-                m.Add((true, p[digits[i] - '0'][k] == 'w' ? 3 : 1));
-                m.Add((false, p[digits[i + 1] - '0'][k] == 'w' ? 3 : 1));
-            }
-        m.AddRange(new[] { (true, 3), (false, 1), (true, 1) });
-        return m;
-    }
-
     /// <summary>One PDF page's content stream (Helvetica; Polish letters transliterated, the base fonts lack them).</summary>
     class Page(double w, double h)
     {
@@ -123,15 +102,6 @@ static class Documents
         /// <summary>Font F1 Helvetica, F2 Helvetica-Bold, F3 Courier (table rows).</summary>
         public void Text(double x, double y, double size, string text, bool bold, string font = null) =>
             Ops.Append(FormattableString.Invariant($"BT /{font ?? (bold ? "F2" : "F1")} {size} Tf {x:0.##} {y:0.##} Td (")).Append(Escape(text)).Append(") Tj ET\n");
-
-        public void Bars(double x, double y, double unit, double height, string digits)
-        {
-            foreach (var (bar, w) in I25(digits))
-            {
-                if (bar) Ops.Append(FormattableString.Invariant($"{x:0.###} {y:0.##} {w * unit:0.###} {height:0.##} re f\n"));
-                x += w * unit;
-            }
-        }
 
         static string Escape(string s)
         {
@@ -177,13 +147,10 @@ static class Documents
         return Encoding.ASCII.GetBytes(sb.ToString());
     }
 
-    /// <summary>
-    /// Proof-of-delivery scan: a grey 8-bit PNG with a frame, the shipment's barcode, its number and the
-    /// shipment date in a 3x5 digit font, and a "signature" stroke derived from the receiver's name.
-    /// </summary>
+    /// <summary>Proof-of-delivery scan: a grey 8-bit PNG with a frame, the shipment's number and the shipment date in a 3x5 digit font.</summary>
     public static byte[] Scan(ShipmentRec s)
     {
-        const int W = 480, H = 260;
+        const int W = 480, H = 110;
         var px = Enumerable.Repeat((byte)236, W * H).ToArray();
         void Rect(int x, int y, int w, int h, byte c)
         {
@@ -191,8 +158,6 @@ static class Documents
                 for (int i = Math.Max(0, x); i < Math.Min(W, x + w); i++) px[j * W + i] = c;
         }
         Rect(8, 8, W - 16, 2, 40); Rect(8, H - 10, W - 16, 2, 40); Rect(8, 8, 2, H - 16, 40); Rect(W - 10, 8, 2, H - 16, 40);
-        int bx = 24;
-        foreach (var (bar, w) in I25(s.Id)) { if (bar) Rect(bx, 24, w * 2, 80, 0); bx += w * 2; }
         string[] font = { "111101101101111", "010110010010111", "111001111100111", "111001111001111", "101101111001001",
                           "111100111001111", "111100111101111", "111001001001001", "111101111101111", "111101111001111" };
         void Digits(string text, int x, int y, int scale)
@@ -205,14 +170,8 @@ static class Documents
                 x += 4 * scale;
             }
         }
-        Digits(s.Id, 24, 116, 4);
-        Digits(s.ShipmentDate, 24, 150, 3);
-        int seed = (s.Receiver.Name ?? "").Aggregate(17, (a, c) => a * 31 + c);
-        for (int x = 0; x < 220; x++)
-        {
-            int y = 215 + (int)(18 * Math.Sin(x / 9.0 + seed % 7) * Math.Cos(x / (23.0 + seed % 5)));
-            Rect(240 + x, y, 2, 2, 20);
-        }
+        Digits(s.Id, 24, 24, 4);
+        Digits(s.ShipmentDate, 24, 60, 3);
         var raw = new MemoryStream();
         using (var z = new ZLibStream(raw, CompressionLevel.Optimal, true))
             for (int y = 0; y < H; y++) { z.WriteByte(0); z.Write(px, y * W, W); }

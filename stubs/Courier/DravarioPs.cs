@@ -13,8 +13,8 @@ static class DravarioPs
 
     public static XElement Call(string op, XElement r)
     {
-        // Wrapped style: <op><anyName><authData/>...</anyName></op>; a bare structure directly in <op> is read too.
-        var p = r.Get("authData") != null ? r : r.Elements().FirstOrDefault();
+        // Wrapped style: <op><structure><authData/>...</structure></op>.
+        var p = r.Get("structure");
         var account = Store.Authenticate(Store.Accounts.dravariops, p.Str("authData", "username"), p.Str("authData", "password"), "300",
             "Błąd autoryzacji: nieprawidłowy login lub hasło użytkownika DravarioPs WebAPI.");
         XElement result = op switch
@@ -22,8 +22,7 @@ static class DravarioPs
             "createShipment" => CreateShipment(p.Get("shipmentData"), account),
             "deleteShipment" => DeleteShipment(Owned(account.username, p.Str("shipment"))),
             "getLabel" => GetLabel(Owned(account.username, p.Str("shipment")), p.Str("type")),
-            "getNearestServicepoints" => Points(p.Str("city"), p.Str("postcode"), p.Num("radius"), false),
-            "getNearestServicepointsCOD" => Points(p.Str("city"), p.Str("postcode"), p.Num("radius"), true),
+            "getNearestServicepoints" => Points(p.Str("city"), p.Str("postcode"), p.Num("radius")),
             "getPnp" => Pnp(account.username, p.Str("shipmentDate")),
             _ => throw new Fault("399", $"Operacja {op} nie jest obsługiwana.")
         };
@@ -85,11 +84,11 @@ static class DravarioPs
         return Label(s, type, "r");
     }
 
-    static XElement Points(string city, string postcode, double? radius, bool cod)
+    static XElement Points(string city, string postcode, double? radius)
     {
         if (!(radius > 0)) throw new Fault("320", $"Promień wyszukiwania musi być większy od zera (podano: {radius}).");
         var origin = Store.Locate(postcode, city).place ?? throw new Fault("320", $"Nieprawidłowy lub nieobsługiwany kod pocztowy: {postcode}.");
-        var found = Store.Catalog.points.Where(pt => !cod || pt.cod)
+        var found = Store.Catalog.points
             .Select(pt => (pt, km: Store.Distance(origin.lat, origin.lon, pt.lat, pt.lon)))
             .Where(t => t.km <= radius).OrderBy(t => t.km).ToList();
         string F(double v) => v.ToString("0.######", CultureInfo.InvariantCulture);

@@ -56,7 +56,7 @@ class Point
 {
     public string sap, name, description, postcode, city, street, houseNumber, apartmentNumber, weekdays, saturday, sunday;
     public double lat, lon;
-    public bool cod, workInHoliday;
+    public bool workInHoliday;
 }
 class Catalog
 {
