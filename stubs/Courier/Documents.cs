@@ -42,6 +42,7 @@ static class Documents
 
     public static byte[] Label(ShipmentRec s, string type)
     {
+        if (type == "None") return Array.Empty<byte>(); // the program's "Brak": no label, empty content
         var lines = Lines(s);
         if (type == "ZBLP")
         {

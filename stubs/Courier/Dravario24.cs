@@ -93,7 +93,7 @@ static class Dravario24
 
     public static void CheckLabelType(string service, string type, string code)
     {
-        if (type is not ("LP" or "BLP" or "ZBLP" or "LBLP")) throw new Fault(code, $"Nieobsługiwany typ etykiety: {type}.");
+        if (type is not ("LP" or "BLP" or "ZBLP" or "LBLP" or "None")) throw new Fault(code, $"Nieobsługiwany typ etykiety: {type}.");
         if (type == "LP" && service is "EK" or "LM") throw new Fault(code, $"Etykieta LP jest niedostępna dla usługi {service}.");
     }
 
@@ -149,7 +149,7 @@ static class Dravario24
             return new[]
             {
                 E("labelData", Convert.ToBase64String(Documents.Label(s, type))),
-                E("labelType", type), E("labelFormat", type == "ZBLP" ? "ZPL" : "PDF"), E("shipmentId", s.Id),
+                E("labelType", type), E("labelFormat", type == "ZBLP" ? "ZPL" : type == "None" ? null : "PDF"), E("shipmentId", s.Id),
             };
         }));
     }

@@ -68,7 +68,7 @@ static class DravarioPs
     }
 
     static XElement Label(ShipmentRec s, string type, string name) =>
-        E(name, E("labelType", type), E("labelFormat", type == "ZBLP" ? "ZPL" : "PDF"), E("labelContent", Convert.ToBase64String(Documents.Label(s, type))));
+        E(name, E("labelType", type), E("labelFormat", type == "ZBLP" ? "ZPL" : type == "None" ? null : "PDF"), E("labelContent", Convert.ToBase64String(Documents.Label(s, type))));
 
     static XElement DeleteShipment(ShipmentRec s)
     {
@@ -80,7 +80,7 @@ static class DravarioPs
 
     static XElement GetLabel(ShipmentRec s, string type)
     {
-        if (type is not ("BLP" or "ZBLP" or "LBLP")) throw new Fault("301", $"Nieobsługiwany typ etykiety: {type} (BLP, ZBLP, LBLP).");
+        if (type is not ("BLP" or "ZBLP" or "LBLP" or "None")) throw new Fault("301", $"Nieobsługiwany typ etykiety: {type} (BLP, ZBLP, LBLP, None).");
         return Label(s, type, "r");
     }
 
