@@ -13,8 +13,8 @@ static class DravarioPs
 
     public static XElement Call(string op, XElement r)
     {
-        // Wrapped style: <op><anyName><authData/>...</anyName></op>; a bare structure directly in <op> is read too.
-        var p = r.Get("authData") != null ? r : r.Elements().FirstOrDefault();
+        // Wrapped style: <op><structure><authData/>...</structure></op>.
+        var p = r.Get("structure");
         var account = Store.Authenticate(Store.Accounts.dravariops, p.Str("authData", "username"), p.Str("authData", "password"), "300",
             "Błąd autoryzacji: nieprawidłowy login lub hasło użytkownika DravarioPs WebAPI.");
         XElement result = op switch
@@ -22,8 +22,7 @@ static class DravarioPs
             "createShipment" => CreateShipment(p.Get("shipmentData"), account),
             "deleteShipment" => DeleteShipment(Owned(account.username, p.Str("shipment"))),
             "getLabel" => GetLabel(Owned(account.username, p.Str("shipment")), p.Str("type")),
-            "getNearestServicepoints" => Points(p.Str("city"), p.Str("postcode"), p.Num("radius"), false),
-            "getNearestServicepointsCOD" => Points(p.Str("city"), p.Str("postcode"), p.Num("radius"), true),
+            "getNearestServicepoints" => Points(p.Str("city"), p.Str("postcode"), p.Num("radius")),
             "getPnp" => Pnp(account.username, p.Str("shipmentDate")),
             _ => throw new Fault("399", $"Operacja {op} nie jest obsługiwana.")
         };
@@ -69,7 +68,7 @@ static class DravarioPs
     }
 
     static XElement Label(ShipmentRec s, string type, string name) =>
-        E(name, E("labelType", type), E("labelFormat", type == "ZBLP" ? "ZPL" : "PDF"), E("labelContent", Convert.ToBase64String(Documents.Label(s, type))));
+        E(name, E("labelType", type), E("labelFormat", type == "ZBLP" ? "ZPL" : type == "None" ? null : "PDF"), E("labelContent", Convert.ToBase64String(Documents.Label(s, type))));
 
     static XElement DeleteShipment(ShipmentRec s)
     {
@@ -81,15 +80,15 @@ static class DravarioPs
 
     static XElement GetLabel(ShipmentRec s, string type)
     {
-        if (type is not ("BLP" or "ZBLP" or "LBLP")) throw new Fault("301", $"Nieobsługiwany typ etykiety: {type} (BLP, ZBLP, LBLP).");
+        if (type is not ("BLP" or "ZBLP" or "LBLP" or "None")) throw new Fault("301", $"Nieobsługiwany typ etykiety: {type} (BLP, ZBLP, LBLP, None).");
         return Label(s, type, "r");
     }
 
-    static XElement Points(string city, string postcode, double? radius, bool cod)
+    static XElement Points(string city, string postcode, double? radius)
     {
         if (!(radius > 0)) throw new Fault("320", $"Promień wyszukiwania musi być większy od zera (podano: {radius}).");
         var origin = Store.Locate(postcode, city).place ?? throw new Fault("320", $"Nieprawidłowy lub nieobsługiwany kod pocztowy: {postcode}.");
-        var found = Store.Catalog.points.Where(pt => !cod || pt.cod)
+        var found = Store.Catalog.points
             .Select(pt => (pt, km: Store.Distance(origin.lat, origin.lon, pt.lat, pt.lon)))
             .Where(t => t.km <= radius).OrderBy(t => t.km).ToList();
         string F(double v) => v.ToString("0.######", CultureInfo.InvariantCulture);
