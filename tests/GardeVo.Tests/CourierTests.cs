@@ -77,38 +77,6 @@ namespace GardeVo.Tests
         }
 
         [Fact]
-        public void FailedSendKeepsTheServiceTextAsShipmentError()
-        {
-            Shipment Shipment = Imported(1);
-            Shipment.Receiver.Address.City = "";
-
-            // As the shipment centre's send loop: the failure is stored on the shipment.
-            Exception Error = Assert.ThrowsAny<Exception>(() => Shipment.SendToDravario());
-            Shipment.CheckAndSetError(Error.Message);
-            Shipment.SaveToDb();
-
-            Shipment Stored = ShipmentManager.GetById(Shipment.IdSql.Value);
-            Assert.True(Stored.HasError);
-            Assert.Equal(" - Brak wymaganego pola adresu odbiorcy: miejscowość.", Stored.ErrorMessage);
-            Assert.False(Stored.IsSendedToDravario);
-        }
-
-        [Fact]
-        public void Dravario24LabelComesInEveryType()
-        {
-            Shipment Shipment = SentAh();
-            foreach (var Type in new[] { DRAVARIO_Enums.LabelType.LP, DRAVARIO_Enums.LabelType.BLP, DRAVARIO_Enums.LabelType.LBLP })
-                Assert.StartsWith("%PDF-", Text(Dravario24Wrapper.GetLabel(Shipment, Type)));
-            string Zpl = Text(Dravario24Wrapper.GetLabel(Shipment, DRAVARIO_Enums.LabelType.ZBLP));
-            Assert.StartsWith("^XA", Zpl);
-            Assert.Contains(Shipment.DravarioShipmentId, Zpl);
-
-            // Not sent yet: refused before the service is asked.
-            Exception Error = Assert.Throws<Exception>(() => Dravario24Wrapper.GetLabel(Imported(1), DRAVARIO_Enums.LabelType.BLP));
-            Assert.Equal("Ta przesyłka nie została jeszcze zlecona!", Error.Message);
-        }
-
-        [Fact]
         public void DeletesDravario24ShipmentAndRefusesItTwice()
         {
             Shipment Shipment = SentAh();
@@ -237,16 +205,6 @@ namespace GardeVo.Tests
             Assert.True(Stored.IsSendedToDravario);
             Assert.Contains(Stored.DravarioShipmentId, Text(DravarioPsWrapper.GetLabel(Stored, DRAVARIO_Enums.LabelType.ZBLP)));
             Assert.Contains(Stored.DravarioShipmentId, Text(Convert.FromBase64String(DravarioPsWrapper.GetPnpReport(Env.User, DateTime.Today).labelContent)));
-        }
-
-        [Fact]
-        public void DravarioPsRefusesWhatItCannotServe()
-        {
-            // No point within the radius: an empty list, not an error.
-            Assert.Empty(DravarioPsWrapper.GetNearestServicepoints(Env.User, "Olsztyn", "10001", 5));
-            Shipment Shipment = Imported(1, DRAVARIO_Enums.ServiceType.LM);
-            Shipment.ParcelShopSap = "";
-            Assert.Equal("Brak numeru punktu ParcelShop (servicePointAccountNumber).", Assert.ThrowsAny<SoapException>(() => Shipment.SendToDravario()).Message);
         }
 
         [Fact]

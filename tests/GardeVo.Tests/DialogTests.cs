@@ -339,6 +339,8 @@ namespace GardeVo.Tests
         [Fact]
         public void ReprintsLabelOfChosenType()
         {
+            // Not sent yet: refused before the service is asked.
+            Assert.Equal("Ta przesyłka nie została jeszcze zlecona!", Assert.Throws<Exception>(() => Dravario24Wrapper.GetLabel(SubiektWrapper.GetShipmentForDocumentId(1), DRAVARIO_Enums.LabelType.BLP)).Message);
             var Shipment = Sent(1);
             PrintTo("reprint");
             var Main = OpenMain();
