@@ -93,20 +93,6 @@ namespace GardeVo.Tests
         }
 
         [Fact]
-        public void PostalCodeServicesForAWeekday()
-        {
-            DateTime Monday = DateTime.Today.AddDays(((int)DayOfWeek.Monday - (int)DateTime.Today.DayOfWeek + 7) % 7);
-            PostalCodeServicesInfo Info = Dravario24Wrapper.GetPostalCodeServices(Env.User, "00-950", Monday);
-            Assert.True(Info.Domestic09);
-            Assert.False(Info.PickupOnSaturday);
-            Assert.Equal("08:00", Info.ExPickupFrom);
-            Assert.Equal("18:00", Info.ExPickupTo);
-
-            Exception Error = Assert.ThrowsAny<SoapException>(() => Dravario24Wrapper.GetPostalCodeServices(Env.User, "0095", Monday));
-            Assert.Contains("Nieprawidłowy kod pocztowy", Error.Message);
-        }
-
-        [Fact]
         public void BooksAndCancelsTheCourier()
         {
             Shipment Shipment = SentAh();

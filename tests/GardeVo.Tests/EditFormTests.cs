@@ -295,11 +295,13 @@ namespace GardeVo.Tests
             var Shown = new List<string>();
             Dialog = W =>
             {
-                Shown.Add(Texts(W, "PostalCodeTextBox") + "|" + C<CheckBox>(W, "Domestic09CheckBox").Checked);
+                Shown.Add(Texts(W, "PostalCodeTextBox", "ExPickupFromTextBox", "ExPickupToTextBox") + "|" + C<CheckBox>(W, "Domestic09CheckBox").Checked + "|" + C<CheckBox>(W, "PickupOnSaturdayCheckBox").Checked);
                 W.Close();
             };
             Open(1, F =>
             {
+                // Pickup next Monday: the weekday services and hours.
+                C<DateTimePicker>(F, "ShipmentDateDateTimePicker").Value = DateTime.Today.AddDays(((int)DayOfWeek.Monday - (int)DateTime.Today.DayOfWeek + 6) % 7 + 1);
                 var Code = C<MaskedTextBox>(F, "ReceiverPostCodeTextBox");
                 Code.Text = "00-95";
                 Raise(Code, "OnKeyUp", new KeyEventArgs(Keys.D5));
@@ -308,7 +310,7 @@ namespace GardeVo.Tests
                 Raise(Code, "OnKeyUp", new KeyEventArgs(Keys.D0));
                 Click(F, "ReceiverCheckPostalCodeServicesButton");
             });
-            Assert.Equal("00-950|True", Shown.Single());
+            Assert.Equal("00-950|08:00|18:00|True|False", Shown.Single());
         }
 
         [Fact]
