@@ -133,14 +133,6 @@ namespace GardeVo.Tests
         }
 
         [Fact]
-        public void DownloadsTheShipmentScan()
-        {
-            Shipment Shipment = SentAh();
-            using (var Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(Dravario24Wrapper.GetShipmentScan(Shipment))))
-                Assert.True(Image.Width > 100);
-        }
-
-        [Fact]
         public void Dravario24PnpReportListsTheDaysShipments()
         {
             Shipment Shipment = SentAh();

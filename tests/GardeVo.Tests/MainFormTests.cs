@@ -380,6 +380,7 @@ namespace GardeVo.Tests
             File.Delete(Printed);
             Assert.StartsWith("%PDF-", Pdf);
             Assert.Contains("/Subtype/Image", Pdf);
+            Assert.Matches(@"/Width [1-9]\d{2,}", Pdf);
         }
 
         [Fact]
