@@ -118,21 +118,6 @@ namespace GardeVo.Tests
         }
 
         [Fact]
-        public void TracksTheShipmentHistory()
-        {
-            Shipment Shipment = SentAh();
-            Shipment.BookCourier(DateTime.Today.AddDays(1), "10:00", "14:00");
-
-            var Events = Dravario24Wrapper.GetTrackAndTraceInfo(Shipment);
-
-            Assert.Equal(2, Events.Count);
-            Assert.Equal("Dane przesyłki zarejestrowane w systemie", Events[0].Description);
-            Assert.StartsWith("Zamówiono kuriera", Events[1].Description);
-            Assert.Equal("Warszawa", Events[0].Terminal);
-            Assert.True((DateTime.Now - Events[0].Timestamp).TotalMinutes < 5);
-        }
-
-        [Fact]
         public void Dravario24PnpReportListsTheDaysShipments()
         {
             Shipment Shipment = SentAh();

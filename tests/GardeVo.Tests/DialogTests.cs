@@ -397,6 +397,7 @@ namespace GardeVo.Tests
         public void ShowsTrackingHistory()
         {
             var Shipment = Sent(9);
+            Shipment.BookCourier(DateTime.Today.AddDays(1), "10:00", "14:00");
             var Main = OpenMain();
             Pick(Main, "ShipmentsDataGridView", Shipment.IdSql);
             List<string> Lines = null;
@@ -406,7 +407,11 @@ namespace GardeVo.Tests
                 Lines = Ui.Find<ListBox>(w, "HistoryListBox").Items.Cast<object>().Select(i => i.ToString()).ToList();
                 Ui.Invoke(w, "CloseButton_Click");
             });
-            Assert.Contains(Lines, l => l.Contains("Dane przesyłki zarejestrowane w systemie"));
+            // Registered, then the courier booked; each with its time and terminal.
+            Assert.Equal(2, Lines.Count);
+            Assert.EndsWith(", Warszawa] Dane przesyłki zarejestrowane w systemie", Lines[0]);
+            Assert.Contains("] Zamówiono kuriera", Lines[1]);
+            Assert.True((DateTime.Now - DateTime.ParseExact(Lines[0].Substring(1, 19), "yyyy-MM-dd HH:mm:ss", null)).TotalMinutes < 5);
         }
 
         [Fact]
