@@ -93,31 +93,6 @@ namespace GardeVo.Tests
         }
 
         [Fact]
-        public void BooksAndCancelsTheCourier()
-        {
-            Shipment Shipment = SentAh();
-            DateTime Day = DateTime.Today.AddDays(1);
-
-            Shipment.BookCourier(Day, "10:00", "14:00");
-
-            Shipment Stored = ShipmentManager.GetById(Shipment.IdSql.Value);
-            Assert.True(Stored.HasBookedCourier);
-            Assert.Equal(DRAVARIO_Enums.DropOffType.REQUEST_COURIER, Stored.DropOffType);
-            Assert.Equal(Day, Stored.ShipmentDate);
-            Assert.Equal("14:00", Stored.ShipmentEndHour);
-            Assert.Equal("Ta przesyłka ma już zamówionego kuriera!",
-                Assert.Throws<Exception>(() => Dravario24Wrapper.BookCourier(Stored, Day, "10:00", "14:00")).Message);
-
-            Shipment Copy = ShipmentManager.GetById(Shipment.IdSql.Value);
-            Stored.CancelCourier();
-
-            Assert.False(ShipmentManager.GetById(Shipment.IdSql.Value).HasBookedCourier);
-            // A cancelled order is refused by the service with its reason.
-            Exception Error = Assert.Throws<Exception>(() => Dravario24Wrapper.CancelCourierBooking(Copy));
-            Assert.Equal($"Zlecenie kuriera {Copy.DravarioOrderId} zostało już anulowane.", Error.Message);
-        }
-
-        [Fact]
         public void Dravario24PnpReportListsTheDaysShipments()
         {
             Shipment Shipment = SentAh();

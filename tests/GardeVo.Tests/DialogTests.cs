@@ -367,7 +367,7 @@ namespace GardeVo.Tests
         }
 
         [Fact]
-        public void BooksCourierForSentShipment()
+        public void BooksAndCancelsCourierForSentShipment()
         {
             var Shipment = Sent(2);
             DateTime Tomorrow = DateTime.Today.AddDays(1);
@@ -389,8 +389,16 @@ namespace GardeVo.Tests
             var Booked = ShipmentManager.GetById(Shipment.IdSql.Value);
             Assert.NotNull(Booked.DravarioOrderId);
             Assert.Equal(Tomorrow, Booked.ShipmentDate.Value.Date);
+            Assert.Equal(new[] { "08:00", "18:00" }, new[] { Booked.ShipmentStartHour, Booked.ShipmentEndHour });
             Assert.Equal(DRAVARIO_Enums.DropOffType.REQUEST_COURIER, Booked.DropOffType);
             Assert.Contains(Rows(Main, "ShipmentsDataGridView").Cast<ShipmentInfo>(), r => r.DravarioOrderId == Booked.DravarioOrderId);
+            Assert.Equal("Ta przesyłka ma już zamówionego kuriera!", Assert.Throws<Exception>(() => Dravario24Wrapper.BookCourier(Booked, Tomorrow, "10:00", "14:00")).Message);
+
+            // Cancelled from the same menu; the service refuses the cancelled order with its reason.
+            Pick(Main, "ShipmentsDataGridView", Shipment.IdSql);
+            Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Invoke(Main, "CancelCourierToolStripMenuItem_Click")));
+            Assert.False(ShipmentManager.GetById(Shipment.IdSql.Value).HasBookedCourier);
+            Assert.Equal($"Zlecenie kuriera {Booked.DravarioOrderId} zostało już anulowane.", Assert.Throws<Exception>(() => Dravario24Wrapper.CancelCourierBooking(Booked)).Message);
         }
 
         [Fact]
