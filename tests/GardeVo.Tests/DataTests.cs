@@ -274,24 +274,6 @@ namespace GardeVo.Tests
         }
 
         [Fact]
-        public void ShipmentBuiltFromDocument()
-        {
-            var S = SubiektWrapper.GetShipmentForDocumentId(1, markAsNotNew: true);
-            var To = S.Receiver.Address;
-            Assert.Equal(new[] { "Jan Kowalski - warsztat", "Magazynowa", "12", "05800", "Pruszków" }, new[] { To.Name, To.Street, To.HouseNumber, To.PostalCode, To.City });
-            Assert.Equal(DRAVARIO_Enums.Country.PL, To.Country);
-            Assert.Equal(new[] { "601234567", "jan.kowalski@example.pl" }, new[] { S.Receiver.Contact.Phone, S.Receiver.Contact.Email });
-            Assert.Equal(new object[] { 123f, 123f, false, 3 }, new object[] { S.SpecialServices.COD_Value, S.SpecialServices.UBEZP_Value, S.SpecialServices.S_COD, S.PackageInfo.Weight });
-            Assert.Equal(new[] { "FS 1/DEMO", "KOWALSKI", "Kubek ceramiczny 300 ml" }, new[] { S.Reference, S.Content, S.Comment });
-            Assert.Equal(DRAVARIO_Enums.ServiceType.AH, S.ServiceType);
-            Assert.Equal(Env.User.Id, S.IdDravarioUser);
-            Assert.False(S.HasError);
-            // Opened or imported from the document list, it belongs to the shipment centre.
-            Assert.True(S.IsInShipmentCenter);
-            Assert.False(SubiektWrapper.GetShipmentForDocumentId(1).IsInShipmentCenter);
-        }
-
-        [Fact]
         public void DocumentImportRulesForCurrencyCountryAndPayment()
         {
             // EUR to Germany: COD in EUR, no insurance in EUR, export service.

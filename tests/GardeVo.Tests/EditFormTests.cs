@@ -112,7 +112,8 @@ namespace GardeVo.Tests
                 Assert.Equal("FS 1/DEMO|KOWALSKI|Kubek ceramiczny 300 ml|3", Texts(F, "ShipmentReferenceTextBox", "ShipmentContentTextBox", "ShipmentCommentTextBox", "PackageWeightTextBox"));
                 Assert.Equal(Env.User.Id, ((DravarioUser)C<ComboBox>(F, "DravarioUserComboBox").SelectedValue).Id);
                 Assert.Equal("Przesyłka krajowa|Odbiór stały|Etykieta BLP (PDF)|Nadawca|Przelew", Texts(F, "ShipmentServiceTypeComboBox", "ShipmentDropOffTypeComboBox", "ShipmentLabelTypeComboBox", "PaymentSideComboBox", "PaymentTypeComboBox"));
-                Assert.Equal("123,00|PLN", Texts(F, "S_COD_ValueTextBox", "S_COD_CurrencyUnitLabel"));
+                Assert.Equal("123,00|PLN|123,00", Texts(F, "S_COD_ValueTextBox", "S_COD_CurrencyUnitLabel", "S_UBEZP_ValueTextBox"));
+                Assert.False(C<CheckBox>(F, "S_COD_CheckBox").Checked);
                 Assert.Equal("brak", Texts(F, "ShipmentInfoDravarioShipmentIdTextBox"));
                 Assert.True(C<ComboBox>(F, "DocumentAddressesComboBox").Enabled);
                 Assert.True(C<Button>(F, "SendButton").Enabled);
