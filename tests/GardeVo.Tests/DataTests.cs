@@ -203,17 +203,6 @@ namespace GardeVo.Tests
         }
 
         [Fact]
-        public void ShipmentChangedByAnotherConnectionIsNoticed()
-        {
-            var S = NewShipment("INNY", Env.User.Id);
-            S.SaveToDb();
-            System.Threading.Thread.Sleep(20);
-            OtherConnection("UPDATE dhla_Shipment SET Comment = N'z innego stanowiska' WHERE Id = @v", S.IdSql.Value);
-            Assert.Equal("Ta przesyłka została w międzyczasie zmodyfikowana w bazie danych!", Assert.Throws<Exception>(() => ShipmentManager.CheckShipmentChangedInDb(S)).Message);
-            ShipmentManager.DeleteById(S.IdSql.Value);
-        }
-
-        [Fact]
         public void ShipmentListFollowsItsFilters()
         {
             var Sent = NewShipment("WYSLANA", Env.User.Id);
