@@ -95,38 +95,6 @@ namespace GardeVo.Tests
         }
 
         [Fact]
-        public void PresetsSavedChangedAndDeleted()
-        {
-            var Sender = new ShipperPreset() { Name = "Magazyn", BillingAccountNumber = 1234567, CostsCenter = "MPK1" };
-            Sender.Shipper.Address = new Address() { Name = "Firma", Street = "Polna", HouseNumber = "1", PostalCode = "00950", City = "Warszawa" };
-            Sender.SaveToDb();
-            var Parcel = new ShipmentPreset() { Name = "Paczka", ServiceType = DRAVARIO_Enums.ServiceType.LM, LabelType = DRAVARIO_Enums.LabelType.BLP, DropOffType = DRAVARIO_Enums.DropOffType.REGULAR_PICKUP, Content = "Towar" };
-            Parcel.PackageInfo.Weight = 5;
-            Parcel.SpecialServices.S_UBEZP = true;
-            Parcel.SaveToDb();
-            Sender.CostsCenter = "MPK2";
-            Sender.SaveToDb();
-
-            var Senders = ShipperPresetManager.GetList(FirstEmpty: true).Cast<KeyValuePair<ShipperPreset, string>>().ToList();
-            Assert.Null(Senders[0].Key);
-            var ReadSender = Senders.Single(p => p.Value == "Magazyn").Key;
-            Assert.Equal(new object[] { 1234567, "MPK2", "Firma", "00950" }, new object[] { ReadSender.BillingAccountNumber, ReadSender.CostsCenter, ReadSender.Shipper.Address.Name, ReadSender.Shipper.Address.PostalCode });
-            var Parcels = ShipmentPresetManager.GetList(null, FirstEmpty: true).Cast<KeyValuePair<ShipmentPreset, string>>().ToList();
-            Assert.Null(Parcels[0].Key);
-            var ReadParcel = ShipmentPresetManager.GetById(Parcel.Id.Value);
-            Assert.Equal(new object[] { DRAVARIO_Enums.ServiceType.LM, DRAVARIO_Enums.LabelType.BLP, 5, true }, new object[] { ReadParcel.ServiceType, ReadParcel.LabelType, ReadParcel.PackageInfo.Weight, ReadParcel.SpecialServices.S_UBEZP });
-
-            Assert.Equal("W bazie danych istnieje już predefinicja o nazwie \"Paczka\"", Assert.Throws<Exception>(() => new ShipmentPreset() { Name = "Paczka" }.SaveToDb()).Message);
-            Assert.Throws<Exception>(() => new ShipperPreset() { Name = "Magazyn" }.SaveToDb());
-
-            ShipperPresetManager.DeleteById(Sender.Id.Value);
-            ShipmentPresetManager.DeleteById(Parcel.Id.Value);
-            Assert.False(ShipperPresetManager.CheckExistById(Sender.Id.Value));
-            Assert.Equal(string.Format("W bazie danych nie ma predefinicji przesyłki o id {0}", Parcel.Id), Assert.Throws<Exception>(() => ShipmentPresetManager.GetById(Parcel.Id.Value)).Message);
-            Assert.Throws<Exception>(() => ShipperPresetManager.DeleteById(Sender.Id.Value));
-        }
-
-        [Fact]
         public void ShipmentsFollowTheirPresets()
         {
             var Sender = new ShipperPreset() { Name = "Nadawca", CostsCenter = "A" };

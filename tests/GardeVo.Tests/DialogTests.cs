@@ -203,6 +203,7 @@ namespace GardeVo.Tests
                     Set(w, "HouseNumberTextBox", "5");
                     Set(w, "PostalCodeTextBox", "00950");
                     Set(w, "CityTextBox", "Warszawa");
+                    Set(w, "CostsCenterTextBox", "MPK1");
                     Set(w, "BillingAccountNumberTextBox", "x");
                     Ui.Invoke(w, "SaveButton_Click");
                     Set(w, "BillingAccountNumberTextBox", "1234567");
@@ -210,8 +211,9 @@ namespace GardeVo.Tests
                 });
                 Assert.Equal(new[] { "Numer SAP musi być liczbą całkowitą!" }, Shown);
                 var Added = ShipperPresetManager.GetInfoList().Cast<ShipperPresetInfo>().Single(p => p.Name == "Magazyn").ShipperPreset;
-                Assert.Equal("00950", Added.Shipper.Address.PostalCode);
-                Assert.Equal(1234567, Added.BillingAccountNumber);
+                Assert.Equal(new object[] { "Firma", "00950", 1234567, "MPK1" }, new object[] { Added.Shipper.Address.Name, Added.Shipper.Address.PostalCode, Added.BillingAccountNumber, Added.CostsCenter });
+                // A second preset of that name is refused.
+                Assert.Equal(new[] { "W bazie danych istnieje już predefinicja o nazwie \"Magazyn\"" }, Drive<ShipperPresetEditFrom>(() => Ui.Invoke(Settings, "ShipperPresetsAdd"), w => { Set(w, "NameTextBox", "Magazyn"); Ui.Invoke(w, "SaveButton_Click"); w.Close(); }));
 
                 Pick(Settings, "ShipperPresetsDataGridView", Added.Id);
                 Drive<ShipperPresetEditFrom>(() => Ui.Invoke(Settings, "ShipperPresetsEdit"), w =>
@@ -225,6 +227,8 @@ namespace GardeVo.Tests
                 Pick(Settings, "ShipperPresetsDataGridView", Added.Id);
                 Ui.Answering(DialogResult.Yes, () => Ui.Invoke(Settings, "ShipperPresetsDelete"));
                 Assert.DoesNotContain("Magazyn", Names(Settings, "ShipperPresetsDataGridView"));
+                Assert.False(ShipperPresetManager.CheckExistById(Added.Id.Value));
+                Assert.Throws<Exception>(() => ShipperPresetManager.DeleteById(Added.Id.Value));
             }
         }
 
@@ -253,6 +257,7 @@ namespace GardeVo.Tests
                 Assert.Equal(3, Added.PackageInfo.Quantity);
                 // The label types offered follow the service (LM has no LP).
                 Assert.Equal(DRAVARIO_Enums.LabelType.BLP, Added.LabelType);
+                Assert.Equal(new[] { "W bazie danych istnieje już predefinicja o nazwie \"Paleta\"" }, Drive<ShipmentPresetEditFrom>(() => Ui.Invoke(Settings, "ShipmentPresetsAdd"), w => { Set(w, "NameTextBox", "Paleta"); Ui.Invoke(w, "SaveButton_Click"); w.Close(); }));
 
                 Pick(Settings, "ShipmentPresetsDataGridView", Added.Id);
                 Drive<ShipmentPresetEditFrom>(() => Ui.Invoke(Settings, "ShipmentPresetsEdit"), w =>
@@ -266,6 +271,7 @@ namespace GardeVo.Tests
                 Pick(Settings, "ShipmentPresetsDataGridView", Added.Id);
                 Ui.Answering(DialogResult.Yes, () => Ui.Invoke(Settings, "ShipmentPresetsDelete"));
                 Assert.DoesNotContain("Paleta", Names(Settings, "ShipmentPresetsDataGridView"));
+                Assert.Equal(string.Format("W bazie danych nie ma predefinicji przesyłki o id {0}", Added.Id), Assert.Throws<Exception>(() => ShipmentPresetManager.GetById(Added.Id.Value)).Message);
             }
         }
 

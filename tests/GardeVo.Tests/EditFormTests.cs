@@ -218,6 +218,9 @@ namespace GardeVo.Tests
             Preset.SaveToDb();
             Open(1, F =>
             {
+                // Both lists start with the empty entry: no preset yet.
+                Assert.Null(C<ComboBox>(F, "ShipperPresetCB").SelectedValue);
+                Assert.Null(C<ComboBox>(F, "ShipmentPresetCB").SelectedValue);
                 C<ComboBox>(F, "ShipperPresetCB").SelectedValue = ShipperPresetManager.GetById(Shipper.Id.Value);
                 Assert.StartsWith("Sklep Garde, Prosta 20", Texts(F, "ShipperAddressLabel"));
                 Assert.Equal("MPK-7", Texts(F, "PaymentCostsCenterTextBox"));
