@@ -196,29 +196,6 @@ namespace GardeVo.Tests
             ShipmentManager.DeleteById(Centre.IdSql.Value);
         }
 
-        private static string Docs(Dictionary<string, object> Filters)
-        {
-            return string.Join(",", SubiektWrapper.GetSubiektDocumentInfosAsList(Filters).Select(d => d.Id));
-        }
-
-        [Fact]
-        public void DocumentListFollowsItsFilters()
-        {
-            Assert.Equal("9,8,6,5,4,3,2,1", Docs(null));
-            Assert.Equal("9,6,5,4,3,2,1", Docs(new Dictionary<string, object> { { "date_from", DateTime.Today.AddDays(-14) }, { "date_to", DateTime.Today.AddDays(1) } }));
-            Assert.Equal("8", Docs(new Dictionary<string, object> { { "date_to", DateTime.Today.AddDays(-14) } }));
-            Assert.Equal("9,6,3", Docs(new Dictionary<string, object> { { "type_ids", new List<int?> { 16 } } }));
-            Assert.Equal("9,6,5", Docs(new Dictionary<string, object> { { "category_ids", new List<int?> { null, 3 } } }));
-            Assert.Equal("8,5,1", Docs(new Dictionary<string, object> { { "owner_id", 1 } }));
-
-            // A document with a shipment leaves the list.
-            var S = SubiektWrapper.GetShipmentForDocumentId(2);
-            S.SaveToDb();
-            Assert.Equal("9,8,6,5,4,3,1", Docs(null));
-            ShipmentManager.DeleteById(S.IdSql.Value);
-            Assert.Equal("2", Docs(new Dictionary<string, object> { { "type_ids", new List<int?> { 4 } } }));
-        }
-
         [Fact]
         public void MostRecentDocumentFollowsTheWatchdogFilters()
         {

@@ -454,6 +454,11 @@ namespace GardeVo.Tests
             var Types = Ui.Find<CheckedComboBox>(Main, "SubiektDocumentsDgvFilterDocTypesCheckedComboBox");
             var Categories = Ui.Find<CheckedComboBox>(Main, "SubiektDocumentsDgvFilterCategoriesCheckedComboBox");
             Func<List<SubiektDocumentInfo>> Documents = () => Rows(Main, "SubiektDocumentsDataGridView").Cast<SubiektDocumentInfo>().ToList();
+            // Issued 60 to 14 days ago: only the old invoice.
+            Ui.Find<DateTimePicker>(Main, "SubiektDocumentsDgvFilterCreatedFromDateTimePicker").Value = DateTime.Today.AddDays(-60);
+            Ui.Find<DateTimePicker>(Main, "SubiektDocumentsDgvFilterCreatedToDateTimePicker").Value = DateTime.Today.AddDays(-14);
+            Assert.Equal(new[] { 8 }, Documents().Select(d => d.Id));
+            Ui.Invoke(Main, "ResetFiltersButton_Click");
             Assert.Contains(Documents(), d => d.DocumentType == "Faktura sprzedaży");
 
             // Unchecking every type but the customer order leaves only orders.
