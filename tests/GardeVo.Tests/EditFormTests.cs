@@ -41,13 +41,8 @@ namespace GardeVo.Tests
         /// </summary>
         private void Open(int DocumentId, Action<ShipmentEditFrom> Edit)
         {
-            Open(() => SubiektWrapper.GetShipmentForDocumentId(DocumentId, markAsNotNew: true), true, Edit);
-        }
-
-        private void Open(Func<Shipment> Get, bool ShowImportErrorMessage, Action<ShipmentEditFrom> Edit)
-        {
             Exception Error = null;
-            Ui.Run(() => AssistantManager.EditShipment(Get(), ShowImportErrorMessage), W =>
+            Ui.Run(() => AssistantManager.EditShipment(SubiektWrapper.GetShipmentForDocumentId(DocumentId, markAsNotNew: true), true), W =>
             {
                 try
                 {
@@ -416,24 +411,6 @@ namespace GardeVo.Tests
                 .Single(S => S.Shipment.IdSubiektDocument == 4);
             Assert.Equal("", Row.Shipment.Receiver.Address.Street);
             Assert.True(Row.HasError);
-        }
-
-        [Fact]
-        public void SentShipmentOpensReadOnly()
-        {
-            var Shipment = SubiektWrapper.GetShipmentForDocumentId(3, markAsNotNew: true);
-            Shipment.ApplyShipperPreset(NewShipperPreset("Nadawca eksportu"));
-            // As the shipment centre sends it, with its pickup date.
-            Shipment.ShipmentDate = DateTime.Today.AddDays(1);
-            Shipment.SendToDravario();
-            Open(() => ShipmentManager.GetById(Shipment.IdSql.Value), false, F =>
-            {
-                Assert.Equal(Shipment.DravarioShipmentId, Texts(F, "ShipmentInfoDravarioShipmentIdTextBox"));
-                Assert.Contains(Shipment.DravarioShipmentId, Texts(F, "ShipmentInfoTrackLinkTextBox"));
-                foreach (var Part in new[] { "ReceiverGroupBox", "ShipmentGroupBox", "SpecialServicesGroupBox", "PaymentGroupBox", "SaveButton", "SendButton" })
-                    Assert.False(C<Control>(F, Part).Enabled, Part);
-                Assert.False(C<Panel>(F, "ErrorPanel").Visible);
-            });
         }
     }
 }

@@ -352,15 +352,16 @@ namespace GardeVo.Tests
             var Main = OpenMain();
             Select<ShipmentInfo>(Main, "ShipmentsDataGridView", s => s.Id == Shipment.IdSql);
             string Number = null;
-            bool CanSend = true;
             Ui.Drive<ShipmentEditFrom>(() => Ui.Invoke(Main, "EditShipmentsEvent_ShipmentDataGridView_ToolStripMenuItem_Click"), w =>
             {
                 Number = Ui.Find<TextBox>(w, "ShipmentInfoDravarioShipmentIdTextBox").Text;
-                CanSend = Ui.Find<Button>(w, "SendButton").Enabled;
+                Assert.Contains(Shipment.DravarioShipmentId, Ui.Find<Control>(w, "ShipmentInfoTrackLinkTextBox").Text);
+                foreach (var Part in new[] { "ReceiverGroupBox", "ShipmentGroupBox", "SpecialServicesGroupBox", "PaymentGroupBox", "SaveButton", "SendButton" })
+                    Assert.False(Ui.Find<Control>(w, Part).Enabled, Part);
+                Assert.False(Ui.Find<Panel>(w, "ErrorPanel").Visible);
                 w.Close();
             });
             Assert.Equal(Shipment.DravarioShipmentId, Number);
-            Assert.False(CanSend);
         }
 
         [Fact]
