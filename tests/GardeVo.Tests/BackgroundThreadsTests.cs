@@ -83,15 +83,5 @@ namespace GardeVo.Tests
             SettingsManager.LastDbContentChanged = Seen;
             Assert.True(PumpUntil(() => Centre.Text != Before), Centre.Text);
         }
-
-        [Fact]
-        public void LogoutStopsBothThreads()
-        {
-            var Threads = new[] { Field<Thread>(null, typeof(BackgroundThreads), "_NewDocumentWatchdogThread"), Field<Thread>(null, typeof(BackgroundThreads), "_RefreshThread") };
-            Assert.All(Threads, T => Assert.True(T.IsAlive));
-            AssistantManager.LogoutDb();
-            Assert.All(Threads, T => Assert.False(T.IsAlive));
-            Assert.Null(AssistantManager.MainForm);
-        }
     }
 }

@@ -121,8 +121,13 @@ namespace GardeVo.Tests
         {
             var Main = OpenMain();
             BackgroundThreads.RunAll();
+            Func<string, Thread> Running = Name => (Thread)typeof(BackgroundThreads).GetField(Name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var Threads = new[] { Running("_NewDocumentWatchdogThread"), Running("_RefreshThread") };
+            Assert.All(Threads, T => Assert.True(T.IsAlive));
             Ui.Invoke(Main, "MainMenuStripDbLogoutToolStripMenuItem_Click");
             Assert.True(Main.IsDisposed);
+            Assert.Null(AssistantManager.MainForm);
+            Assert.All(Threads, T => Assert.False(T.IsAlive));
             Assert.Null(SettingsManager.ActualSettings.DefaultDravarioUserId);
 
             // The start steps of AssistantManager.Run again, from server selection to the main window.
