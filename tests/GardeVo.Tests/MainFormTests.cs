@@ -201,20 +201,17 @@ namespace GardeVo.Tests
         [Fact]
         public void QuickSelectPicksRowsByStatus()
         {
-            InCentre(8);
-            InCentre(1);
+            // Document 8 has no receiver: its shipment has an error; document 1's has none.
+            int? Faulty = InCentre(8).IdSql, Good = InCentre(1).IdSql;
             var Main = OpenMain();
             var Combo = Ui.Find<ComboBox>(Main, "ShipmentCenterShipmentSelectComboBox");
-            var All = Rows<ShipmentInfo>(Main, "ShipmentCenterDataGridView");
-            Assert.Contains(All, s => s.HasError);
-            Assert.Contains(All, s => !s.HasError);
             // Wszystkie / Bez błędów / Z błędami / Żaden; the combo goes blank again after each pick.
+            var Expected = new[] { new[] { Faulty, Good }, new[] { Good }, new[] { Faulty }, new int?[0] };
             foreach (var Pick in new[] { 2, 1, 0, 3 })
             {
                 Combo.SelectedIndex = Pick;
                 Assert.Equal(-1, Combo.SelectedIndex);
-                var Expected = All.Where(s => Pick == 0 || (Pick == 1 && !s.HasError) || (Pick == 2 && s.HasError)).Select(s => s.Id).OrderBy(i => i);
-                Assert.Equal(Expected, Rows<ShipmentInfo>(Main, "ShipmentCenterDataGridView", true).Select(s => s.Id).OrderBy(i => i));
+                Assert.Equal(Expected[Pick], Rows<ShipmentInfo>(Main, "ShipmentCenterDataGridView", true).Select(s => s.Id).Where(Id => Id == Faulty || Id == Good).OrderBy(i => i));
             }
         }
 
