@@ -242,7 +242,7 @@ namespace GardeVo.Tests
                     Set(w, "NameTextBox", "Paleta");
                     Ui.Find<ComboBox>(w, "ServiceTypeComboBox").SelectedValue = DRAVARIO_Enums.ServiceType.LM;
                     Ui.Find<CheckBox>(w, "S_COD_CheckBox").Checked = true;
-                    Set(w, "S_COD_ValueTextBox", "12" + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + "5");
+                    Set(w, "S_COD_ValueTextBox", "12,5");
                     Set(w, "PackageWeightTextBox", "dużo");
                     Ui.Invoke(w, "SaveButton_Click");
                     Set(w, "PackageWeightTextBox", "7");

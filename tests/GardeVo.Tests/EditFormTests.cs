@@ -6,12 +6,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -177,19 +175,13 @@ namespace GardeVo.Tests
                 Weight.Text = "007";
                 Raise(Weight, "OnValidating", new CancelEventArgs());
                 Assert.Equal("7", Weight.Text);
-                // Amounts take "," or "." and keep two decimals (the program's users type in Polish).
+                // Amounts take "," or "." and keep two decimals.
                 var Cod = C<TextBox>(F, "S_COD_ValueTextBox");
-                var Culture = Thread.CurrentThread.CurrentCulture;
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
-                try
-                {
-                    Cod.Text = "";
-                    Cod.AppendText("12.5");
-                    Cod.AppendText("z");
-                    Raise(Cod, "OnValidating", new CancelEventArgs());
-                    Assert.Equal("12,50", Cod.Text);
-                }
-                finally { Thread.CurrentThread.CurrentCulture = Culture; }
+                Cod.Text = "";
+                Cod.AppendText("12.5");
+                Cod.AppendText("z");
+                Raise(Cod, "OnValidating", new CancelEventArgs());
+                Assert.Equal("12,50", Cod.Text);
                 var Start = C<ComboBox>(F, "ShipmentStartHourComboBox");
                 foreach (var Typed in new[] { "25:7=23:07", "=00:00", "9=00:00", "x:30=00:30" })
                 {
