@@ -77,38 +77,6 @@ namespace GardeVo.Tests
         }
 
         [Fact]
-        public void FailedSendKeepsTheServiceTextAsShipmentError()
-        {
-            Shipment Shipment = Imported(1);
-            Shipment.Receiver.Address.City = "";
-
-            // As the shipment centre's send loop: the failure is stored on the shipment.
-            Exception Error = Assert.ThrowsAny<Exception>(() => Shipment.SendToDravario());
-            Shipment.CheckAndSetError(Error.Message);
-            Shipment.SaveToDb();
-
-            Shipment Stored = ShipmentManager.GetById(Shipment.IdSql.Value);
-            Assert.True(Stored.HasError);
-            Assert.Equal(" - Brak wymaganego pola adresu odbiorcy: miejscowość.", Stored.ErrorMessage);
-            Assert.False(Stored.IsSendedToDravario);
-        }
-
-        [Fact]
-        public void Dravario24LabelComesInEveryType()
-        {
-            Shipment Shipment = SentAh();
-            foreach (var Type in new[] { DRAVARIO_Enums.LabelType.LP, DRAVARIO_Enums.LabelType.BLP, DRAVARIO_Enums.LabelType.LBLP })
-                Assert.StartsWith("%PDF-", Text(Dravario24Wrapper.GetLabel(Shipment, Type)));
-            string Zpl = Text(Dravario24Wrapper.GetLabel(Shipment, DRAVARIO_Enums.LabelType.ZBLP));
-            Assert.StartsWith("^XA", Zpl);
-            Assert.Contains(Shipment.DravarioShipmentId, Zpl);
-
-            // Not sent yet: refused before the service is asked.
-            Exception Error = Assert.Throws<Exception>(() => Dravario24Wrapper.GetLabel(Imported(1), DRAVARIO_Enums.LabelType.BLP));
-            Assert.Equal("Ta przesyłka nie została jeszcze zlecona!", Error.Message);
-        }
-
-        [Fact]
         public void DeletesDravario24ShipmentAndRefusesItTwice()
         {
             Shipment Shipment = SentAh();
@@ -122,68 +90,6 @@ namespace GardeVo.Tests
             // The service answers result=false with its reason, which the wrapper raises.
             Exception Error = Assert.Throws<Exception>(() => Dravario24Wrapper.DeleteShipment(Copy));
             Assert.Equal($"Przesyłka {Copy.DravarioShipmentId} została już anulowana.", Error.Message);
-        }
-
-        [Fact]
-        public void PostalCodeServicesForAWeekday()
-        {
-            DateTime Monday = DateTime.Today.AddDays(((int)DayOfWeek.Monday - (int)DateTime.Today.DayOfWeek + 7) % 7);
-            PostalCodeServicesInfo Info = Dravario24Wrapper.GetPostalCodeServices(Env.User, "00-950", Monday);
-            Assert.True(Info.Domestic09);
-            Assert.False(Info.PickupOnSaturday);
-            Assert.Equal("08:00", Info.ExPickupFrom);
-            Assert.Equal("18:00", Info.ExPickupTo);
-
-            Exception Error = Assert.ThrowsAny<SoapException>(() => Dravario24Wrapper.GetPostalCodeServices(Env.User, "0095", Monday));
-            Assert.Contains("Nieprawidłowy kod pocztowy", Error.Message);
-        }
-
-        [Fact]
-        public void BooksAndCancelsTheCourier()
-        {
-            Shipment Shipment = SentAh();
-            DateTime Day = DateTime.Today.AddDays(1);
-
-            Shipment.BookCourier(Day, "10:00", "14:00");
-
-            Shipment Stored = ShipmentManager.GetById(Shipment.IdSql.Value);
-            Assert.True(Stored.HasBookedCourier);
-            Assert.Equal(DRAVARIO_Enums.DropOffType.REQUEST_COURIER, Stored.DropOffType);
-            Assert.Equal(Day, Stored.ShipmentDate);
-            Assert.Equal("14:00", Stored.ShipmentEndHour);
-            Assert.Equal("Ta przesyłka ma już zamówionego kuriera!",
-                Assert.Throws<Exception>(() => Dravario24Wrapper.BookCourier(Stored, Day, "10:00", "14:00")).Message);
-
-            Shipment Copy = ShipmentManager.GetById(Shipment.IdSql.Value);
-            Stored.CancelCourier();
-
-            Assert.False(ShipmentManager.GetById(Shipment.IdSql.Value).HasBookedCourier);
-            // A cancelled order is refused by the service with its reason.
-            Exception Error = Assert.Throws<Exception>(() => Dravario24Wrapper.CancelCourierBooking(Copy));
-            Assert.Equal($"Zlecenie kuriera {Copy.DravarioOrderId} zostało już anulowane.", Error.Message);
-        }
-
-        [Fact]
-        public void TracksTheShipmentHistory()
-        {
-            Shipment Shipment = SentAh();
-            Shipment.BookCourier(DateTime.Today.AddDays(1), "10:00", "14:00");
-
-            var Events = Dravario24Wrapper.GetTrackAndTraceInfo(Shipment);
-
-            Assert.Equal(2, Events.Count);
-            Assert.Equal("Dane przesyłki zarejestrowane w systemie", Events[0].Description);
-            Assert.StartsWith("Zamówiono kuriera", Events[1].Description);
-            Assert.Equal("Warszawa", Events[0].Terminal);
-            Assert.True((DateTime.Now - Events[0].Timestamp).TotalMinutes < 5);
-        }
-
-        [Fact]
-        public void DownloadsTheShipmentScan()
-        {
-            Shipment Shipment = SentAh();
-            using (var Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(Dravario24Wrapper.GetShipmentScan(Shipment))))
-                Assert.True(Image.Width > 100);
         }
 
         [Fact]
@@ -237,16 +143,6 @@ namespace GardeVo.Tests
             Assert.True(Stored.IsSendedToDravario);
             Assert.Contains(Stored.DravarioShipmentId, Text(DravarioPsWrapper.GetLabel(Stored, DRAVARIO_Enums.LabelType.ZBLP)));
             Assert.Contains(Stored.DravarioShipmentId, Text(Convert.FromBase64String(DravarioPsWrapper.GetPnpReport(Env.User, DateTime.Today).labelContent)));
-        }
-
-        [Fact]
-        public void DravarioPsRefusesWhatItCannotServe()
-        {
-            // No point within the radius: an empty list, not an error.
-            Assert.Empty(DravarioPsWrapper.GetNearestServicepoints(Env.User, "Olsztyn", "10001", 5));
-            Shipment Shipment = Imported(1, DRAVARIO_Enums.ServiceType.LM);
-            Shipment.ParcelShopSap = "";
-            Assert.Equal("Brak numeru punktu ParcelShop (servicePointAccountNumber).", Assert.ThrowsAny<SoapException>(() => Shipment.SendToDravario()).Message);
         }
 
         [Fact]

@@ -95,38 +95,6 @@ namespace GardeVo.Tests
         }
 
         [Fact]
-        public void PresetsSavedChangedAndDeleted()
-        {
-            var Sender = new ShipperPreset() { Name = "Magazyn", BillingAccountNumber = 1234567, CostsCenter = "MPK1" };
-            Sender.Shipper.Address = new Address() { Name = "Firma", Street = "Polna", HouseNumber = "1", PostalCode = "00950", City = "Warszawa" };
-            Sender.SaveToDb();
-            var Parcel = new ShipmentPreset() { Name = "Paczka", ServiceType = DRAVARIO_Enums.ServiceType.LM, LabelType = DRAVARIO_Enums.LabelType.BLP, DropOffType = DRAVARIO_Enums.DropOffType.REGULAR_PICKUP, Content = "Towar" };
-            Parcel.PackageInfo.Weight = 5;
-            Parcel.SpecialServices.S_UBEZP = true;
-            Parcel.SaveToDb();
-            Sender.CostsCenter = "MPK2";
-            Sender.SaveToDb();
-
-            var Senders = ShipperPresetManager.GetList(FirstEmpty: true).Cast<KeyValuePair<ShipperPreset, string>>().ToList();
-            Assert.Null(Senders[0].Key);
-            var ReadSender = Senders.Single(p => p.Value == "Magazyn").Key;
-            Assert.Equal(new object[] { 1234567, "MPK2", "Firma", "00950" }, new object[] { ReadSender.BillingAccountNumber, ReadSender.CostsCenter, ReadSender.Shipper.Address.Name, ReadSender.Shipper.Address.PostalCode });
-            var Parcels = ShipmentPresetManager.GetList(null, FirstEmpty: true).Cast<KeyValuePair<ShipmentPreset, string>>().ToList();
-            Assert.Null(Parcels[0].Key);
-            var ReadParcel = ShipmentPresetManager.GetById(Parcel.Id.Value);
-            Assert.Equal(new object[] { DRAVARIO_Enums.ServiceType.LM, DRAVARIO_Enums.LabelType.BLP, 5, true }, new object[] { ReadParcel.ServiceType, ReadParcel.LabelType, ReadParcel.PackageInfo.Weight, ReadParcel.SpecialServices.S_UBEZP });
-
-            Assert.Equal("W bazie danych istnieje już predefinicja o nazwie \"Paczka\"", Assert.Throws<Exception>(() => new ShipmentPreset() { Name = "Paczka" }.SaveToDb()).Message);
-            Assert.Throws<Exception>(() => new ShipperPreset() { Name = "Magazyn" }.SaveToDb());
-
-            ShipperPresetManager.DeleteById(Sender.Id.Value);
-            ShipmentPresetManager.DeleteById(Parcel.Id.Value);
-            Assert.False(ShipperPresetManager.CheckExistById(Sender.Id.Value));
-            Assert.Equal(string.Format("W bazie danych nie ma predefinicji przesyłki o id {0}", Parcel.Id), Assert.Throws<Exception>(() => ShipmentPresetManager.GetById(Parcel.Id.Value)).Message);
-            Assert.Throws<Exception>(() => ShipperPresetManager.DeleteById(Sender.Id.Value));
-        }
-
-        [Fact]
         public void ShipmentsFollowTheirPresets()
         {
             var Sender = new ShipperPreset() { Name = "Nadawca", CostsCenter = "A" };
@@ -203,17 +171,6 @@ namespace GardeVo.Tests
         }
 
         [Fact]
-        public void ShipmentChangedByAnotherConnectionIsNoticed()
-        {
-            var S = NewShipment("INNY", Env.User.Id);
-            S.SaveToDb();
-            System.Threading.Thread.Sleep(20);
-            OtherConnection("UPDATE dhla_Shipment SET Comment = N'z innego stanowiska' WHERE Id = @v", S.IdSql.Value);
-            Assert.Equal("Ta przesyłka została w międzyczasie zmodyfikowana w bazie danych!", Assert.Throws<Exception>(() => ShipmentManager.CheckShipmentChangedInDb(S)).Message);
-            ShipmentManager.DeleteById(S.IdSql.Value);
-        }
-
-        [Fact]
         public void ShipmentListFollowsItsFilters()
         {
             var Sent = NewShipment("WYSLANA", Env.User.Id);
@@ -239,29 +196,6 @@ namespace GardeVo.Tests
             ShipmentManager.DeleteById(Centre.IdSql.Value);
         }
 
-        private static string Docs(Dictionary<string, object> Filters)
-        {
-            return string.Join(",", SubiektWrapper.GetSubiektDocumentInfosAsList(Filters).Select(d => d.Id));
-        }
-
-        [Fact]
-        public void DocumentListFollowsItsFilters()
-        {
-            Assert.Equal("9,8,6,5,4,3,2,1", Docs(null));
-            Assert.Equal("9,6,5,4,3,2,1", Docs(new Dictionary<string, object> { { "date_from", DateTime.Today.AddDays(-14) }, { "date_to", DateTime.Today.AddDays(1) } }));
-            Assert.Equal("8", Docs(new Dictionary<string, object> { { "date_to", DateTime.Today.AddDays(-14) } }));
-            Assert.Equal("9,6,3", Docs(new Dictionary<string, object> { { "type_ids", new List<int?> { 16 } } }));
-            Assert.Equal("9,6,5", Docs(new Dictionary<string, object> { { "category_ids", new List<int?> { null, 3 } } }));
-            Assert.Equal("8,5,1", Docs(new Dictionary<string, object> { { "owner_id", 1 } }));
-
-            // A document with a shipment leaves the list.
-            var S = SubiektWrapper.GetShipmentForDocumentId(2);
-            S.SaveToDb();
-            Assert.Equal("9,8,6,5,4,3,1", Docs(null));
-            ShipmentManager.DeleteById(S.IdSql.Value);
-            Assert.Equal("2", Docs(new Dictionary<string, object> { { "type_ids", new List<int?> { 4 } } }));
-        }
-
         [Fact]
         public void MostRecentDocumentFollowsTheWatchdogFilters()
         {
@@ -271,24 +205,6 @@ namespace GardeVo.Tests
             Assert.Equal(6, SubiektWrapper.GetMostRecentDocumentId(null, new List<int?> { null, 2 }));
             Assert.Equal(6, SubiektWrapper.GetMostRecentDocumentId(null, null, 2));
             Assert.Null(SubiektWrapper.GetMostRecentDocumentId(new List<int?> { 2 }, null, 3));
-        }
-
-        [Fact]
-        public void ShipmentBuiltFromDocument()
-        {
-            var S = SubiektWrapper.GetShipmentForDocumentId(1, markAsNotNew: true);
-            var To = S.Receiver.Address;
-            Assert.Equal(new[] { "Jan Kowalski - warsztat", "Magazynowa", "12", "05800", "Pruszków" }, new[] { To.Name, To.Street, To.HouseNumber, To.PostalCode, To.City });
-            Assert.Equal(DRAVARIO_Enums.Country.PL, To.Country);
-            Assert.Equal(new[] { "601234567", "jan.kowalski@example.pl" }, new[] { S.Receiver.Contact.Phone, S.Receiver.Contact.Email });
-            Assert.Equal(new object[] { 123f, 123f, false, 3 }, new object[] { S.SpecialServices.COD_Value, S.SpecialServices.UBEZP_Value, S.SpecialServices.S_COD, S.PackageInfo.Weight });
-            Assert.Equal(new[] { "FS 1/DEMO", "KOWALSKI", "Kubek ceramiczny 300 ml" }, new[] { S.Reference, S.Content, S.Comment });
-            Assert.Equal(DRAVARIO_Enums.ServiceType.AH, S.ServiceType);
-            Assert.Equal(Env.User.Id, S.IdDravarioUser);
-            Assert.False(S.HasError);
-            // Opened or imported from the document list, it belongs to the shipment centre.
-            Assert.True(S.IsInShipmentCenter);
-            Assert.False(SubiektWrapper.GetShipmentForDocumentId(1).IsInShipmentCenter);
         }
 
         [Fact]

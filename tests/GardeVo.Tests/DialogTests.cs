@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.ExceptionServices;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -203,6 +202,7 @@ namespace GardeVo.Tests
                     Set(w, "HouseNumberTextBox", "5");
                     Set(w, "PostalCodeTextBox", "00950");
                     Set(w, "CityTextBox", "Warszawa");
+                    Set(w, "CostsCenterTextBox", "MPK1");
                     Set(w, "BillingAccountNumberTextBox", "x");
                     Ui.Invoke(w, "SaveButton_Click");
                     Set(w, "BillingAccountNumberTextBox", "1234567");
@@ -210,8 +210,9 @@ namespace GardeVo.Tests
                 });
                 Assert.Equal(new[] { "Numer SAP musi być liczbą całkowitą!" }, Shown);
                 var Added = ShipperPresetManager.GetInfoList().Cast<ShipperPresetInfo>().Single(p => p.Name == "Magazyn").ShipperPreset;
-                Assert.Equal("00950", Added.Shipper.Address.PostalCode);
-                Assert.Equal(1234567, Added.BillingAccountNumber);
+                Assert.Equal(new object[] { "Firma", "00950", 1234567, "MPK1" }, new object[] { Added.Shipper.Address.Name, Added.Shipper.Address.PostalCode, Added.BillingAccountNumber, Added.CostsCenter });
+                // A second preset of that name is refused.
+                Assert.Equal(new[] { "W bazie danych istnieje już predefinicja o nazwie \"Magazyn\"" }, Drive<ShipperPresetEditFrom>(() => Ui.Invoke(Settings, "ShipperPresetsAdd"), w => { Set(w, "NameTextBox", "Magazyn"); Ui.Invoke(w, "SaveButton_Click"); w.Close(); }));
 
                 Pick(Settings, "ShipperPresetsDataGridView", Added.Id);
                 Drive<ShipperPresetEditFrom>(() => Ui.Invoke(Settings, "ShipperPresetsEdit"), w =>
@@ -225,6 +226,8 @@ namespace GardeVo.Tests
                 Pick(Settings, "ShipperPresetsDataGridView", Added.Id);
                 Ui.Answering(DialogResult.Yes, () => Ui.Invoke(Settings, "ShipperPresetsDelete"));
                 Assert.DoesNotContain("Magazyn", Names(Settings, "ShipperPresetsDataGridView"));
+                Assert.False(ShipperPresetManager.CheckExistById(Added.Id.Value));
+                Assert.Throws<Exception>(() => ShipperPresetManager.DeleteById(Added.Id.Value));
             }
         }
 
@@ -238,7 +241,7 @@ namespace GardeVo.Tests
                     Set(w, "NameTextBox", "Paleta");
                     Ui.Find<ComboBox>(w, "ServiceTypeComboBox").SelectedValue = DRAVARIO_Enums.ServiceType.LM;
                     Ui.Find<CheckBox>(w, "S_COD_CheckBox").Checked = true;
-                    Set(w, "S_COD_ValueTextBox", "12" + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + "5");
+                    Set(w, "S_COD_ValueTextBox", "12,5");
                     Set(w, "PackageWeightTextBox", "dużo");
                     Ui.Invoke(w, "SaveButton_Click");
                     Set(w, "PackageWeightTextBox", "7");
@@ -253,6 +256,7 @@ namespace GardeVo.Tests
                 Assert.Equal(3, Added.PackageInfo.Quantity);
                 // The label types offered follow the service (LM has no LP).
                 Assert.Equal(DRAVARIO_Enums.LabelType.BLP, Added.LabelType);
+                Assert.Equal(new[] { "W bazie danych istnieje już predefinicja o nazwie \"Paleta\"" }, Drive<ShipmentPresetEditFrom>(() => Ui.Invoke(Settings, "ShipmentPresetsAdd"), w => { Set(w, "NameTextBox", "Paleta"); Ui.Invoke(w, "SaveButton_Click"); w.Close(); }));
 
                 Pick(Settings, "ShipmentPresetsDataGridView", Added.Id);
                 Drive<ShipmentPresetEditFrom>(() => Ui.Invoke(Settings, "ShipmentPresetsEdit"), w =>
@@ -266,6 +270,7 @@ namespace GardeVo.Tests
                 Pick(Settings, "ShipmentPresetsDataGridView", Added.Id);
                 Ui.Answering(DialogResult.Yes, () => Ui.Invoke(Settings, "ShipmentPresetsDelete"));
                 Assert.DoesNotContain("Paleta", Names(Settings, "ShipmentPresetsDataGridView"));
+                Assert.Equal(string.Format("W bazie danych nie ma predefinicji przesyłki o id {0}", Added.Id), Assert.Throws<Exception>(() => ShipmentPresetManager.GetById(Added.Id.Value)).Message);
             }
         }
 
@@ -339,6 +344,8 @@ namespace GardeVo.Tests
         [Fact]
         public void ReprintsLabelOfChosenType()
         {
+            // Not sent yet: refused before the service is asked.
+            Assert.Equal("Ta przesyłka nie została jeszcze zlecona!", Assert.Throws<Exception>(() => Dravario24Wrapper.GetLabel(SubiektWrapper.GetShipmentForDocumentId(1), DRAVARIO_Enums.LabelType.BLP)).Message);
             var Shipment = Sent(1);
             PrintTo("reprint");
             var Main = OpenMain();
@@ -365,7 +372,7 @@ namespace GardeVo.Tests
         }
 
         [Fact]
-        public void BooksCourierForSentShipment()
+        public void BooksAndCancelsCourierForSentShipment()
         {
             var Shipment = Sent(2);
             DateTime Tomorrow = DateTime.Today.AddDays(1);
@@ -387,14 +394,23 @@ namespace GardeVo.Tests
             var Booked = ShipmentManager.GetById(Shipment.IdSql.Value);
             Assert.NotNull(Booked.DravarioOrderId);
             Assert.Equal(Tomorrow, Booked.ShipmentDate.Value.Date);
+            Assert.Equal(new[] { "08:00", "18:00" }, new[] { Booked.ShipmentStartHour, Booked.ShipmentEndHour });
             Assert.Equal(DRAVARIO_Enums.DropOffType.REQUEST_COURIER, Booked.DropOffType);
             Assert.Contains(Rows(Main, "ShipmentsDataGridView").Cast<ShipmentInfo>(), r => r.DravarioOrderId == Booked.DravarioOrderId);
+            Assert.Equal("Ta przesyłka ma już zamówionego kuriera!", Assert.Throws<Exception>(() => Dravario24Wrapper.BookCourier(Booked, Tomorrow, "10:00", "14:00")).Message);
+
+            // Cancelled from the same menu; the service refuses the cancelled order with its reason.
+            Pick(Main, "ShipmentsDataGridView", Shipment.IdSql);
+            Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Invoke(Main, "CancelCourierToolStripMenuItem_Click")));
+            Assert.False(ShipmentManager.GetById(Shipment.IdSql.Value).HasBookedCourier);
+            Assert.Equal($"Zlecenie kuriera {Booked.DravarioOrderId} zostało już anulowane.", Assert.Throws<Exception>(() => Dravario24Wrapper.CancelCourierBooking(Booked)).Message);
         }
 
         [Fact]
         public void ShowsTrackingHistory()
         {
             var Shipment = Sent(9);
+            Shipment.BookCourier(DateTime.Today.AddDays(1), "10:00", "14:00");
             var Main = OpenMain();
             Pick(Main, "ShipmentsDataGridView", Shipment.IdSql);
             List<string> Lines = null;
@@ -404,7 +420,11 @@ namespace GardeVo.Tests
                 Lines = Ui.Find<ListBox>(w, "HistoryListBox").Items.Cast<object>().Select(i => i.ToString()).ToList();
                 Ui.Invoke(w, "CloseButton_Click");
             });
-            Assert.Contains(Lines, l => l.Contains("Dane przesyłki zarejestrowane w systemie"));
+            // Registered, then the courier booked; each with its time and terminal.
+            Assert.Equal(2, Lines.Count);
+            Assert.EndsWith(", Warszawa] Dane przesyłki zarejestrowane w systemie", Lines[0]);
+            Assert.Contains("] Zamówiono kuriera", Lines[1]);
+            Assert.True((DateTime.Now - DateTime.ParseExact(Lines[0].Substring(1, 19), "yyyy-MM-dd HH:mm:ss", null)).TotalMinutes < 5);
         }
 
         [Fact]
@@ -433,6 +453,11 @@ namespace GardeVo.Tests
             var Types = Ui.Find<CheckedComboBox>(Main, "SubiektDocumentsDgvFilterDocTypesCheckedComboBox");
             var Categories = Ui.Find<CheckedComboBox>(Main, "SubiektDocumentsDgvFilterCategoriesCheckedComboBox");
             Func<List<SubiektDocumentInfo>> Documents = () => Rows(Main, "SubiektDocumentsDataGridView").Cast<SubiektDocumentInfo>().ToList();
+            // Issued 60 to 14 days ago: only the old invoice.
+            Ui.Find<DateTimePicker>(Main, "SubiektDocumentsDgvFilterCreatedFromDateTimePicker").Value = DateTime.Today.AddDays(-60);
+            Ui.Find<DateTimePicker>(Main, "SubiektDocumentsDgvFilterCreatedToDateTimePicker").Value = DateTime.Today.AddDays(-14);
+            Assert.Equal(new[] { 8 }, Documents().Select(d => d.Id));
+            Ui.Invoke(Main, "ResetFiltersButton_Click");
             Assert.Contains(Documents(), d => d.DocumentType == "Faktura sprzedaży");
 
             // Unchecking every type but the customer order leaves only orders.

@@ -6,12 +6,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -41,13 +39,8 @@ namespace GardeVo.Tests
         /// </summary>
         private void Open(int DocumentId, Action<ShipmentEditFrom> Edit)
         {
-            Open(() => SubiektWrapper.GetShipmentForDocumentId(DocumentId, markAsNotNew: true), true, Edit);
-        }
-
-        private void Open(Func<Shipment> Get, bool ShowImportErrorMessage, Action<ShipmentEditFrom> Edit)
-        {
             Exception Error = null;
-            Ui.Run(() => AssistantManager.EditShipment(Get(), ShowImportErrorMessage), W =>
+            Ui.Run(() => AssistantManager.EditShipment(SubiektWrapper.GetShipmentForDocumentId(DocumentId, markAsNotNew: true), true), W =>
             {
                 try
                 {
@@ -112,7 +105,8 @@ namespace GardeVo.Tests
                 Assert.Equal("FS 1/DEMO|KOWALSKI|Kubek ceramiczny 300 ml|3", Texts(F, "ShipmentReferenceTextBox", "ShipmentContentTextBox", "ShipmentCommentTextBox", "PackageWeightTextBox"));
                 Assert.Equal(Env.User.Id, ((DravarioUser)C<ComboBox>(F, "DravarioUserComboBox").SelectedValue).Id);
                 Assert.Equal("Przesyłka krajowa|Odbiór stały|Etykieta BLP (PDF)|Nadawca|Przelew", Texts(F, "ShipmentServiceTypeComboBox", "ShipmentDropOffTypeComboBox", "ShipmentLabelTypeComboBox", "PaymentSideComboBox", "PaymentTypeComboBox"));
-                Assert.Equal("123,00|PLN", Texts(F, "S_COD_ValueTextBox", "S_COD_CurrencyUnitLabel"));
+                Assert.Equal("123,00|PLN|123,00", Texts(F, "S_COD_ValueTextBox", "S_COD_CurrencyUnitLabel", "S_UBEZP_ValueTextBox"));
+                Assert.False(C<CheckBox>(F, "S_COD_CheckBox").Checked);
                 Assert.Equal("brak", Texts(F, "ShipmentInfoDravarioShipmentIdTextBox"));
                 Assert.True(C<ComboBox>(F, "DocumentAddressesComboBox").Enabled);
                 Assert.True(C<Button>(F, "SendButton").Enabled);
@@ -181,19 +175,13 @@ namespace GardeVo.Tests
                 Weight.Text = "007";
                 Raise(Weight, "OnValidating", new CancelEventArgs());
                 Assert.Equal("7", Weight.Text);
-                // Amounts take "," or "." and keep two decimals (the program's users type in Polish).
+                // Amounts take "," or "." and keep two decimals.
                 var Cod = C<TextBox>(F, "S_COD_ValueTextBox");
-                var Culture = Thread.CurrentThread.CurrentCulture;
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
-                try
-                {
-                    Cod.Text = "";
-                    Cod.AppendText("12.5");
-                    Cod.AppendText("z");
-                    Raise(Cod, "OnValidating", new CancelEventArgs());
-                    Assert.Equal("12,50", Cod.Text);
-                }
-                finally { Thread.CurrentThread.CurrentCulture = Culture; }
+                Cod.Text = "";
+                Cod.AppendText("12.5");
+                Cod.AppendText("z");
+                Raise(Cod, "OnValidating", new CancelEventArgs());
+                Assert.Equal("12,50", Cod.Text);
                 var Start = C<ComboBox>(F, "ShipmentStartHourComboBox");
                 foreach (var Typed in new[] { "25:7=23:07", "=00:00", "9=00:00", "x:30=00:30" })
                 {
@@ -217,6 +205,9 @@ namespace GardeVo.Tests
             Preset.SaveToDb();
             Open(1, F =>
             {
+                // Both lists start with the empty entry: no preset yet.
+                Assert.Null(C<ComboBox>(F, "ShipperPresetCB").SelectedValue);
+                Assert.Null(C<ComboBox>(F, "ShipmentPresetCB").SelectedValue);
                 C<ComboBox>(F, "ShipperPresetCB").SelectedValue = ShipperPresetManager.GetById(Shipper.Id.Value);
                 Assert.StartsWith("Sklep Garde, Prosta 20", Texts(F, "ShipperAddressLabel"));
                 Assert.Equal("MPK-7", Texts(F, "PaymentCostsCenterTextBox"));
@@ -295,11 +286,13 @@ namespace GardeVo.Tests
             var Shown = new List<string>();
             Dialog = W =>
             {
-                Shown.Add(Texts(W, "PostalCodeTextBox") + "|" + C<CheckBox>(W, "Domestic09CheckBox").Checked);
+                Shown.Add(Texts(W, "PostalCodeTextBox", "ExPickupFromTextBox", "ExPickupToTextBox") + "|" + C<CheckBox>(W, "Domestic09CheckBox").Checked + "|" + C<CheckBox>(W, "PickupOnSaturdayCheckBox").Checked);
                 W.Close();
             };
             Open(1, F =>
             {
+                // Pickup next Monday: the weekday services and hours.
+                C<DateTimePicker>(F, "ShipmentDateDateTimePicker").Value = DateTime.Today.AddDays(((int)DayOfWeek.Monday - (int)DateTime.Today.DayOfWeek + 6) % 7 + 1);
                 var Code = C<MaskedTextBox>(F, "ReceiverPostCodeTextBox");
                 Code.Text = "00-95";
                 Raise(Code, "OnKeyUp", new KeyEventArgs(Keys.D5));
@@ -308,7 +301,7 @@ namespace GardeVo.Tests
                 Raise(Code, "OnKeyUp", new KeyEventArgs(Keys.D0));
                 Click(F, "ReceiverCheckPostalCodeServicesButton");
             });
-            Assert.Equal("00-950|True", Shown.Single());
+            Assert.Equal("00-950|08:00|18:00|True|False", Shown.Single());
         }
 
         [Fact]
@@ -410,24 +403,6 @@ namespace GardeVo.Tests
                 .Single(S => S.Shipment.IdSubiektDocument == 4);
             Assert.Equal("", Row.Shipment.Receiver.Address.Street);
             Assert.True(Row.HasError);
-        }
-
-        [Fact]
-        public void SentShipmentOpensReadOnly()
-        {
-            var Shipment = SubiektWrapper.GetShipmentForDocumentId(3, markAsNotNew: true);
-            Shipment.ApplyShipperPreset(NewShipperPreset("Nadawca eksportu"));
-            // As the shipment centre sends it, with its pickup date.
-            Shipment.ShipmentDate = DateTime.Today.AddDays(1);
-            Shipment.SendToDravario();
-            Open(() => ShipmentManager.GetById(Shipment.IdSql.Value), false, F =>
-            {
-                Assert.Equal(Shipment.DravarioShipmentId, Texts(F, "ShipmentInfoDravarioShipmentIdTextBox"));
-                Assert.Contains(Shipment.DravarioShipmentId, Texts(F, "ShipmentInfoTrackLinkTextBox"));
-                foreach (var Part in new[] { "ReceiverGroupBox", "ShipmentGroupBox", "SpecialServicesGroupBox", "PaymentGroupBox", "SaveButton", "SendButton" })
-                    Assert.False(C<Control>(F, Part).Enabled, Part);
-                Assert.False(C<Panel>(F, "ErrorPanel").Visible);
-            });
         }
     }
 }

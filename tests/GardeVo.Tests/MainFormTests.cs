@@ -8,7 +8,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -121,8 +120,13 @@ namespace GardeVo.Tests
         {
             var Main = OpenMain();
             BackgroundThreads.RunAll();
+            Func<string, Thread> Running = Name => (Thread)typeof(BackgroundThreads).GetField(Name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var Threads = new[] { Running("_NewDocumentWatchdogThread"), Running("_RefreshThread") };
+            Assert.All(Threads, T => Assert.True(T.IsAlive));
             Ui.Invoke(Main, "MainMenuStripDbLogoutToolStripMenuItem_Click");
             Assert.True(Main.IsDisposed);
+            Assert.Null(AssistantManager.MainForm);
+            Assert.All(Threads, T => Assert.False(T.IsAlive));
             Assert.Null(SettingsManager.ActualSettings.DefaultDravarioUserId);
 
             // The start steps of AssistantManager.Run again, from server selection to the main window.
@@ -196,20 +200,17 @@ namespace GardeVo.Tests
         [Fact]
         public void QuickSelectPicksRowsByStatus()
         {
-            InCentre(8);
-            InCentre(1);
+            // Document 8 has no receiver: its shipment has an error; document 1's has none.
+            int? Faulty = InCentre(8).IdSql, Good = InCentre(1).IdSql;
             var Main = OpenMain();
             var Combo = Ui.Find<ComboBox>(Main, "ShipmentCenterShipmentSelectComboBox");
-            var All = Rows<ShipmentInfo>(Main, "ShipmentCenterDataGridView");
-            Assert.Contains(All, s => s.HasError);
-            Assert.Contains(All, s => !s.HasError);
             // Wszystkie / Bez błędów / Z błędami / Żaden; the combo goes blank again after each pick.
+            var Expected = new[] { new[] { Faulty, Good }, new[] { Good }, new[] { Faulty }, new int?[0] };
             foreach (var Pick in new[] { 2, 1, 0, 3 })
             {
                 Combo.SelectedIndex = Pick;
                 Assert.Equal(-1, Combo.SelectedIndex);
-                var Expected = All.Where(s => Pick == 0 || (Pick == 1 && !s.HasError) || (Pick == 2 && s.HasError)).Select(s => s.Id).OrderBy(i => i);
-                Assert.Equal(Expected, Rows<ShipmentInfo>(Main, "ShipmentCenterDataGridView", true).Select(s => s.Id).OrderBy(i => i));
+                Assert.Equal(Expected[Pick], Rows<ShipmentInfo>(Main, "ShipmentCenterDataGridView", true).Select(s => s.Id).Where(Id => Id == Faulty || Id == Good).OrderBy(i => i));
             }
         }
 
@@ -352,15 +353,16 @@ namespace GardeVo.Tests
             var Main = OpenMain();
             Select<ShipmentInfo>(Main, "ShipmentsDataGridView", s => s.Id == Shipment.IdSql);
             string Number = null;
-            bool CanSend = true;
             Ui.Drive<ShipmentEditFrom>(() => Ui.Invoke(Main, "EditShipmentsEvent_ShipmentDataGridView_ToolStripMenuItem_Click"), w =>
             {
                 Number = Ui.Find<TextBox>(w, "ShipmentInfoDravarioShipmentIdTextBox").Text;
-                CanSend = Ui.Find<Button>(w, "SendButton").Enabled;
+                Assert.Contains(Shipment.DravarioShipmentId, Ui.Find<Control>(w, "ShipmentInfoTrackLinkTextBox").Text);
+                foreach (var Part in new[] { "ReceiverGroupBox", "ShipmentGroupBox", "SpecialServicesGroupBox", "PaymentGroupBox", "SaveButton", "SendButton" })
+                    Assert.False(Ui.Find<Control>(w, Part).Enabled, Part);
+                Assert.False(Ui.Find<Panel>(w, "ErrorPanel").Visible);
                 w.Close();
             });
             Assert.Equal(Shipment.DravarioShipmentId, Number);
-            Assert.False(CanSend);
         }
 
         [Fact]
@@ -380,6 +382,7 @@ namespace GardeVo.Tests
             File.Delete(Printed);
             Assert.StartsWith("%PDF-", Pdf);
             Assert.Contains("/Subtype/Image", Pdf);
+            Assert.Matches(@"/Width [1-9]\d{2,}", Pdf);
         }
 
         [Fact]

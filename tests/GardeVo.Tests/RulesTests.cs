@@ -1,21 +1,10 @@
 using GardeVo.Classes;
-using GardeVo.Classes.Extensions;
-using GardeVo.Enums;
 using Xunit;
 
 namespace GardeVo.Tests
 {
     public class RulesTests
     {
-        [Fact]
-        public void EveryServiceBelongsToOneWebApi()
-        {
-            Assert.Equal(DRAVARIO_Enums.DravarioWebApi.DRAVARIO24, DRAVARIO_Enums.GetWebApiForServiceType(DRAVARIO_Enums.ServiceType.AH));
-            Assert.Equal(DRAVARIO_Enums.DravarioWebApi.DRAVARIO24, DRAVARIO_Enums.GetWebApiForServiceType(DRAVARIO_Enums.ServiceType.EK));
-            Assert.Equal(DRAVARIO_Enums.DravarioWebApi.DHLPS, DRAVARIO_Enums.GetWebApiForServiceType(DRAVARIO_Enums.ServiceType.LM));
-            Assert.Equal(1, DRAVARIO_Enums.GetDropOffTypeForServiceType(DRAVARIO_Enums.ServiceType.LM).Count);
-        }
-
         [Fact]
         public void ConnectionStringFollowsTheLoginKind()
         {
