@@ -211,8 +211,11 @@ namespace GardeVo.Tests
                 Assert.Equal(new[] { "Numer SAP musi być liczbą całkowitą!" }, Shown);
                 var Added = ShipperPresetManager.GetInfoList().Cast<ShipperPresetInfo>().Single(p => p.Name == "Magazyn").ShipperPreset;
                 Assert.Equal(new object[] { "Firma", "00950", 1234567, "MPK1" }, new object[] { Added.Shipper.Address.Name, Added.Shipper.Address.PostalCode, Added.BillingAccountNumber, Added.CostsCenter });
-                // A second preset of that name is refused.
-                Assert.Equal(new[] { "W bazie danych istnieje już predefinicja o nazwie \"Magazyn\"" }, Drive<ShipperPresetEditFrom>(() => Ui.Invoke(Settings, "ShipperPresetsAdd"), w => { Set(w, "NameTextBox", "Magazyn"); Ui.Invoke(w, "SaveButton_Click"); w.Close(); }));
+                // A name another preset has is refused, and the refused edit leaves the cached preset as it was.
+                Drive<ShipperPresetEditFrom>(() => Ui.Invoke(Settings, "ShipperPresetsAdd"), w => { Set(w, "NameTextBox", "Oddział"); Ui.Invoke(w, "SaveButton_Click"); });
+                Pick(Settings, "ShipperPresetsDataGridView", Added.Id);
+                Assert.Equal(new[] { "W bazie danych istnieje już predefinicja o nazwie \"Oddział\"" }, Drive<ShipperPresetEditFrom>(() => Ui.Invoke(Settings, "ShipperPresetsEdit"), w => { Set(w, "NameTextBox", "Oddział"); Set(w, "CityTextBox", "Kraków"); Ui.Invoke(w, "SaveButton_Click"); w.Close(); }));
+                Assert.Equal("Magazyn|Warszawa", ShipperPresetManager.GetById(Added.Id.Value).Name + "|" + ShipperPresetManager.GetById(Added.Id.Value).Shipper.Address.City);
 
                 Pick(Settings, "ShipperPresetsDataGridView", Added.Id);
                 Drive<ShipperPresetEditFrom>(() => Ui.Invoke(Settings, "ShipperPresetsEdit"), w =>
@@ -256,7 +259,11 @@ namespace GardeVo.Tests
                 Assert.Equal(3, Added.PackageInfo.Quantity);
                 // The label types offered follow the service (LM has no LP).
                 Assert.Equal(DRAVARIO_Enums.LabelType.BLP, Added.LabelType);
-                Assert.Equal(new[] { "W bazie danych istnieje już predefinicja o nazwie \"Paleta\"" }, Drive<ShipmentPresetEditFrom>(() => Ui.Invoke(Settings, "ShipmentPresetsAdd"), w => { Set(w, "NameTextBox", "Paleta"); Ui.Invoke(w, "SaveButton_Click"); w.Close(); }));
+                // A name another preset has is refused, and the refused edit leaves the cached preset as it was.
+                Drive<ShipmentPresetEditFrom>(() => Ui.Invoke(Settings, "ShipmentPresetsAdd"), w => { Set(w, "NameTextBox", "Koperta"); Ui.Invoke(w, "SaveButton_Click"); });
+                Pick(Settings, "ShipmentPresetsDataGridView", Added.Id);
+                Assert.Equal(new[] { "W bazie danych istnieje już predefinicja o nazwie \"Koperta\"" }, Drive<ShipmentPresetEditFrom>(() => Ui.Invoke(Settings, "ShipmentPresetsEdit"), w => { Set(w, "NameTextBox", "Koperta"); Set(w, "PackageWeightTextBox", "9"); Ui.Invoke(w, "SaveButton_Click"); w.Close(); }));
+                Assert.Equal("Paleta|7", ShipmentPresetManager.GetById(Added.Id.Value).Name + "|" + ShipmentPresetManager.GetById(Added.Id.Value).PackageInfo.Weight);
 
                 Pick(Settings, "ShipmentPresetsDataGridView", Added.Id);
                 Drive<ShipmentPresetEditFrom>(() => Ui.Invoke(Settings, "ShipmentPresetsEdit"), w =>
@@ -365,7 +372,7 @@ namespace GardeVo.Tests
             Assert.StartsWith("^XA", Assert.Single(Printed("reprint-zebra")));
             // Cancelling prints nothing; "none" prints nothing and is kept for the shipment.
             Assert.Empty(Print(null));
-            Print(DRAVARIO_Enums.LabelType.None);
+            Assert.Empty(Print(DRAVARIO_Enums.LabelType.None));
             Assert.Single(Printed("reprint"));
             Assert.Single(Printed("reprint-zebra"));
             Assert.Equal(DRAVARIO_Enums.LabelType.None, ShipmentManager.GetById(Shipment.IdSql.Value).LabelType);

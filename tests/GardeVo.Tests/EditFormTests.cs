@@ -182,6 +182,8 @@ namespace GardeVo.Tests
                 Cod.AppendText("z");
                 Raise(Cod, "OnValidating", new CancelEventArgs());
                 Assert.Equal("12,50", Cod.Text);
+                Raise(Cod, "OnValidating", new CancelEventArgs());
+                Assert.Equal("12,50", Cod.Text);
                 var Start = C<ComboBox>(F, "ShipmentStartHourComboBox");
                 foreach (var Typed in new[] { "25:7=23:07", "=00:00", "9=00:00", "x:30=00:30" })
                 {
@@ -317,6 +319,10 @@ namespace GardeVo.Tests
             {
                 C<ComboBox>(F, "ShipmentServiceTypeComboBox").SelectedValue = DRAVARIO_Enums.ServiceType.LM;
                 var Radius = C<ComboBox>(F, "ReceiverParcelShopDistanceComboBox");
+                // Focusing the box with a radius in it does not search yet.
+                Radius.Text = "30";
+                Raise(Radius, "OnEnter", EventArgs.Empty);
+                Assert.Empty(Points);
                 foreach (var Typed in new[] { "abc", "1", "30" })
                 {
                     Radius.Text = Typed;
