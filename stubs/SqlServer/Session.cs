@@ -1,5 +1,4 @@
-// One client connection of the SQL Server stand-in: login, SQL batches, sp_executesql, transactions, reset,
-// statement execution on the catalog's SQLite file, result typing, and the catalog files themselves.
+// Stands in for SQL Server's connections and databases: login, batches, sp_executesql, transactions, the catalog files.
 using System.Data;
 using System.Text;
 using Microsoft.Data.Sqlite;

@@ -1,4 +1,4 @@
-// TDS 7.4 wire format for the SQL Server stand-in: packets, LOGIN7, RPC parameters, response tokens.
+// Stands in for SQL Server's TDS 7.4 wire format: packets, LOGIN7, RPC parameters and response tokens.
 using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;

@@ -1,5 +1,4 @@
-// T-SQL to SQLite translation for the SQL Server stand-in: lexer, statement splitter, expression rewrites
-// (TOP, [dbo]., N'', CONVERT/CAST, +, @@ROWCOUNT, ...), DDL (CREATE TABLE/INDEX, UPDATE ... FROM) and result type hints.
+// Stands in for SQL Server's T-SQL dialect: lexes and splits batches and translates statements to SQLite, with result types.
 using System.Text;
 using System.Text.RegularExpressions;
 
