@@ -361,7 +361,6 @@ sealed class Session(Stream net)
             if (t[1].Is("TABLE")) { Exec(Tsql.CreateTable(t, cx)); return; }
             if (t.Take(4).Any(x => x.Is("INDEX"))) { Exec(Tsql.CreateIndex(t, cx)); return; }
         }
-        else if (t[0].Is("ALTER") && t[1].Is("TABLE")) { AlterTable(t); return; }
         else if (t[0].Is("TRUNCATE")) { int i = 2; Exec($"DELETE FROM [{Tsql.Name(t, ref i)}]"); return; }
         else if (t[0].Is("DROP"))
         {
@@ -415,74 +414,6 @@ sealed class Session(Stream net)
         Block b => Flatten(b.Body), Stmt s => new[] { s },
         _ => throw new SqlError(50000, "IF inside a trigger is not supported by the stand-in.")
     });
-
-    void AlterTable(List<Tok> t)
-    {
-        int i = 2; string table = Tsql.Name(t, ref i); i++;
-        if (t[i].Is("WITH")) i += 2;                                  // WITH CHECK | WITH NOCHECK
-        if (t[i].Is("CHECK") || t[i].Is("NOCHECK")) return;          // enabling/disabling a constraint: no effect here
-        if (t[i].Is("ADD"))
-        {
-            foreach (var (a, b) in Tsql.SplitTop(t, i + 1, t.Count)) AddToTable(table, t, a, b);
-            return;
-        }
-        if (t[i].Is("DROP"))
-        {
-            i++;
-            if (t[i].Is("COLUMN")) { Exec($"ALTER TABLE [{table}] DROP COLUMN [{t[i + 1].S}]"); return; }
-            if (t[i].Is("CONSTRAINT")) i++;
-            if (t[i].Is("IF")) i += 2;
-            string cname = t[i].S;
-            if (!EditTable(table, items => items.Select(it => Tsql.StripConstraint(it, cname)).Where(x => x != null).ToList()))
-                Exec($"DROP INDEX IF EXISTS [{cname}]");
-            return;
-        }
-        throw new SqlError(102, $"Incorrect syntax near '{t[i].S}' (ALTER TABLE form not supported by the stand-in).");
-    }
-
-    void AddToTable(string table, List<Tok> t, int a, int b)
-    {
-        int i = a; string cname = null;
-        if (t[i].Is("CONSTRAINT")) { cname = t[i + 1].S; i += 2; }
-        string prefix = cname == null ? "" : $"CONSTRAINT [{cname}] ";
-        if (t[i].Is("DEFAULT"))
-        {
-            int f = Tsql.Top(t, i, b, "FOR"); string col = t[f + 1].S, expr = Tsql.Rw(t, i + 1, f, cx);
-            EditTable(table, items => items.Select(it => Tsql.Lex(it)[0].S.Equals(col, StringComparison.OrdinalIgnoreCase)
-                ? Tsql.StripConstraint(it, null) + $" {prefix}DEFAULT ({expr})" : it).ToList());
-        }
-        else if (t[i].Is("PRIMARY") || t[i].Is("UNIQUE"))
-        {
-            var cols = Tsql.KeyColumns(t, i, b);
-            if (t[i].Is("PRIMARY") && cols.Count == 1 && ColumnTypes(table).GetValueOrDefault(cols[0])?.Name == "integer") return;
-            Exec($"CREATE UNIQUE INDEX [{cname ?? table + "_" + string.Join("_", cols)}] ON [{table}] ({string.Join(", ", cols.Select(c => $"[{c}]"))})");
-        }
-        else if (t[i].Is("FOREIGN") || t[i].Is("CHECK"))
-        {
-            string item = prefix + Tsql.Rw(t, i, b, cx);
-            EditTable(table, items => items.Append(item).ToList());
-        }
-        else Exec($"ALTER TABLE [{table}] ADD COLUMN {Tsql.ColumnDef(t, a, b, cx, out _)}");
-    }
-
-    /// <summary>Rewrites the stored CREATE TABLE text (SQLite cannot add constraints); false when nothing changed.</summary>
-    bool EditTable(string table, Func<List<string>, List<string>> edit)
-    {
-        using var q = db.CreateCommand();
-        q.CommandText = "SELECT name, sql FROM sqlite_master WHERE type = 'table' AND name = $n COLLATE NOCASE"; q.Parameters.AddWithValue("$n", table);
-        string name, sql;
-        using (var r = q.ExecuteReader()) { if (!r.Read()) throw new SqlError(4902, $"Cannot find the object \"{table}\" because it does not exist or you do not have permissions."); name = r.GetString(0); sql = r.GetString(1); }
-        var t = Tsql.Lex(sql); int o = t.FindIndex(x => x.IsOp("("));
-        var items = Tsql.SplitTop(t, o + 1, Tsql.Close(t, o)).Select(x => Tsql.Emit(t.Skip(x.a).Take(x.b - x.a))).ToList();
-        var edited = edit(items);
-        if (edited.SequenceEqual(items)) return false;
-        q.CommandText = "PRAGMA schema_version"; long v = (long)q.ExecuteScalar();
-        Exec("PRAGMA writable_schema=ON");
-        Catalogs.Exec(db, "UPDATE sqlite_master SET sql = $s WHERE type = 'table' AND name = $n", ("$s", $"CREATE TABLE [{name}] (\n  {string.Join(",\n  ", edited)}\n)"), ("$n", name));
-        Exec($"PRAGMA schema_version={v + 1}");
-        Exec("PRAGMA writable_schema=OFF");
-        return true;
-    }
 
     /// <summary>EXEC: sp_addextendedproperty / sp_updateextendedproperty (what SubiektDemo.sql and install scripts use).</summary>
     void Procedure(List<Tok> t)

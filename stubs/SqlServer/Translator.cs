@@ -180,7 +180,7 @@ static class Tsql
             var p = j > 0 ? t[j - 1] : null; var pp = j > 1 ? t[j - 2] : null;
             if (p != null && (p.Is("ON") || p.Is("AS") || p.Is("UNION") || p.Is("ALL") || p.Is("EXCEPT") || p.Is("INTERSECT") || p.Is("TABLE") || p.Is("INDEX") || p.Is("TRIGGER") || p.IsOp("("))) continue;
             if (k.Is("SET") && pp != null && pp.Is("ON")) continue;                        // ON DELETE SET NULL
-            if (first != null && (first.Is("UPDATE") && k.Is("SET") || first.Is("ALTER") && (k.Is("DROP") || k.Is("ALTER"))) && !sawSet) { sawSet = true; continue; }
+            if (first != null && first.Is("UPDATE") && k.Is("SET") && !sawSet) { sawSet = true; continue; }
             if (first != null && first.Is("INSERT") && k.Is("SELECT") && !sawValues) { sawValues = true; continue; }
             return j;
         }
@@ -509,33 +509,5 @@ static class Tsql
         int i = t.FindIndex(x => x.Is("INDEX")) + 1; string name = t[i].S; i += 2;
         string table = Name(t, ref i); int o = i + 1, e = Close(t, o);
         return $"CREATE {(unique ? "UNIQUE " : "")}INDEX [{name}] ON [{table}] ({Rw(t, o + 1, e, cx)})";
-    }
-
-    /// <summary>Re-emits tokens as SQLite text (used on stored CREATE TABLE items).</summary>
-    public static string Emit(IEnumerable<Tok> t) => string.Join(" ", t.Select(k => k.K switch
-    {
-        TK.QId => $"[{k.S}]", TK.Str or TK.NStr => "'" + k.S.Replace("'", "''") + "'", TK.Hex => $"X'{k.S}'", _ => k.S
-    }));
-
-    /// <summary>Removes constraint <paramref name="name"/> (or, with null, any DEFAULT) from a stored table item; null when the item is that constraint.</summary>
-    public static string StripConstraint(string item, string name)
-    {
-        var t = Lex(item);
-        if (name != null && t[0].Is("CONSTRAINT") && t[1].S.Equals(name, CI)) return null;
-        for (int i = 1; i < t.Count; i++)
-        {
-            int s = i;
-            if (name != null)
-            {
-                if (!(t[i].Is("CONSTRAINT") && i + 2 < t.Count && t[i + 1].S.Equals(name, CI) && t[i + 2].Is("DEFAULT"))) continue;
-                i += 2;
-            }
-            else if (!t[i].Is("DEFAULT")) continue;
-            else if (s >= 2 && t[s - 2].Is("CONSTRAINT")) s -= 2;
-            int e = i + 1 < t.Count && t[i + 1].IsOp("(") ? Close(t, i + 1) : i + 1;
-            t.RemoveRange(s, Math.Min(e, t.Count - 1) - s + 1);
-            break;
-        }
-        return Emit(t);
     }
 }
