@@ -404,7 +404,7 @@ sealed class Session(Stream net)
             var tcx = new Ctx();
             if (ev != "DELETE") tcx.Tables["inserted"] = Row("NEW");
             if (ev != "INSERT") tcx.Tables["deleted"] = Row("OLD");
-            var stmts = body.Select(s => s.T[0].Is("UPDATE") ? Tsql.Update(s.T, tcx) : Tsql.Rw(s.T, 0, s.T.Count, tcx));
+            var stmts = body.Select(s => Tsql.Rw(s.T, 0, s.T.Count, tcx));
             Exec($"CREATE TRIGGER [{(events.Count > 1 ? name + "_" + ev.ToLowerInvariant() : name)}] AFTER {ev} ON [{table}] FOR EACH ROW BEGIN {string.Join("; ", stmts)}; END");
         }
     }
@@ -454,7 +454,7 @@ sealed class Session(Stream net)
 
     void Dml(List<Tok> t, byte done)
     {
-        string sql = t[0].Is("UPDATE") ? Tsql.Update(t, cx) : Tsql.Rw(t, 0, t.Count, cx);
+        string sql = Tsql.Rw(t, 0, t.Count, cx);
         ushort cmd = t[0].S.ToUpperInvariant() switch { "INSERT" => 0xC3, "UPDATE" => 0xC5, "DELETE" => 0xC4, _ => 0xC1 };
         ushort count = (ushort)(nocount ? 0 : 0x10);
         using var c = Command(t, sql);

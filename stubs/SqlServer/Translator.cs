@@ -316,44 +316,6 @@ static class Tsql
         return StrFuncs.Contains(k.S) || (k.Is("CONVERT") || k.Is("CAST")) && Hint(t, i, Close(t, i + 1) + 1, cx)?.Kind == 's';
     }
 
-    /// <summary>UPDATE, including T-SQL's UPDATE alias SET ... FROM T alias JOIN U ON ... form.</summary>
-    public static string Update(List<Tok> t, Ctx cx)
-    {
-        int set = Top(t, 1, t.Count, "SET"), from = set < 0 ? -1 : Top(t, set, t.Count, "FROM");
-        if (from < 0) return Rw(t, 0, t.Count, cx);
-        int where = Top(t, from, t.Count, "WHERE"); if (where < 0) where = t.Count;
-        int ti = 1; string target = Name(t, ref ti);
-        var refs = new List<(int a, int e, string name, string alias)>(); var conds = new List<string>();
-        for (int i = from + 1; i < where;)
-        {
-            int a = i; string name = null, alias = null;
-            if (t[i].IsOp("(")) i = Close(t, i) + 1; else { name = Name(t, ref i); i++; }
-            if (i < where && t[i].Is("AS")) i++;
-            if (i < where && (t[i].K == TK.QId || t[i].K == TK.Id && !NotAlias.Contains(t[i].S))) alias = t[i++].S;
-            refs.Add((a, i, name, alias));
-            if (i < where && t[i].Is("ON"))
-            {
-                int s = ++i;
-                for (int d = 0; i < where && !(d == 0 && (t[i].IsOp(",") || t[i].Is("INNER") || t[i].Is("JOIN"))); i++)
-                    if (t[i].IsOp("(")) d++; else if (t[i].IsOp(")")) d--;
-                conds.Add("(" + Rw(t, s, i, cx) + ")");
-            }
-            if (i < where && t[i].IsOp(",")) i++;
-            else if (i < where && t[i].Is("INNER") && i + 1 < where && t[i + 1].Is("JOIN")) i += 2;
-            else if (i < where && t[i].Is("JOIN")) i++;
-            else if (i < where) throw new SqlError(102, $"Incorrect syntax near '{t[i].S}' (UPDATE ... FROM takes inner joins only).");
-        }
-        int me = refs.FindIndex(r => string.Equals(r.alias ?? r.name, target, CI));
-        var sb = new StringBuilder("UPDATE ");
-        sb.Append(me >= 0 ? $"[{refs[me].name}] AS [{refs[me].alias ?? refs[me].name}]" : Rw(t, 1, set, cx));
-        sb.Append(" SET ").Append(string.Join(", ", SplitTop(t, set + 1, from).Select(r => Rw(t, t[r.a + 1].IsOp(".") ? r.a + 2 : r.a, r.b, cx))));
-        var others = refs.Where((_, n) => n != me).Select(r => Rw(t, r.a, r.e, cx)).ToList();
-        if (others.Count > 0) sb.Append(" FROM ").Append(string.Join(", ", others));
-        if (where < t.Count) conds.Add("(" + Rw(t, where + 1, t.Count, cx) + ")");
-        if (conds.Count > 0) sb.Append(" WHERE ").Append(string.Join(" AND ", conds));
-        return sb.ToString();
-    }
-
     // ---------- result type hints ----------
     /// <summary>Top-level select list of a SELECT statement: alias and type hint per item; null when not a SELECT.</summary>
     public static List<(string Alias, SqlType Hint, bool Star)> SelectItems(List<Tok> t, Ctx cx)
