@@ -343,7 +343,7 @@ sealed class Session(Stream net)
             case "CREATE" when w2 == "DATABASE":
                 if (Catalogs.Find(t[2].S) != null) throw new SqlError(1801, $"Database '{t[2].S}' already exists. Choose a different database name.");
                 Catalogs.Create(t[2].S); w.Done(done, more, 0, 0); return;
-            case "CREATE" or "ALTER" or "DROP" or "TRUNCATE":
+            case "CREATE" or "ALTER":
                 Ddl(t); Invalidate(); w.Done(done, more, 0, 0); return;
             case "SELECT" or "INSERT" or "UPDATE" or "DELETE" or "WITH":
                 Dml(t, done); return;
@@ -360,28 +360,6 @@ sealed class Session(Stream net)
             if (trig is > 0 and < 4) { CreateTrigger(t, trig); return; }
             if (t[1].Is("TABLE")) { Exec(Tsql.CreateTable(t, cx)); return; }
             if (t.Take(4).Any(x => x.Is("INDEX"))) { Exec(Tsql.CreateIndex(t, cx)); return; }
-        }
-        else if (t[0].Is("TRUNCATE")) { int i = 2; Exec($"DELETE FROM [{Tsql.Name(t, ref i)}]"); return; }
-        else if (t[0].Is("DROP"))
-        {
-            int i = 2; bool ifExists = t.Count > 3 && t[2].Is("IF") && t[3].Is("EXISTS"); if (ifExists) i = 4;
-            string ie = ifExists ? "IF EXISTS " : "";
-            foreach (var (a, _) in Tsql.SplitTop(t, i, t.Count))
-            {
-                int j = a; var parts = Tsql.Dotted(t, ref j, t.Count);
-                switch (t[1].S.ToUpperInvariant())
-                {
-                    case "TABLE": Exec($"DROP TABLE {ie}[{parts[^1]}]"); break;
-                    case "INDEX": Exec($"DROP INDEX {ie}[{parts[^1]}]"); break;
-                    case "VIEW": Exec($"DROP VIEW {ie}[{parts[^1]}]"); break;
-                    case "TRIGGER":
-                        foreach (var s in new[] { "", "_insert", "_update", "_delete" }) Exec($"DROP TRIGGER IF EXISTS [{parts[^1]}{s}]");
-                        break;
-                    default: throw new SqlError(102, $"Incorrect syntax near '{t[1].S}'.");
-                }
-                if (t[1].Is("INDEX")) break; // DROP INDEX name ON table
-            }
-            return;
         }
         throw new SqlError(102, $"Incorrect syntax near '{t[1].S}' (statement not supported by the stand-in).");
     }

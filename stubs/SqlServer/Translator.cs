@@ -118,8 +118,8 @@ static class Tsql
 
     // ---------- statements ----------
     static readonly HashSet<string> Starts = new(StringComparer.OrdinalIgnoreCase)
-    { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "DROP", "SET", "DECLARE", "EXEC", "EXECUTE", "IF", "BEGIN",
-      "COMMIT", "ROLLBACK", "SAVE", "USE", "PRINT", "TRUNCATE", "ELSE", "END", "WHILE", "RETURN" };
+    { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "SET", "DECLARE", "EXEC", "EXECUTE", "IF", "BEGIN",
+      "COMMIT", "ROLLBACK", "SAVE", "USE", "PRINT", "ELSE", "END", "WHILE", "RETURN" };
 
     public static List<Node> Parse(List<Tok> t) { int i = 0; return List(t, ref i, false); }
 
