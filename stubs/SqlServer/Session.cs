@@ -72,7 +72,7 @@ sealed class Session(Stream net)
     static readonly Dictionary<string, DateTime> Stamps = new();
     int packetSize = 4096;
     SqliteConnection db;
-    string Catalog, loginCatalog;
+    string Catalog;
     readonly TokenWriter w = new();
     bool nocount;
     long txDesc;              // 0 = no open transaction
@@ -139,7 +139,7 @@ sealed class Session(Stream net)
             w.Error(4060, 11, $"Cannot open database \"{database}\" requested by the login. The login failed.");
         else
         {
-            Open(cat); loginCatalog = cat;
+            Open(cat);
             w.EnvString(1, cat, "master"); w.EnvBytes(7, Tds.Collation, []); w.EnvString(2, "us_english", "");
             w.LoginAck();
             if ((d[27] & 0x10) != 0) w.FeatureExtAck();
@@ -215,7 +215,6 @@ sealed class Session(Stream net)
     {
         if (txDesc != 0) { if (SQLitePCL.raw.sqlite3_get_autocommit(db.Handle) == 0) Exec("ROLLBACK"); txDesc = 0; Invalidate(); }
         nocount = false; scopeIdentity = DBNull.Value; rowcount = 0;
-        if (!Catalog.Equals(loginCatalog)) Open(loginCatalog);
     }
 
     void Invalidate() { colTypes.Clear(); baseTypes.Clear(); }
@@ -334,15 +333,7 @@ sealed class Session(Stream net)
                 else End(w1 == "COMMIT");
                 w.Done(done, more, 0, 0); return;
             case "SAVE": Exec($"SAVEPOINT [{t[^1].S}]"); w.Done(done, more, 0, 0); return;
-            case "USE":
-                {
-                    string cat = Catalogs.Find(t[1].S) ?? throw new SqlError(911, $"Database '{t[1].S}' does not exist. Make sure that the name is entered correctly.");
-                    string old = Catalog; Open(cat); w.EnvString(1, cat, old); w.Done(done, more, 0, 0); return;
-                }
             case "EXEC": case "EXECUTE": Procedure(t); w.Done(done, more, 0, 0); return;
-            case "CREATE" when w2 == "DATABASE":
-                if (Catalogs.Find(t[2].S) != null) throw new SqlError(1801, $"Database '{t[2].S}' already exists. Choose a different database name.");
-                Catalogs.Create(t[2].S); w.Done(done, more, 0, 0); return;
             case "CREATE" or "ALTER":
                 Ddl(t); Invalidate(); w.Done(done, more, 0, 0); return;
             case "SELECT" or "INSERT" or "UPDATE" or "DELETE" or "WITH":

@@ -119,7 +119,7 @@ static class Tsql
     // ---------- statements ----------
     static readonly HashSet<string> Starts = new(StringComparer.OrdinalIgnoreCase)
     { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "SET", "DECLARE", "EXEC", "EXECUTE", "IF", "BEGIN",
-      "COMMIT", "ROLLBACK", "SAVE", "USE", "PRINT", "ELSE", "END", "WHILE", "RETURN" };
+      "COMMIT", "ROLLBACK", "SAVE", "PRINT", "ELSE", "END", "WHILE", "RETURN" };
 
     public static List<Node> Parse(List<Tok> t) { int i = 0; return List(t, ref i, false); }
 
