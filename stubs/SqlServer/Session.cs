@@ -253,14 +253,12 @@ sealed class Session(Stream net)
 
     void Tm(byte[] d)
     {
-        int p = Headers(d); int type = BitConverter.ToUInt16(d, p); p += 2;
-        string name = type == 5 ? "" : Encoding.Unicode.GetString(d, p + 1, d[p]);
+        int type = BitConverter.ToUInt16(d, Headers(d));
         switch (type)
         {
             case 5: Begin(); break;
             case 7: End(true); break;
-            case 8: if (name.Length > 0) Exec($"ROLLBACK TO [{name}]"); else End(false); break;
-            case 9: Exec($"SAVEPOINT [{name}]"); break;
+            case 8: End(false); break;
             default: throw new SqlError(50000, $"Unsupported transaction manager request {type}.");
         }
         w.Done(DONE, (ushort)(txDesc != 0 ? 0x04 : 0), 0, 0);
@@ -326,13 +324,6 @@ sealed class Session(Stream net)
             case "SET":
                 if (w2 == "NOCOUNT") nocount = t[2].Is("ON");
                 return; // other SET options are accepted and have no effect
-            case "PRINT": return;
-            case "BEGIN": Begin(); w.Done(done, (ushort)(more | 0x04), 0, 0); return;
-            case "COMMIT": case "ROLLBACK":
-                if (w1 == "ROLLBACK" && t.Count > 2 && !t[^1].Is("TRAN") && !t[^1].Is("TRANSACTION")) Exec($"ROLLBACK TO [{t[^1].S}]");
-                else End(w1 == "COMMIT");
-                w.Done(done, more, 0, 0); return;
-            case "SAVE": Exec($"SAVEPOINT [{t[^1].S}]"); w.Done(done, more, 0, 0); return;
             case "EXEC": case "EXECUTE": Procedure(t); w.Done(done, more, 0, 0); return;
             case "CREATE" or "ALTER":
                 Ddl(t); Invalidate(); w.Done(done, more, 0, 0); return;

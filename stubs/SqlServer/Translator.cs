@@ -119,7 +119,7 @@ static class Tsql
     // ---------- statements ----------
     static readonly HashSet<string> Starts = new(StringComparer.OrdinalIgnoreCase)
     { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "SET", "DECLARE", "EXEC", "EXECUTE", "IF", "BEGIN",
-      "COMMIT", "ROLLBACK", "SAVE", "PRINT", "ELSE", "END", "WHILE", "RETURN" };
+      "ELSE", "END", "WHILE", "RETURN" };
 
     public static List<Node> Parse(List<Tok> t) { int i = 0; return List(t, ref i, false); }
 
@@ -146,7 +146,7 @@ static class Tsql
             if (j < t.Count && t[j].Is("ELSE")) { i = j + 1; els = Branch(t, ref i); }
             return new IfNode(cond, then, els);
         }
-        if (k.Is("BEGIN") && !(i + 1 < t.Count && (t[i + 1].Is("TRAN") || t[i + 1].Is("TRANSACTION"))))
+        if (k.Is("BEGIN"))
         {
             i++; return new Block(List(t, ref i, true));
         }
