@@ -1,5 +1,4 @@
 // Stands in for SQL Server's connections and databases: login, batches, sp_executesql, transactions, the catalog files.
-using System.Data;
 using System.Text;
 using Microsoft.Data.Sqlite;
 using static SqlServerStandIn.TokenWriter;
@@ -303,13 +302,6 @@ sealed class Session(Stream net)
             switch (n)
             {
                 case Block b: Run(b.Body, done); break;
-                case IfNode f:
-                    {
-                        var t = new List<Tok> { new(TK.Id, "SELECT"), new(TK.Id, "CASE"), new(TK.Id, "WHEN") };
-                        t.AddRange(f.Cond); t.AddRange(new Tok[] { new(TK.Id, "THEN"), new(TK.Num, "1"), new(TK.Id, "ELSE"), new(TK.Num, "0"), new(TK.Id, "END") });
-                        Run(Query(t, Tsql.Rw(t, 0, t.Count, cx)).Rows[0][0] is 1L ? f.Then : f.Else, done);
-                        break;
-                    }
                 case Stmt s: Statement(s.T, done); break;
             }
     }
@@ -369,11 +361,7 @@ sealed class Session(Stream net)
         }
     }
 
-    static IEnumerable<Stmt> Flatten(List<Node> nodes) => nodes.SelectMany(n => n switch
-    {
-        Block b => Flatten(b.Body), Stmt s => new[] { s },
-        _ => throw new SqlError(50000, "IF inside a trigger is not supported by the stand-in.")
-    });
+    static IEnumerable<Stmt> Flatten(List<Node> nodes) => nodes.SelectMany(n => n is Block b ? Flatten(b.Body) : new[] { (Stmt)n });
 
     /// <summary>EXEC: sp_addextendedproperty / sp_updateextendedproperty (what SubiektDemo.sql and install scripts use).</summary>
     void Procedure(List<Tok> t)
@@ -401,15 +389,6 @@ sealed class Session(Stream net)
         }
         if (Program.Log) Console.Error.WriteLine("  -> " + sql);
         return c;
-    }
-
-    DataTable Query(List<Tok> t, string sql)
-    {
-        using var c = Command(t, sql); var dt = new DataTable();
-        using var r = c.ExecuteReader();
-        for (int i = 0; i < r.FieldCount; i++) dt.Columns.Add("c" + i, typeof(object));
-        while (r.Read()) { var v = new object[r.FieldCount]; r.GetValues(v); dt.Rows.Add(v); }
-        return dt;
     }
 
     void Dml(List<Tok> t, byte done)

@@ -15,7 +15,6 @@ sealed record Tok(TK K, string S)
 
 abstract record Node;
 sealed record Stmt(List<Tok> T) : Node;
-sealed record IfNode(List<Tok> Cond, List<Node> Then, List<Node> Else) : Node;
 sealed record Block(List<Node> Body) : Node;
 
 sealed class SqlError(int number, string message, byte cls = 16) : Exception(message)
@@ -118,8 +117,8 @@ static class Tsql
 
     // ---------- statements ----------
     static readonly HashSet<string> Starts = new(StringComparer.OrdinalIgnoreCase)
-    { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "SET", "DECLARE", "EXEC", "EXECUTE", "IF", "BEGIN",
-      "ELSE", "END", "WHILE", "RETURN" };
+    { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "SET", "DECLARE", "EXEC", "EXECUTE", "BEGIN",
+      "END", "WHILE", "RETURN" };
 
     public static List<Node> Parse(List<Tok> t) { int i = 0; return List(t, ref i, false); }
 
@@ -138,35 +137,21 @@ static class Tsql
     static Node One(List<Tok> t, ref int i)
     {
         var k = t[i];
-        if (k.Is("IF"))
-        {
-            int s = ++i; i = End(t, s, true);
-            var cond = t.GetRange(s, i - s); var then = Branch(t, ref i); var els = new List<Node>();
-            int j = i; while (j < t.Count && t[j].IsOp(";")) j++;
-            if (j < t.Count && t[j].Is("ELSE")) { i = j + 1; els = Branch(t, ref i); }
-            return new IfNode(cond, then, els);
-        }
         if (k.Is("BEGIN"))
         {
             i++; return new Block(List(t, ref i, true));
         }
         int st = i;
         bool whole = (k.Is("CREATE") || k.Is("ALTER")) && t.Skip(i + 1).Take(3).Any(x => x.Is("TRIGGER") || x.Is("PROCEDURE") || x.Is("PROC") || x.Is("VIEW") || x.Is("FUNCTION"));
-        i = whole ? t.Count : End(t, st, false);
+        i = whole ? t.Count : End(t, st);
         return new Stmt(t.GetRange(st, i - st));
     }
 
-    static List<Node> Branch(List<Tok> t, ref int i)
-    {
-        if (i >= t.Count) throw new SqlError(102, "Incorrect syntax near the end of the batch.");
-        var n = One(t, ref i); return n is Block b ? b.Body : new List<Node> { n };
-    }
-
     /// <summary>Index of the token that starts the next statement (T-SQL needs no ';').</summary>
-    static int End(List<Tok> t, int s, bool cond)
+    static int End(List<Tok> t, int s)
     {
-        int d = 0, cases = 0; bool sawSet = false, sawValues = false; var first = cond ? null : t[s];
-        for (int j = cond ? s : s + 1; j < t.Count; j++)
+        int d = 0, cases = 0; bool sawSet = false, sawValues = false; var first = t[s];
+        for (int j = s + 1; j < t.Count; j++)
         {
             var k = t[j];
             if (k.IsOp("(")) d++; else if (k.IsOp(")")) d--;
@@ -174,14 +159,13 @@ static class Tsql
             if (d > 0 || k.K != TK.Id) continue;
             if (k.Is("CASE")) { cases++; continue; }
             if (k.Is("END") && cases > 0) { cases--; continue; }
-            if (k.Is("ELSE") && cases > 0) continue;
             if (k.Is("VALUES")) sawValues = true;
             if (!Starts.Contains(k.S)) continue;
             var p = j > 0 ? t[j - 1] : null; var pp = j > 1 ? t[j - 2] : null;
             if (p != null && (p.Is("ON") || p.Is("AS") || p.Is("UNION") || p.Is("ALL") || p.Is("EXCEPT") || p.Is("INTERSECT") || p.Is("TABLE") || p.Is("INDEX") || p.Is("TRIGGER") || p.IsOp("("))) continue;
             if (k.Is("SET") && pp != null && pp.Is("ON")) continue;                        // ON DELETE SET NULL
-            if (first != null && first.Is("UPDATE") && k.Is("SET") && !sawSet) { sawSet = true; continue; }
-            if (first != null && first.Is("INSERT") && k.Is("SELECT") && !sawValues) { sawValues = true; continue; }
+            if (first.Is("UPDATE") && k.Is("SET") && !sawSet) { sawSet = true; continue; }
+            if (first.Is("INSERT") && k.Is("SELECT") && !sawValues) { sawValues = true; continue; }
             return j;
         }
         return t.Count;
