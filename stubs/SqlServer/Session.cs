@@ -317,7 +317,7 @@ sealed class Session(Stream net)
                 if (w2 == "NOCOUNT") nocount = t[2].Is("ON");
                 return; // other SET options are accepted and have no effect
             case "EXEC": case "EXECUTE": Procedure(t); w.Done(done, more, 0, 0); return;
-            case "CREATE" or "ALTER":
+            case "CREATE":
                 Ddl(t); Invalidate(); w.Done(done, more, 0, 0); return;
             case "SELECT" or "INSERT" or "UPDATE" or "DELETE" or "WITH":
                 Dml(t, done); return;
@@ -328,37 +328,25 @@ sealed class Session(Stream net)
     // ---------- DDL ----------
     void Ddl(List<Tok> t)
     {
-        int trig = t.FindIndex(x => x.Is("TRIGGER"));
-        if (t[0].Is("CREATE") || t[0].Is("ALTER") && trig is > 0 and < 4)
-        {
-            if (trig is > 0 and < 4) { CreateTrigger(t, trig); return; }
-            if (t[1].Is("TABLE")) { Exec(Tsql.CreateTable(t, cx)); return; }
-            if (t.Take(4).Any(x => x.Is("INDEX"))) { Exec(Tsql.CreateIndex(t, cx)); return; }
-        }
+        if (t[1].Is("TRIGGER")) { CreateTrigger(t); return; }
+        if (t[1].Is("TABLE")) { Exec(Tsql.CreateTable(t, cx)); return; }
+        if (t.Take(4).Any(x => x.Is("INDEX"))) { Exec(Tsql.CreateIndex(t, cx)); return; }
         throw new SqlError(102, $"Incorrect syntax near '{t[1].S}' (statement not supported by the stand-in).");
     }
 
-    /// <summary>CREATE TRIGGER name ON table AFTER|FOR events AS body: one SQLite row trigger per event; inserted/deleted become NEW/OLD rows.</summary>
-    void CreateTrigger(List<Tok> t, int trig)
+    /// <summary>CREATE TRIGGER name ON table AFTER|FOR event AS body: a SQLite row trigger; inserted/deleted become NEW/OLD rows.</summary>
+    void CreateTrigger(List<Tok> t)
     {
-        int i = trig + 1; string name = Tsql.Name(t, ref i); i += 2;
-        string table = Tsql.Name(t, ref i); i++;
-        if (t[i].Is("INSTEAD")) throw new SqlError(50000, "INSTEAD OF triggers are not supported by the stand-in.");
-        var events = new List<string>();
-        for (; i < t.Count && !t[i].Is("AS"); i++)
-            if (t[i].Is("INSERT") || t[i].Is("UPDATE") || t[i].Is("DELETE")) events.Add(t[i].S.ToUpperInvariant());
-        var body = Flatten(Tsql.Parse(t.GetRange(i + 1, t.Count - i - 1))).Where(s => !s.T[0].Is("SET") && !s.T[0].Is("PRINT") && !s.T[0].Is("RETURN")).ToList();
+        int i = 2; string name = Tsql.Name(t, ref i); i += 2;
+        string table = Tsql.Name(t, ref i), ev = t[i + 2].S.ToUpperInvariant(); i += 3;
+        var body = Flatten(Tsql.Parse(t.GetRange(i + 1, t.Count - i - 1))).Where(s => !s.T[0].Is("SET")).ToList();
         var cols = ColumnTypes(table).Keys.ToList();
         string Row(string r) => "(SELECT " + string.Join(", ", cols.Select(c => $"{r}.[{c}] AS [{c}]")) + ")";
-        if (t[0].Is("ALTER") || t[1].Is("OR")) foreach (var s in new[] { "", "_insert", "_update", "_delete" }) Exec($"DROP TRIGGER IF EXISTS [{name}{s}]");
-        foreach (var ev in events)
-        {
-            var tcx = new Ctx();
-            if (ev != "DELETE") tcx.Tables["inserted"] = Row("NEW");
-            if (ev != "INSERT") tcx.Tables["deleted"] = Row("OLD");
-            var stmts = body.Select(s => Tsql.Rw(s.T, 0, s.T.Count, tcx));
-            Exec($"CREATE TRIGGER [{(events.Count > 1 ? name + "_" + ev.ToLowerInvariant() : name)}] AFTER {ev} ON [{table}] FOR EACH ROW BEGIN {string.Join("; ", stmts)}; END");
-        }
+        var tcx = new Ctx();
+        if (ev != "DELETE") tcx.Tables["inserted"] = Row("NEW");
+        if (ev != "INSERT") tcx.Tables["deleted"] = Row("OLD");
+        var stmts = body.Select(s => Tsql.Rw(s.T, 0, s.T.Count, tcx));
+        Exec($"CREATE TRIGGER [{name}] AFTER {ev} ON [{table}] FOR EACH ROW BEGIN {string.Join("; ", stmts)}; END");
     }
 
     static IEnumerable<Stmt> Flatten(List<Node> nodes) => nodes.SelectMany(n => n is Block b ? Flatten(b.Body) : new[] { (Stmt)n });

@@ -117,7 +117,7 @@ static class Tsql
 
     // ---------- statements ----------
     static readonly HashSet<string> Starts = new(StringComparer.OrdinalIgnoreCase)
-    { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "SET", "DECLARE", "EXEC", "EXECUTE", "BEGIN",
+    { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "SET", "DECLARE", "EXEC", "EXECUTE", "BEGIN",
       "END", "WHILE", "RETURN" };
 
     public static List<Node> Parse(List<Tok> t) { int i = 0; return List(t, ref i, false); }
@@ -142,7 +142,7 @@ static class Tsql
             i++; return new Block(List(t, ref i, true));
         }
         int st = i;
-        bool whole = (k.Is("CREATE") || k.Is("ALTER")) && t.Skip(i + 1).Take(3).Any(x => x.Is("TRIGGER") || x.Is("PROCEDURE") || x.Is("PROC") || x.Is("VIEW") || x.Is("FUNCTION"));
+        bool whole = k.Is("CREATE") && i + 1 < t.Count && t[i + 1].Is("TRIGGER");
         i = whole ? t.Count : End(t, st);
         return new Stmt(t.GetRange(st, i - st));
     }
