@@ -160,13 +160,10 @@ sealed class Session(Stream net)
         db.CreateFunction("GETDATE", () => Tds.FormatDateTime(DateTime.Now), false);
         db.CreateFunction<object>("SCOPE_IDENTITY", () => scopeIdentity, false);
         db.CreateFunction("tsql_rowcount", () => rowcount, false);
-        db.CreateFunction<object>("IS_SRVROLEMEMBER", (Func<object[], object>)(_ => 1L), false);
         db.CreateFunction<object>("OBJECT_ID", (Func<object[], object>)ObjectId, false);
         db.CreateFunction("tsql_objid", (string n) => (long)Catalogs.Hash(n), true);
         db.CreateFunction<object>("DB_ID", (Func<object[], object>)(a => a.Length == 0 || a[0] is not string s ? Catalogs.Id(Catalog) : Catalogs.Find(s) is string c ? Catalogs.Id(c) : DBNull.Value), false);
-        db.CreateFunction<object>("DB_NAME", (Func<object[], object>)(a => a.Length == 0 || a[0] is DBNull ? Catalog : (object)Catalogs.Names().FirstOrDefault(n => Catalogs.Id(n) == Tds.ToInt64(a[0])) ?? DBNull.Value), false);
         db.CreateFunction("QUOTENAME", (string s) => s == null ? null : "[" + s.Replace("]", "]]") + "]", true);
-        db.CreateFunction("LEN", (string s) => s == null ? null : (long?)s.TrimEnd(' ').Length, true);
         db.CreateFunction<object>("tsql_convert", (Func<object[], object>)(a => Tsql.Convert((string)a[0], a[1])), true);
         db.CreateFunction<object>("DATEADD", (Func<object[], object>)DateAdd, false);
         Catalogs.Exec(db, "CREATE TEMP VIEW sys_objects AS SELECT name, tsql_objid(name) AS object_id, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'TR' END AS type " +

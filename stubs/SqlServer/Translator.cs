@@ -204,7 +204,7 @@ static class Tsql
 
     // ---------- expressions ----------
     static readonly HashSet<string> StrFuncs = new(StringComparer.OrdinalIgnoreCase)
-    { "QUOTENAME", "UPPER", "LOWER", "LTRIM", "RTRIM", "SUBSTRING", "REPLACE", "LEFT", "RIGHT", "DB_NAME", "SUSER_SNAME", "CHAR", "NCHAR" };
+    { "QUOTENAME", "UPPER", "LOWER", "LTRIM", "RTRIM", "SUBSTRING", "REPLACE", "LEFT", "RIGHT", "SUSER_SNAME", "CHAR", "NCHAR" };
     static readonly HashSet<string> TableHints = new(StringComparer.OrdinalIgnoreCase)
     { "NOLOCK", "UPDLOCK", "ROWLOCK", "HOLDLOCK", "READPAST", "TABLOCK", "TABLOCKX", "XLOCK", "PAGLOCK", "READCOMMITTED", "NOWAIT", "SERIALIZABLE" };
     static readonly HashSet<string> NotAlias = new(StringComparer.OrdinalIgnoreCase)
@@ -350,7 +350,7 @@ static class Tsql
             case "CONVERT": return SqlType.Parse(TypeText(t, a + 2, SplitTop(t, a + 2, e)[0].b));
             case "CAST": { int at = a + 2; for (int j = a + 2, d = 0; j < e; j++) { if (t[j].IsOp("(")) d++; else if (t[j].IsOp(")")) d--; else if (d == 0 && t[j].Is("AS")) at = j; } return SqlType.Parse(TypeText(t, at + 1, e)); }
             case "GETDATE": case "DATEADD": return SqlType.DateTime;
-            case "LEN": case "IS_SRVROLEMEMBER": case "OBJECT_ID": case "DB_ID": return SqlType.Int;
+            case "OBJECT_ID": case "DB_ID": return SqlType.Int;
             case "SCOPE_IDENTITY": return new SqlType("numeric", -1, 38, 0);
             case "ISNULL": case "MIN": case "MAX": case "SUM": case "AVG":
                 {   // a bare column argument is resolved by the caller through the statement's tables ("column:name")
