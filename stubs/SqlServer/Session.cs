@@ -427,15 +427,7 @@ sealed class Session(Stream net)
         bool byPos = items != null && items.Count == n && !items.Any(x => x.Star);
         var res = new SqlType[n];
         for (int i = 0; i < n; i++)
-        {
             res[i] = (byPos ? items[i].Hint : items?.FirstOrDefault(x => x.Hint != null && string.Equals(x.Alias, r.GetName(i), StringComparison.OrdinalIgnoreCase)).Hint) ?? bases[i];
-            if (res[i]?.Name.StartsWith("column:") == true)   // MIN/MAX/SUM/AVG(column): the column's type in the statement's tables
-            {
-                string col = res[i].Name[7..]; res[i] = null;
-                for (int j = 1; j < t.Count && res[i] == null; j++)
-                    if ((t[j - 1].Is("FROM") || t[j - 1].Is("JOIN")) && t[j].IsName) { int k = j; res[i] = ColumnTypes(Tsql.Name(t, ref k)).GetValueOrDefault(col); }
-            }
-        }
         return res;
     }
 

@@ -254,7 +254,7 @@ static class Tsql
                     case "DATEADD":
                         Add($"DATEADD('{t[i + 2].S}', {Rw(t, args[1].a, e, cx)})"); break;
                     default:
-                        string name = f switch { "ISNULL" => "ifnull", "COUNT_BIG" => "count", "SUBSTRING" => "substr", _ => k.S };
+                        string name = f switch { "COUNT_BIG" => "count", "SUBSTRING" => "substr", _ => k.S };
                         Add(name + "(" + Rw(t, i + 2, e, cx) + ")", StrFuncs.Contains(f)); break;
                 }
                 i = e;
@@ -352,11 +352,6 @@ static class Tsql
             case "GETDATE": case "DATEADD": return SqlType.DateTime;
             case "OBJECT_ID": case "DB_ID": return SqlType.Int;
             case "SCOPE_IDENTITY": return new SqlType("numeric", -1, 38, 0);
-            case "ISNULL": case "MIN": case "MAX": case "SUM": case "AVG":
-                {   // a bare column argument is resolved by the caller through the statement's tables ("column:name")
-                    int b2 = SplitTop(t, a + 2, e)[0].b;
-                    return Hint(t, a + 2, b2, cx) ?? (t[b2 - 1].IsName && (b2 - a == 3 || t[b2 - 2].IsOp(".")) ? new SqlType("column:" + t[b2 - 1].S) : null);
-                }
             default: return StrFuncs.Contains(k.S) ? SqlType.NVarChar : null;
         }
     }
