@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 
 namespace SqlServerStandIn;
 
-enum TK { Id, QId, Str, NStr, Num, Hex, Var, Op }
+enum TK { Id, QId, Str, NStr, Num, Var, Op }
 
 sealed record Tok(TK K, string S)
 {
@@ -57,7 +57,6 @@ static class Tsql
             else if (c == '"') r.Add(new(TK.QId, Quoted('"')));
             else if (c == '\'') r.Add(new(TK.Str, Quoted('\'')));
             else if (c is 'N' or 'n' && At(i + 1) == '\'') { i++; r.Add(new(TK.NStr, Quoted('\''))); }
-            else if (c == '0' && At(i + 1) is 'x' or 'X') { i += 2; while (i < n && Uri.IsHexDigit(s[i])) i++; r.Add(new(TK.Hex, s[(st + 2)..i])); }
             else if (char.IsDigit(c) || c == '.' && char.IsDigit(At(i + 1)))
             {
                 while (i < n && (char.IsDigit(s[i]) || s[i] == '.')) i++;
@@ -204,9 +203,7 @@ static class Tsql
 
     // ---------- expressions ----------
     static readonly HashSet<string> StrFuncs = new(StringComparer.OrdinalIgnoreCase)
-    { "QUOTENAME", "UPPER", "LOWER", "LTRIM", "RTRIM", "SUBSTRING", "REPLACE", "LEFT", "RIGHT", "SUSER_SNAME", "CHAR", "NCHAR" };
-    static readonly HashSet<string> TableHints = new(StringComparer.OrdinalIgnoreCase)
-    { "NOLOCK", "UPDLOCK", "ROWLOCK", "HOLDLOCK", "READPAST", "TABLOCK", "TABLOCKX", "XLOCK", "PAGLOCK", "READCOMMITTED", "NOWAIT", "SERIALIZABLE" };
+    { "QUOTENAME", "UPPER", "LOWER", "LTRIM", "RTRIM", "REPLACE", "LEFT", "RIGHT", "SUSER_SNAME", "CHAR", "NCHAR" };
     static readonly HashSet<string> NotAlias = new(StringComparer.OrdinalIgnoreCase)
     { "WHERE", "ON", "INNER", "JOIN", "LEFT", "RIGHT", "FULL", "CROSS", "OUTER", "GROUP", "ORDER", "UNION", "HAVING", "END", "SET", "ELSE", "WITH" };
 
@@ -254,8 +251,7 @@ static class Tsql
                     case "DATEADD":
                         Add($"DATEADD('{t[i + 2].S}', {Rw(t, args[1].a, e, cx)})"); break;
                     default:
-                        string name = f switch { "COUNT_BIG" => "count", "SUBSTRING" => "substr", _ => k.S };
-                        Add(name + "(" + Rw(t, i + 2, e, cx) + ")", StrFuncs.Contains(f)); break;
+                        Add(k.S + "(" + Rw(t, i + 2, e, cx) + ")", StrFuncs.Contains(f)); break;
                 }
                 i = e;
             }
@@ -266,21 +262,10 @@ static class Tsql
                 else if (cx.Tables.TryGetValue(k.S, out var sub))
                     Add(sub + (i + 1 < b && (t[i + 1].Is("AS") || t[i + 1].K == TK.QId || t[i + 1].K == TK.Id && !NotAlias.Contains(t[i + 1].S)) ? "" : $" AS [{k.S}]"));
                 else if (k.Is("NOT") && i + 2 < b && t[i + 1].Is("FOR") && t[i + 2].Is("REPLICATION")) i += 2;
-                else if (k.Is("WITH") && i + 2 < b && t[i + 1].IsOp("(") && TableHints.Contains(t[i + 2].S)) i = Close(t, i + 1);
                 else Add(k.S);
             }
-            else if (k.K == TK.Var)
-            {
-                switch (k.S.ToUpperInvariant())
-                {
-                    case "@@ROWCOUNT": Add("tsql_rowcount()"); break;
-                    case "@@IDENTITY": Add("SCOPE_IDENTITY()"); break;
-                    case "@@VERSION": Add("'Microsoft SQL Server 2012 - 11.0.2100.60 (GardeVo stand-in on SQLite)'", true); break;
-                    default: Add(k.S, cx.Params.TryGetValue(k.S, out var pt) && pt.Kind == 's'); break;
-                }
-            }
+            else if (k.K == TK.Var) Add(k.S.Equals("@@ROWCOUNT", CI) ? "tsql_rowcount()" : k.S, cx.Params.TryGetValue(k.S, out var pt) && pt.Kind == 's');
             else if (k.K is TK.Str or TK.NStr) Add("'" + k.S.Replace("'", "''") + "'", true);
-            else if (k.K == TK.Hex) Add($"X'{(k.S.Length % 2 == 1 ? "0" : "")}{k.S}'");
             else if (k.IsOp("+") && (str.Count > 0 && str[^1] || o.Count > 1 && o[^2] == "||" || StrAhead(t, i + 1, b, cx))) Add("||");
             else Add(k.S);
         }
@@ -336,7 +321,7 @@ static class Tsql
                 TK.Num => k.S.Contains('.') ? new SqlType("decimal", -1, (byte)Math.Min(38, k.S.Length - 1), (byte)(k.S.Length - k.S.IndexOf('.') - 1)) : SqlType.Int,
                 TK.Str => new SqlType("varchar", Math.Max(1, k.S.Length)),
                 TK.NStr => new SqlType("nvarchar", Math.Max(1, k.S.Length)),
-                TK.Var => k.S.StartsWith("@@") ? (k.S.Equals("@@VERSION", CI) ? SqlType.NVarChar : SqlType.Int) : cx.Params.GetValueOrDefault(k.S),
+                TK.Var => k.S.StartsWith("@@") ? SqlType.Int : cx.Params.GetValueOrDefault(k.S),
                 TK.Id when k.Is("NULL") => SqlType.Int,
                 _ => null
             };
@@ -346,7 +331,6 @@ static class Tsql
         switch (k.S.ToUpperInvariant())
         {
             case "COUNT": return SqlType.Int;
-            case "COUNT_BIG": return SqlType.BigInt;
             case "CONVERT": return SqlType.Parse(TypeText(t, a + 2, SplitTop(t, a + 2, e)[0].b));
             case "CAST": { int at = a + 2; for (int j = a + 2, d = 0; j < e; j++) { if (t[j].IsOp("(")) d++; else if (t[j].IsOp(")")) d--; else if (d == 0 && t[j].Is("AS")) at = j; } return SqlType.Parse(TypeText(t, at + 1, e)); }
             case "GETDATE": case "DATEADD": return SqlType.DateTime;
