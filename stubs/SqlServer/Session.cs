@@ -348,16 +348,14 @@ sealed class Session(Stream net)
 
     static IEnumerable<Stmt> Flatten(List<Node> nodes) => nodes.SelectMany(n => n is Block b ? Flatten(b.Body) : new[] { (Stmt)n });
 
-    /// <summary>EXEC: sp_addextendedproperty / sp_updateextendedproperty (what SubiektDemo.sql and install scripts use).</summary>
+    /// <summary>EXEC sp_addextendedproperty @name = ..., @value = ...: a database property (what SubiektDemo.sql sets).</summary>
     void Procedure(List<Tok> t)
     {
         int i = 1; string proc = Tsql.Name(t, ref i).ToLowerInvariant().Replace("sys_", "");
-        var args = Tsql.SplitTop(t, i + 1, t.Count).Select(r => t[r.a].K == TK.Var && r.b - r.a >= 3 ? (t[r.a].S.ToLowerInvariant(), t[r.b - 1]) : ((string)null, t[r.b - 1])).ToList();
-        string Arg(string n, int pos) { var x = args.FirstOrDefault(a => a.Item1 == n).Item2 ?? (pos < args.Count && args[pos].Item1 == null ? args[pos].Item2 : null); return x == null || x.Is("NULL") ? null : x.S; }
-        if (proc is not ("sp_addextendedproperty" or "sp_updateextendedproperty")) throw new SqlError(2812, $"Could not find stored procedure '{proc}'.");
-        int cls = Arg("@level0type", 2) == null ? 0 : 1;
-        Catalogs.Exec(db, "INSERT OR REPLACE INTO sys_extended_properties (class, major_id, minor_id, name, value) VALUES ($c, $m, 0, $n, $v)",
-            ("$c", cls), ("$m", cls == 0 ? 0 : Catalogs.Hash(Arg("@level1name", 5) ?? "")), ("$n", Arg("@name", 0)), ("$v", Arg("@value", 1)));
+        if (proc != "sp_addextendedproperty") throw new SqlError(2812, $"Could not find stored procedure '{proc}'.");
+        var args = Tsql.SplitTop(t, i + 1, t.Count).ToDictionary(r => t[r.a].S.ToLowerInvariant(), r => t[r.b - 1].S);
+        Catalogs.Exec(db, "INSERT OR REPLACE INTO sys_extended_properties (class, major_id, minor_id, name, value) VALUES (0, 0, 0, $n, $v)",
+            ("$n", args["@name"]), ("$v", args["@value"]));
     }
 
     // ---------- queries and DML ----------
