@@ -125,13 +125,13 @@ static class Tds
     static Encoding CodePage(byte[] coll) =>
         Encoding.GetEncoding((coll[0] | coll[1] << 8 | (coll[2] & 0x0F) << 16) switch { 0x0415 or 0x0405 or 0x040E or 0x041B => 1250, 0x0419 => 1251, _ => 1252 });
 
-    /// <summary>Reads one RPC parameter value of the given TYPE_INFO; returns the value as SQLite binds it (long, double, string, byte[], DBNull).</summary>
+    /// <summary>Reads one RPC parameter value of the given TYPE_INFO; returns the value as SQLite binds it (long, double, string, DBNull).</summary>
     public static object ReadParamValue(BinaryReader r)
     {
         byte t = r.ReadByte();
         switch (t)
         {
-            case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24: // INTN BITN FLTN MONEYN DATETIMN GUID
+            case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: // INTN BITN FLTN MONEYN DATETIMN
                 {
                     r.ReadByte(); int l = r.ReadByte();
                     if (l == 0) return DBNull.Value;
@@ -142,9 +142,8 @@ static class Tds
                         0x68 => b[0] != 0 ? 1L : 0L,
                         0x6D => l == 4 ? BitConverter.ToSingle(b) : BitConverter.ToDouble(b),
                         0x6E => Dbl(l == 4 ? BitConverter.ToInt32(b) / 10000m : ((long)BitConverter.ToInt32(b) << 32 | BitConverter.ToUInt32(b, 4)) / 10000m),
-                        0x6F => FormatDateTime(l == 4 ? Epoch.AddDays(BitConverter.ToUInt16(b)).AddMinutes(BitConverter.ToUInt16(b, 2))
-                                                      : Epoch.AddDays(BitConverter.ToInt32(b)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(b, 4) * 10 / 3.0))),
-                        _ => new Guid(b).ToString().ToUpperInvariant()
+                        _ => FormatDateTime(l == 4 ? Epoch.AddDays(BitConverter.ToUInt16(b)).AddMinutes(BitConverter.ToUInt16(b, 2))
+                                                     : Epoch.AddDays(BitConverter.ToInt32(b)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(b, 4) * 10 / 3.0)))
                     };
                 }
             case 0x6A: case 0x6C: // DECIMALN NUMERICN
@@ -155,18 +154,9 @@ static class Tds
                     var d = new decimal(BitConverter.ToInt32(m, 0), BitConverter.ToInt32(m, 4), BitConverter.ToInt32(m, 8), !pos, scale);
                     return Dbl(d);
                 }
-            case 0x28: // DATE
-                { int l = r.ReadByte(); if (l == 0) return DBNull.Value; var b = r.ReadBytes(3); return FormatDateTime(DateTime.MinValue.AddDays(b[0] | b[1] << 8 | b[2] << 16)); }
-            case 0x2A: // DATETIME2
+            case 0xE7: case 0xA7: case 0xAF: // NVARCHAR VARCHAR CHAR
                 {
-                    byte scale = r.ReadByte(); int l = r.ReadByte(); if (l == 0) return DBNull.Value;
-                    var b = r.ReadBytes(l); long time = 0; for (int i = l - 4; i >= 0; i--) time = time << 8 | b[i];
-                    int days = b[l - 3] | b[l - 2] << 8 | b[l - 1] << 16;
-                    return FormatDateTime(DateTime.MinValue.AddDays(days).AddTicks(time * (long)Math.Pow(10, 7 - scale)));
-                }
-            case 0xE7: case 0xEF: case 0xA7: case 0xAF: case 0xA5: case 0xAD: // (N)VARCHAR (N)CHAR VARBINARY BINARY
-                {
-                    int max = r.ReadUInt16(); byte[] coll = t is 0xA5 or 0xAD ? null : r.ReadBytes(5);
+                    int max = r.ReadUInt16(); byte[] coll = r.ReadBytes(5);
                     byte[] b;
                     if (max == 0xFFFF)
                     {
@@ -174,14 +164,14 @@ static class Tds
                         var ms = new MemoryStream(); for (uint c; (c = r.ReadUInt32()) != 0;) ms.Write(r.ReadBytes((int)c)); b = ms.ToArray();
                     }
                     else { int l = r.ReadUInt16(); if (l == 0xFFFF) return DBNull.Value; b = r.ReadBytes(l); }
-                    return t switch { 0xE7 or 0xEF => Encoding.Unicode.GetString(b), 0xA5 or 0xAD => b, _ => CodePage(coll).GetString(b) };
+                    return t == 0xE7 ? Encoding.Unicode.GetString(b) : CodePage(coll).GetString(b);
                 }
-            case 0x23: case 0x63: case 0x22: // TEXT NTEXT IMAGE
+            case 0x23: case 0x63: // TEXT NTEXT
                 {
-                    r.ReadInt32(); byte[] coll = t == 0x22 ? null : r.ReadBytes(5);
+                    r.ReadInt32(); byte[] coll = r.ReadBytes(5);
                     int l = r.ReadInt32(); if (l < 0) return DBNull.Value;
                     var b = r.ReadBytes(l);
-                    return t switch { 0x63 => Encoding.Unicode.GetString(b), 0x22 => b, _ => CodePage(coll).GetString(b) };
+                    return t == 0x63 ? Encoding.Unicode.GetString(b) : CodePage(coll).GetString(b);
                 }
             default: throw new NotSupportedException($"Parameter type 0x{t:X2} is not supported.");
         }
