@@ -73,7 +73,6 @@ sealed class Session(Stream net)
     SqliteConnection db;
     string Catalog;
     readonly TokenWriter w = new();
-    bool nocount;
     long txDesc;              // 0 = no open transaction
     object scopeIdentity = DBNull.Value;
     long rowcount;
@@ -210,7 +209,7 @@ sealed class Session(Stream net)
     void Reset()
     {
         if (txDesc != 0) { if (SQLitePCL.raw.sqlite3_get_autocommit(db.Handle) == 0) Exec("ROLLBACK"); txDesc = 0; Invalidate(); }
-        nocount = false; scopeIdentity = DBNull.Value; rowcount = 0;
+        scopeIdentity = DBNull.Value; rowcount = 0;
     }
 
     void Invalidate() { colTypes.Clear(); baseTypes.Clear(); }
@@ -305,18 +304,15 @@ sealed class Session(Stream net)
 
     void Statement(List<Tok> t, byte done)
     {
-        string w1 = t[0].S.ToUpperInvariant(), w2 = t.Count > 1 ? t[1].S.ToUpperInvariant() : "";
+        string w1 = t[0].S.ToUpperInvariant();
         if (t[0].K != TK.Id) throw new SqlError(102, $"Incorrect syntax near '{t[0].S}'.");
         ushort more = 0x01;
         switch (w1)
         {
-            case "SET":
-                if (w2 == "NOCOUNT") nocount = t[2].Is("ON");
-                return; // other SET options are accepted and have no effect
-            case "EXEC": case "EXECUTE": Procedure(t); w.Done(done, more, 0, 0); return;
+            case "EXEC": Procedure(t); w.Done(done, more, 0, 0); return;
             case "CREATE":
                 Ddl(t); Invalidate(); w.Done(done, more, 0, 0); return;
-            case "SELECT" or "INSERT" or "UPDATE" or "DELETE" or "WITH":
+            case "SELECT" or "INSERT" or "UPDATE" or "DELETE":
                 Dml(t, done); return;
             default: throw new SqlError(102, $"Incorrect syntax near '{t[0].S}'.");
         }
@@ -378,7 +374,6 @@ sealed class Session(Stream net)
     {
         string sql = Tsql.Rw(t, 0, t.Count, cx);
         ushort cmd = t[0].S.ToUpperInvariant() switch { "INSERT" => 0xC3, "UPDATE" => 0xC5, "DELETE" => 0xC4, _ => 0xC1 };
-        ushort count = (ushort)(nocount ? 0 : 0x10);
         using var c = Command(t, sql);
         using var r = c.ExecuteReader();
         if (r.FieldCount == 0)
@@ -388,7 +383,7 @@ sealed class Session(Stream net)
             int i = 1;
             if (i < t.Count && (t[i].Is("INTO") || t[i].Is("FROM"))) i++;
             if (cmd != 0xC1 && i < t.Count && t[i].IsName) Touch(Tsql.Name(t, ref i));
-            w.Done(done, (ushort)(0x01 | count), cmd, n);
+            w.Done(done, 0x11, cmd, n);
             return;
         }
         var types = ResultTypes(t, sql, r);
@@ -400,7 +395,7 @@ sealed class Session(Stream net)
         try { w.ColMetadata(types, names); foreach (var row in rows) w.Row(types, row); }
         catch (Exception e) { w.Ms.SetLength(pos); throw new SqlError(e is OverflowException ? 8115 : 245, "Conversion failed: " + e.Message); }
         rowcount = rows.Count;
-        w.Done(done, (ushort)(0x01 | count), 0xC1, rows.Count);
+        w.Done(done, 0x11, 0xC1, rows.Count);
     }
 
     static SqlType Infer(List<object> v) =>

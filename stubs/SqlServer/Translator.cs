@@ -116,8 +116,7 @@ static class Tsql
 
     // ---------- statements ----------
     static readonly HashSet<string> Starts = new(StringComparer.OrdinalIgnoreCase)
-    { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "SET", "DECLARE", "EXEC", "EXECUTE", "BEGIN",
-      "END", "WHILE", "RETURN" };
+    { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "SET", "EXEC", "BEGIN", "END" };
 
     public static List<Node> Parse(List<Tok> t) { int i = 0; return List(t, ref i, false); }
 
