@@ -416,7 +416,7 @@ sealed class Session(Stream net)
                     bases[i] = ColumnTypes(tb).GetValueOrDefault((string)schema.Rows[i]["BaseColumnName"]);
             baseTypes[sql] = bases;
         }
-        var items = Tsql.SelectItems(t, cx);
+        var items = Tsql.SelectItems(t);
         bool byPos = items != null && items.Count == n && !items.Any(x => x.Star);
         var res = new SqlType[n];
         for (int i = 0; i < n; i++)

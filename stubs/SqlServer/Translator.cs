@@ -202,7 +202,7 @@ static class Tsql
 
     // ---------- expressions ----------
     static readonly HashSet<string> StrFuncs = new(StringComparer.OrdinalIgnoreCase)
-    { "QUOTENAME", "UPPER", "LOWER", "LTRIM", "RTRIM", "REPLACE", "LEFT", "RIGHT", "SUSER_SNAME", "CHAR", "NCHAR" };
+    { "QUOTENAME" };
     static readonly HashSet<string> NotAlias = new(StringComparer.OrdinalIgnoreCase)
     { "WHERE", "ON", "INNER", "JOIN", "LEFT", "RIGHT", "FULL", "CROSS", "OUTER", "GROUP", "ORDER", "UNION", "HAVING", "END", "SET", "ELSE", "WITH" };
 
@@ -217,12 +217,10 @@ static class Tsql
             if (k.Is("SELECT"))
             {
                 Add("SELECT");
-                if (i + 1 < b && t[i + 1].Is("DISTINCT")) { Add("DISTINCT"); i++; }
                 if (i + 1 < b && t[i + 1].Is("TOP"))
                 {
                     i += 2;
                     if (t[i].IsOp("(")) { int e = Close(t, i); limit = Rw(t, i + 1, e, cx); i = e; } else limit = t[i].S;
-                    if (i + 1 < b && t[i + 1].Is("PERCENT")) throw new SqlError(102, "TOP PERCENT is not supported.");
                 }
             }
             else if (k.IsOp("("))
@@ -281,16 +279,15 @@ static class Tsql
         if (k.K is TK.Str or TK.NStr) return true;
         if (k.K == TK.Var) return cx.Params.TryGetValue(k.S, out var pt) && pt.Kind == 's';
         if (k.K != TK.Id || i + 1 >= b || !t[i + 1].IsOp("(")) return false;
-        return StrFuncs.Contains(k.S) || (k.Is("CONVERT") || k.Is("CAST")) && Hint(t, i, Close(t, i + 1) + 1, cx)?.Kind == 's';
+        return StrFuncs.Contains(k.S);
     }
 
     // ---------- result type hints ----------
     /// <summary>Top-level select list of a SELECT statement: alias and type hint per item; null when not a SELECT.</summary>
-    public static List<(string Alias, SqlType Hint, bool Star)> SelectItems(List<Tok> t, Ctx cx)
+    public static List<(string Alias, SqlType Hint, bool Star)> SelectItems(List<Tok> t)
     {
         if (t.Count == 0 || !t[0].Is("SELECT")) return null;
         int i = 1;
-        if (i < t.Count && t[i].Is("DISTINCT")) i++;
         if (i < t.Count && t[i].Is("TOP")) i = t[i + 1].IsOp("(") ? Close(t, i + 1) + 1 : i + 2;
         int e = t.Count;
         foreach (var w in new[] { "FROM", "WHERE", "ORDER", "GROUP", "UNION", "INTO", "HAVING", "OPTION", "EXCEPT", "INTERSECT" })
@@ -303,12 +300,12 @@ static class Tsql
             else if (b - a >= 3 && t[a].IsName && t[a + 1].IsOp("=")) { alias = t[a].S; a += 2; }
             else if (b - a >= 2 && t[b - 1].IsName && !t[b - 2].IsOp(".") && !t[b - 1].Is("END") && !t[b - 1].Is("NULL")) { alias = t[b - 1].S; b--; }
             else if (t[b - 1].IsName) alias = t[b - 1].S;
-            r.Add((alias, Hint(t, a, b, cx), t[b - 1].IsOp("*")));
+            r.Add((alias, Hint(t, a, b), t[b - 1].IsOp("*")));
         }
         return r;
     }
 
-    static SqlType Hint(List<Tok> t, int a, int b, Ctx cx)
+    static SqlType Hint(List<Tok> t, int a, int b)
     {
         while (b - a >= 2 && t[a].IsOp("(") && Close(t, a) == b - 1) { a++; b--; }
         if (b <= a) return null;
@@ -320,22 +317,17 @@ static class Tsql
                 TK.Num => k.S.Contains('.') ? new SqlType("decimal", -1, (byte)Math.Min(38, k.S.Length - 1), (byte)(k.S.Length - k.S.IndexOf('.') - 1)) : SqlType.Int,
                 TK.Str => new SqlType("varchar", Math.Max(1, k.S.Length)),
                 TK.NStr => new SqlType("nvarchar", Math.Max(1, k.S.Length)),
-                TK.Var => k.S.StartsWith("@@") ? SqlType.Int : cx.Params.GetValueOrDefault(k.S),
                 TK.Id when k.Is("NULL") => SqlType.Int,
                 _ => null
             };
-        if (k.Is("CASE")) { int th = Top(t, a, b, "THEN"); return th < 0 ? null : Hint(t, th + 1, th + 2, cx); }
         if (k.K != TK.Id || !t[a + 1].IsOp("(")) return null;
         int e = Close(t, a + 1);
         switch (k.S.ToUpperInvariant())
         {
             case "COUNT": return SqlType.Int;
             case "CONVERT": return SqlType.Parse(TypeText(t, a + 2, SplitTop(t, a + 2, e)[0].b));
-            case "CAST": { int at = a + 2; for (int j = a + 2, d = 0; j < e; j++) { if (t[j].IsOp("(")) d++; else if (t[j].IsOp(")")) d--; else if (d == 0 && t[j].Is("AS")) at = j; } return SqlType.Parse(TypeText(t, at + 1, e)); }
-            case "GETDATE": case "DATEADD": return SqlType.DateTime;
-            case "OBJECT_ID": case "DB_ID": return SqlType.Int;
-            case "SCOPE_IDENTITY": return new SqlType("numeric", -1, 38, 0);
-            default: return StrFuncs.Contains(k.S) ? SqlType.NVarChar : null;
+            case "GETDATE": return SqlType.DateTime;
+            default: return null;
         }
     }
 
