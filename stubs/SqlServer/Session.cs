@@ -401,8 +401,7 @@ sealed class Session(Stream net)
     static SqlType Infer(List<object> v) =>
         v.Count == 0 ? SqlType.Int
         : v.All(x => x is long) ? (v.All(x => (long)x is >= int.MinValue and <= int.MaxValue) ? SqlType.Int : SqlType.BigInt)
-        : v.All(x => x is long or double) ? SqlType.Float
-        : v.All(x => x is byte[]) ? new SqlType("varbinary") : SqlType.NVarChar;
+        : v.All(x => x is long or double) ? SqlType.Float : SqlType.NVarChar;
 
     /// <summary>Per result column: select-list hint, else the declared type of the base column, else null (inferred from values).</summary>
     SqlType[] ResultTypes(List<Tok> t, string sql, SqliteDataReader r)

@@ -8,30 +8,25 @@ namespace SqlServerStandIn;
 /// <summary>A T-SQL type as declared (column, parameter, CONVERT target); Len -1 = MAX or not given.</summary>
 sealed class SqlType
 {
-    public readonly string Name; public readonly int Len; public readonly byte Prec, Scale;
-    public SqlType(string name, int len = -1, byte prec = 18, byte scale = 0) { Name = name; Len = len; Prec = prec; Scale = scale; }
+    public readonly string Name; public readonly int Len;
+    public SqlType(string name, int len = -1) { Name = name; Len = len; }
     public static readonly SqlType Int = new("int"), BigInt = new("bigint"), NVarChar = new("nvarchar"), DateTime = new("datetime"), Float = new("float");
 
     public static SqlType Parse(string s)
     {
-        var m = Regex.Match(s.ToLowerInvariant().Replace("[", "").Replace("]", "").Replace(" ", ""), @"^(\w+)(?:\((\w+)(?:,(\d+))?\))?");
-        string name = m.Groups[1].Value, a = m.Groups[2].Value;
-        if (name is "decimal" or "numeric")
-            return new SqlType(name, -1, a.Length > 0 ? byte.Parse(a) : (byte)18, m.Groups[3].Success ? byte.Parse(m.Groups[3].Value) : (byte)0);
-        return new SqlType(name, int.TryParse(a, out int n) ? n : -1);
+        var m = Regex.Match(s.ToLowerInvariant().Replace("[", "").Replace("]", "").Replace(" ", ""), @"^(\w+)(?:\((\w+)\))?");
+        return new SqlType(m.Groups[1].Value, int.TryParse(m.Groups[2].Value, out int n) ? n : -1);
     }
 
-    /// <summary>i int, b bit, f float, m money, d decimal, t datetime, x binary, s string.</summary>
+    /// <summary>i int, b bit, f float, m money, t datetime, s string.</summary>
     public char Kind => Name switch
     {
-        "int" or "integer" or "smallint" or "tinyint" or "bigint" => 'i',
-        "bit" => 'b', "float" or "real" => 'f', "money" or "smallmoney" => 'm', "decimal" or "numeric" => 'd',
-        "datetime" or "smalldatetime" or "date" or "datetime2" => 't',
-        "varbinary" or "binary" or "image" or "timestamp" or "rowversion" => 'x',
+        "int" or "integer" or "smallint" or "bigint" => 'i',
+        "bit" => 'b', "float" => 'f', "money" => 'm', "datetime" or "date" => 't',
         _ => 's'
     };
-    public int IntSize => Name switch { "smallint" => 2, "tinyint" => 1, "bigint" => 8, _ => 4 };
-    public bool Max => Len < 0 || Len > (Kind == 'x' ? 8000 : 4000) || Name is "text" or "ntext" or "image" or "xml";
+    public int IntSize => Name switch { "smallint" => 2, "bigint" => 8, _ => 4 };
+    public bool Max => Len < 0 || Len > 4000 || Name == "text";
 }
 
 static class Tds
@@ -119,7 +114,7 @@ static class Tds
     public static string ToText(object v) => v switch
     {
         string s => s, long l => l.ToString(CultureInfo.InvariantCulture), double d => d.ToString("R", CultureInfo.InvariantCulture),
-        byte[] b => "0x" + Convert.ToHexString(b), _ => v.ToString()
+        _ => v.ToString()
     };
 
     static Encoding CodePage(byte[] coll) =>
@@ -189,7 +184,6 @@ sealed class TokenWriter
     public TokenWriter() { W = new BinaryWriter(Ms); }
 
     public byte[] Take() { var b = Ms.ToArray(); Ms.SetLength(0); lastDone = -1; return b; }
-    public bool Empty => Ms.Length == 0;
     void BVar(string s) { W.Write((byte)s.Length); W.Write(Encoding.Unicode.GetBytes(s)); }
 
     public const byte DONE = 0xFD, DONEPROC = 0xFE, DONEINPROC = 0xFF;
@@ -247,9 +241,7 @@ sealed class TokenWriter
                 case 'b': W.Write((byte)0x68); W.Write((byte)1); break;
                 case 'f': W.Write((byte)0x6D); W.Write((byte)8); break;
                 case 'm': W.Write((byte)0x6E); W.Write((byte)8); break;
-                case 'd': W.Write((byte)0x6A); W.Write((byte)17); W.Write(t.Prec); W.Write(t.Scale); break;
                 case 't': W.Write((byte)0x6F); W.Write((byte)8); break;
-                case 'x': W.Write((byte)0xA5); W.Write((ushort)(t.Max ? 0xFFFF : t.Len)); break;
                 default: W.Write((byte)0xE7); W.Write((ushort)(t.Max ? 0xFFFF : t.Len * 2)); W.Write(Tds.Collation); break;
             }
             BVar(names[i]);
@@ -270,7 +262,7 @@ sealed class TokenWriter
                     if (isNull) { W.Write((byte)0); break; }
                     long l = Tds.ToInt64(v); W.Write((byte)t.IntSize);
                     if (t.IntSize == 8) W.Write(l);
-                    else if (t.IntSize == 4) W.Write(checked((int)l)); else if (t.IntSize == 2) W.Write(checked((short)l)); else W.Write(checked((byte)l));
+                    else if (t.IntSize == 4) W.Write(checked((int)l)); else W.Write(checked((short)l));
                     break;
                 case 'b': if (isNull) W.Write((byte)0); else { W.Write((byte)1); W.Write((byte)(Tds.ToInt64(v) != 0 ? 1 : 0)); } break;
                 case 'f': if (isNull) W.Write((byte)0); else { W.Write((byte)8); W.Write(v is string s ? double.Parse(s, CultureInfo.InvariantCulture) : Convert.ToDouble(v)); } break;
@@ -279,15 +271,6 @@ sealed class TokenWriter
                     long mv = (long)Math.Round(Tds.ToDecimal(v) * 10000m);
                     W.Write((byte)8); W.Write((int)(mv >> 32)); W.Write((uint)mv);
                     break;
-                case 'd':
-                    {
-                        if (isNull) { W.Write((byte)0); break; }
-                        decimal d = decimal.Truncate(Math.Round(Tds.ToDecimal(v), t.Scale, MidpointRounding.AwayFromZero) * (decimal)Math.Pow(10, t.Scale));
-                        var bits = decimal.GetBits(d);
-                        W.Write((byte)17); W.Write((byte)(d >= 0 ? 1 : 0));
-                        W.Write(bits[0]); W.Write(bits[1]); W.Write(bits[2]); W.Write(0);
-                        break;
-                    }
                 case 't':
                     {
                         if (isNull) { W.Write((byte)0); break; }
@@ -300,7 +283,7 @@ sealed class TokenWriter
                     }
                 default:
                     {
-                        byte[] b = isNull ? null : t.Kind == 'x' ? (v as byte[] ?? Encoding.UTF8.GetBytes(Tds.ToText(v))) : Encoding.Unicode.GetBytes(Tds.ToText(v));
+                        byte[] b = isNull ? null : Encoding.Unicode.GetBytes(Tds.ToText(v));
                         if (t.Max)
                         {
                             if (b == null) { W.Write(ulong.MaxValue); break; }

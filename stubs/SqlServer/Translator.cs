@@ -314,7 +314,7 @@ static class Tsql
         if (b - a == 1)
             return k.K switch
             {
-                TK.Num => k.S.Contains('.') ? new SqlType("decimal", -1, (byte)Math.Min(38, k.S.Length - 1), (byte)(k.S.Length - k.S.IndexOf('.') - 1)) : SqlType.Int,
+                TK.Num => SqlType.Int,
                 TK.Str => new SqlType("varchar", Math.Max(1, k.S.Length)),
                 TK.NStr => new SqlType("nvarchar", Math.Max(1, k.S.Length)),
                 TK.Id when k.Is("NULL") => SqlType.Int,
@@ -339,11 +339,7 @@ static class Tsql
         switch (t.Kind)
         {
             case 'i': return Tds.ToInt64(v);
-            case 'b': return v is string b && bool.TryParse(b, out bool x) ? (x ? 1L : 0L) : Tds.ToInt64(v) != 0 ? 1L : 0L;
-            case 'f': return v is string s ? double.Parse(s, System.Globalization.CultureInfo.InvariantCulture) : System.Convert.ToDouble(v);
-            case 'm': case 'd': return (double)Math.Round(Tds.ToDecimal(v), t.Kind == 'm' ? 4 : t.Scale, MidpointRounding.AwayFromZero);
             case 't': { var d = Tds.ParseDateTime(v); return Tds.FormatDateTime(t.Name == "date" ? d.Date : d); }
-            case 'x': return v as byte[] ?? Encoding.Unicode.GetBytes(Tds.ToText(v));
             default: { var txt = Tds.ToText(v); int len = t.Len < 0 && !type.Contains('(') ? 30 : t.Len; return len > 0 && txt.Length > len ? txt[..len] : txt; }
         }
     }
