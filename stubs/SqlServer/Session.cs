@@ -1,6 +1,4 @@
-// One client connection of the SQL Server stand-in: login, SQL batches, sp_executesql, transactions, reset,
-// statement execution on the catalog's SQLite file, result typing, and the catalog files themselves.
-using System.Data;
+// Stands in for SQL Server's connections and databases: login, batches, sp_executesql, transactions, the catalog files.
 using System.Text;
 using Microsoft.Data.Sqlite;
 using static SqlServerStandIn.TokenWriter;
@@ -73,9 +71,8 @@ sealed class Session(Stream net)
     static readonly Dictionary<string, DateTime> Stamps = new();
     int packetSize = 4096;
     SqliteConnection db;
-    string Catalog, loginCatalog;
+    string Catalog;
     readonly TokenWriter w = new();
-    bool nocount;
     long txDesc;              // 0 = no open transaction
     object scopeIdentity = DBNull.Value;
     long rowcount;
@@ -140,7 +137,7 @@ sealed class Session(Stream net)
             w.Error(4060, 11, $"Cannot open database \"{database}\" requested by the login. The login failed.");
         else
         {
-            Open(cat); loginCatalog = cat;
+            Open(cat);
             w.EnvString(1, cat, "master"); w.EnvBytes(7, Tds.Collation, []); w.EnvString(2, "us_english", "");
             w.LoginAck();
             if ((d[27] & 0x10) != 0) w.FeatureExtAck();
@@ -162,13 +159,10 @@ sealed class Session(Stream net)
         db.CreateFunction("GETDATE", () => Tds.FormatDateTime(DateTime.Now), false);
         db.CreateFunction<object>("SCOPE_IDENTITY", () => scopeIdentity, false);
         db.CreateFunction("tsql_rowcount", () => rowcount, false);
-        db.CreateFunction<object>("IS_SRVROLEMEMBER", (Func<object[], object>)(_ => 1L), false);
         db.CreateFunction<object>("OBJECT_ID", (Func<object[], object>)ObjectId, false);
         db.CreateFunction("tsql_objid", (string n) => (long)Catalogs.Hash(n), true);
         db.CreateFunction<object>("DB_ID", (Func<object[], object>)(a => a.Length == 0 || a[0] is not string s ? Catalogs.Id(Catalog) : Catalogs.Find(s) is string c ? Catalogs.Id(c) : DBNull.Value), false);
-        db.CreateFunction<object>("DB_NAME", (Func<object[], object>)(a => a.Length == 0 || a[0] is DBNull ? Catalog : (object)Catalogs.Names().FirstOrDefault(n => Catalogs.Id(n) == Tds.ToInt64(a[0])) ?? DBNull.Value), false);
         db.CreateFunction("QUOTENAME", (string s) => s == null ? null : "[" + s.Replace("]", "]]") + "]", true);
-        db.CreateFunction("LEN", (string s) => s == null ? null : (long?)s.TrimEnd(' ').Length, true);
         db.CreateFunction<object>("tsql_convert", (Func<object[], object>)(a => Tsql.Convert((string)a[0], a[1])), true);
         db.CreateFunction<object>("DATEADD", (Func<object[], object>)DateAdd, false);
         Catalogs.Exec(db, "CREATE TEMP VIEW sys_objects AS SELECT name, tsql_objid(name) AS object_id, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'TR' END AS type " +
@@ -215,8 +209,7 @@ sealed class Session(Stream net)
     void Reset()
     {
         if (txDesc != 0) { if (SQLitePCL.raw.sqlite3_get_autocommit(db.Handle) == 0) Exec("ROLLBACK"); txDesc = 0; Invalidate(); }
-        nocount = false; scopeIdentity = DBNull.Value; rowcount = 0;
-        if (!Catalog.Equals(loginCatalog)) Open(loginCatalog);
+        scopeIdentity = DBNull.Value; rowcount = 0;
     }
 
     void Invalidate() { colTypes.Clear(); baseTypes.Clear(); }
@@ -255,14 +248,12 @@ sealed class Session(Stream net)
 
     void Tm(byte[] d)
     {
-        int p = Headers(d); int type = BitConverter.ToUInt16(d, p); p += 2;
-        string name = type == 5 ? "" : Encoding.Unicode.GetString(d, p + 1, d[p]);
+        int type = BitConverter.ToUInt16(d, Headers(d));
         switch (type)
         {
             case 5: Begin(); break;
             case 7: End(true); break;
-            case 8: if (name.Length > 0) Exec($"ROLLBACK TO [{name}]"); else End(false); break;
-            case 9: Exec($"SAVEPOINT [{name}]"); break;
+            case 8: End(false); break;
             default: throw new SqlError(50000, $"Unsupported transaction manager request {type}.");
         }
         w.Done(DONE, (ushort)(txDesc != 0 ? 0x04 : 0), 0, 0);
@@ -307,46 +298,21 @@ sealed class Session(Stream net)
             switch (n)
             {
                 case Block b: Run(b.Body, done); break;
-                case IfNode f:
-                    {
-                        var t = new List<Tok> { new(TK.Id, "SELECT"), new(TK.Id, "CASE"), new(TK.Id, "WHEN") };
-                        t.AddRange(f.Cond); t.AddRange(new Tok[] { new(TK.Id, "THEN"), new(TK.Num, "1"), new(TK.Id, "ELSE"), new(TK.Num, "0"), new(TK.Id, "END") });
-                        Run(Query(t, Tsql.Rw(t, 0, t.Count, cx)).Rows[0][0] is 1L ? f.Then : f.Else, done);
-                        break;
-                    }
                 case Stmt s: Statement(s.T, done); break;
             }
     }
 
     void Statement(List<Tok> t, byte done)
     {
-        string w1 = t[0].S.ToUpperInvariant(), w2 = t.Count > 1 ? t[1].S.ToUpperInvariant() : "";
+        string w1 = t[0].S.ToUpperInvariant();
         if (t[0].K != TK.Id) throw new SqlError(102, $"Incorrect syntax near '{t[0].S}'.");
         ushort more = 0x01;
         switch (w1)
         {
-            case "SET":
-                if (w2 == "NOCOUNT") nocount = t[2].Is("ON");
-                return; // other SET options are accepted and have no effect
-            case "PRINT": return;
-            case "BEGIN": Begin(); w.Done(done, (ushort)(more | 0x04), 0, 0); return;
-            case "COMMIT": case "ROLLBACK":
-                if (w1 == "ROLLBACK" && t.Count > 2 && !t[^1].Is("TRAN") && !t[^1].Is("TRANSACTION")) Exec($"ROLLBACK TO [{t[^1].S}]");
-                else End(w1 == "COMMIT");
-                w.Done(done, more, 0, 0); return;
-            case "SAVE": Exec($"SAVEPOINT [{t[^1].S}]"); w.Done(done, more, 0, 0); return;
-            case "USE":
-                {
-                    string cat = Catalogs.Find(t[1].S) ?? throw new SqlError(911, $"Database '{t[1].S}' does not exist. Make sure that the name is entered correctly.");
-                    string old = Catalog; Open(cat); w.EnvString(1, cat, old); w.Done(done, more, 0, 0); return;
-                }
-            case "EXEC": case "EXECUTE": Procedure(t); w.Done(done, more, 0, 0); return;
-            case "CREATE" when w2 == "DATABASE":
-                if (Catalogs.Find(t[2].S) != null) throw new SqlError(1801, $"Database '{t[2].S}' already exists. Choose a different database name.");
-                Catalogs.Create(t[2].S); w.Done(done, more, 0, 0); return;
-            case "CREATE" or "ALTER" or "DROP" or "TRUNCATE":
+            case "EXEC": Procedure(t); w.Done(done, more, 0, 0); return;
+            case "CREATE":
                 Ddl(t); Invalidate(); w.Done(done, more, 0, 0); return;
-            case "SELECT" or "INSERT" or "UPDATE" or "DELETE" or "WITH":
+            case "SELECT" or "INSERT" or "UPDATE" or "DELETE":
                 Dml(t, done); return;
             default: throw new SqlError(102, $"Incorrect syntax near '{t[0].S}'.");
         }
@@ -355,146 +321,37 @@ sealed class Session(Stream net)
     // ---------- DDL ----------
     void Ddl(List<Tok> t)
     {
-        int trig = t.FindIndex(x => x.Is("TRIGGER"));
-        if (t[0].Is("CREATE") || t[0].Is("ALTER") && trig is > 0 and < 4)
-        {
-            if (trig is > 0 and < 4) { CreateTrigger(t, trig); return; }
-            if (t[1].Is("TABLE")) { Exec(Tsql.CreateTable(t, cx)); return; }
-            if (t.Take(4).Any(x => x.Is("INDEX"))) { Exec(Tsql.CreateIndex(t, cx)); return; }
-        }
-        else if (t[0].Is("ALTER") && t[1].Is("TABLE")) { AlterTable(t); return; }
-        else if (t[0].Is("TRUNCATE")) { int i = 2; Exec($"DELETE FROM [{Tsql.Name(t, ref i)}]"); return; }
-        else if (t[0].Is("DROP"))
-        {
-            int i = 2; bool ifExists = t.Count > 3 && t[2].Is("IF") && t[3].Is("EXISTS"); if (ifExists) i = 4;
-            string ie = ifExists ? "IF EXISTS " : "";
-            foreach (var (a, _) in Tsql.SplitTop(t, i, t.Count))
-            {
-                int j = a; var parts = Tsql.Dotted(t, ref j, t.Count);
-                switch (t[1].S.ToUpperInvariant())
-                {
-                    case "TABLE": Exec($"DROP TABLE {ie}[{parts[^1]}]"); break;
-                    case "INDEX": Exec($"DROP INDEX {ie}[{parts[^1]}]"); break;
-                    case "VIEW": Exec($"DROP VIEW {ie}[{parts[^1]}]"); break;
-                    case "TRIGGER":
-                        foreach (var s in new[] { "", "_insert", "_update", "_delete" }) Exec($"DROP TRIGGER IF EXISTS [{parts[^1]}{s}]");
-                        break;
-                    default: throw new SqlError(102, $"Incorrect syntax near '{t[1].S}'.");
-                }
-                if (t[1].Is("INDEX")) break; // DROP INDEX name ON table
-            }
-            return;
-        }
+        if (t[1].Is("TRIGGER")) { CreateTrigger(t); return; }
+        if (t[1].Is("TABLE")) { Exec(Tsql.CreateTable(t, cx)); return; }
+        if (t.Take(4).Any(x => x.Is("INDEX"))) { Exec(Tsql.CreateIndex(t, cx)); return; }
         throw new SqlError(102, $"Incorrect syntax near '{t[1].S}' (statement not supported by the stand-in).");
     }
 
-    /// <summary>CREATE TRIGGER name ON table AFTER|FOR events AS body: one SQLite row trigger per event; inserted/deleted become NEW/OLD rows.</summary>
-    void CreateTrigger(List<Tok> t, int trig)
+    /// <summary>CREATE TRIGGER name ON table AFTER|FOR event AS body: a SQLite row trigger; inserted/deleted become NEW/OLD rows.</summary>
+    void CreateTrigger(List<Tok> t)
     {
-        int i = trig + 1; string name = Tsql.Name(t, ref i); i += 2;
-        string table = Tsql.Name(t, ref i); i++;
-        if (t[i].Is("INSTEAD")) throw new SqlError(50000, "INSTEAD OF triggers are not supported by the stand-in.");
-        var events = new List<string>();
-        for (; i < t.Count && !t[i].Is("AS"); i++)
-            if (t[i].Is("INSERT") || t[i].Is("UPDATE") || t[i].Is("DELETE")) events.Add(t[i].S.ToUpperInvariant());
-        var body = Flatten(Tsql.Parse(t.GetRange(i + 1, t.Count - i - 1))).Where(s => !s.T[0].Is("SET") && !s.T[0].Is("PRINT") && !s.T[0].Is("RETURN")).ToList();
+        int i = 2; string name = Tsql.Name(t, ref i); i += 2;
+        string table = Tsql.Name(t, ref i), ev = t[i + 2].S.ToUpperInvariant(); i += 3;
+        var body = Flatten(Tsql.Parse(t.GetRange(i + 1, t.Count - i - 1))).Where(s => !s.T[0].Is("SET")).ToList();
         var cols = ColumnTypes(table).Keys.ToList();
         string Row(string r) => "(SELECT " + string.Join(", ", cols.Select(c => $"{r}.[{c}] AS [{c}]")) + ")";
-        if (t[0].Is("ALTER") || t[1].Is("OR")) foreach (var s in new[] { "", "_insert", "_update", "_delete" }) Exec($"DROP TRIGGER IF EXISTS [{name}{s}]");
-        foreach (var ev in events)
-        {
-            var tcx = new Ctx();
-            if (ev != "DELETE") tcx.Tables["inserted"] = Row("NEW");
-            if (ev != "INSERT") tcx.Tables["deleted"] = Row("OLD");
-            var stmts = body.Select(s => s.T[0].Is("UPDATE") ? Tsql.Update(s.T, tcx) : Tsql.Rw(s.T, 0, s.T.Count, tcx));
-            Exec($"CREATE TRIGGER [{(events.Count > 1 ? name + "_" + ev.ToLowerInvariant() : name)}] AFTER {ev} ON [{table}] FOR EACH ROW BEGIN {string.Join("; ", stmts)}; END");
-        }
+        var tcx = new Ctx();
+        if (ev != "DELETE") tcx.Tables["inserted"] = Row("NEW");
+        if (ev != "INSERT") tcx.Tables["deleted"] = Row("OLD");
+        var stmts = body.Select(s => Tsql.Rw(s.T, 0, s.T.Count, tcx));
+        Exec($"CREATE TRIGGER [{name}] AFTER {ev} ON [{table}] FOR EACH ROW BEGIN {string.Join("; ", stmts)}; END");
     }
 
-    static IEnumerable<Stmt> Flatten(List<Node> nodes) => nodes.SelectMany(n => n switch
-    {
-        Block b => Flatten(b.Body), Stmt s => new[] { s },
-        _ => throw new SqlError(50000, "IF inside a trigger is not supported by the stand-in.")
-    });
+    static IEnumerable<Stmt> Flatten(List<Node> nodes) => nodes.SelectMany(n => n is Block b ? Flatten(b.Body) : new[] { (Stmt)n });
 
-    void AlterTable(List<Tok> t)
-    {
-        int i = 2; string table = Tsql.Name(t, ref i); i++;
-        if (t[i].Is("WITH")) i += 2;                                  // WITH CHECK | WITH NOCHECK
-        if (t[i].Is("CHECK") || t[i].Is("NOCHECK")) return;          // enabling/disabling a constraint: no effect here
-        if (t[i].Is("ADD"))
-        {
-            foreach (var (a, b) in Tsql.SplitTop(t, i + 1, t.Count)) AddToTable(table, t, a, b);
-            return;
-        }
-        if (t[i].Is("DROP"))
-        {
-            i++;
-            if (t[i].Is("COLUMN")) { Exec($"ALTER TABLE [{table}] DROP COLUMN [{t[i + 1].S}]"); return; }
-            if (t[i].Is("CONSTRAINT")) i++;
-            if (t[i].Is("IF")) i += 2;
-            string cname = t[i].S;
-            if (!EditTable(table, items => items.Select(it => Tsql.StripConstraint(it, cname)).Where(x => x != null).ToList()))
-                Exec($"DROP INDEX IF EXISTS [{cname}]");
-            return;
-        }
-        throw new SqlError(102, $"Incorrect syntax near '{t[i].S}' (ALTER TABLE form not supported by the stand-in).");
-    }
-
-    void AddToTable(string table, List<Tok> t, int a, int b)
-    {
-        int i = a; string cname = null;
-        if (t[i].Is("CONSTRAINT")) { cname = t[i + 1].S; i += 2; }
-        string prefix = cname == null ? "" : $"CONSTRAINT [{cname}] ";
-        if (t[i].Is("DEFAULT"))
-        {
-            int f = Tsql.Top(t, i, b, "FOR"); string col = t[f + 1].S, expr = Tsql.Rw(t, i + 1, f, cx);
-            EditTable(table, items => items.Select(it => Tsql.Lex(it)[0].S.Equals(col, StringComparison.OrdinalIgnoreCase)
-                ? Tsql.StripConstraint(it, null) + $" {prefix}DEFAULT ({expr})" : it).ToList());
-        }
-        else if (t[i].Is("PRIMARY") || t[i].Is("UNIQUE"))
-        {
-            var cols = Tsql.KeyColumns(t, i, b);
-            if (t[i].Is("PRIMARY") && cols.Count == 1 && ColumnTypes(table).GetValueOrDefault(cols[0])?.Name == "integer") return;
-            Exec($"CREATE UNIQUE INDEX [{cname ?? table + "_" + string.Join("_", cols)}] ON [{table}] ({string.Join(", ", cols.Select(c => $"[{c}]"))})");
-        }
-        else if (t[i].Is("FOREIGN") || t[i].Is("CHECK"))
-        {
-            string item = prefix + Tsql.Rw(t, i, b, cx);
-            EditTable(table, items => items.Append(item).ToList());
-        }
-        else Exec($"ALTER TABLE [{table}] ADD COLUMN {Tsql.ColumnDef(t, a, b, cx, out _)}");
-    }
-
-    /// <summary>Rewrites the stored CREATE TABLE text (SQLite cannot add constraints); false when nothing changed.</summary>
-    bool EditTable(string table, Func<List<string>, List<string>> edit)
-    {
-        using var q = db.CreateCommand();
-        q.CommandText = "SELECT name, sql FROM sqlite_master WHERE type = 'table' AND name = $n COLLATE NOCASE"; q.Parameters.AddWithValue("$n", table);
-        string name, sql;
-        using (var r = q.ExecuteReader()) { if (!r.Read()) throw new SqlError(4902, $"Cannot find the object \"{table}\" because it does not exist or you do not have permissions."); name = r.GetString(0); sql = r.GetString(1); }
-        var t = Tsql.Lex(sql); int o = t.FindIndex(x => x.IsOp("("));
-        var items = Tsql.SplitTop(t, o + 1, Tsql.Close(t, o)).Select(x => Tsql.Emit(t.Skip(x.a).Take(x.b - x.a))).ToList();
-        var edited = edit(items);
-        if (edited.SequenceEqual(items)) return false;
-        q.CommandText = "PRAGMA schema_version"; long v = (long)q.ExecuteScalar();
-        Exec("PRAGMA writable_schema=ON");
-        Catalogs.Exec(db, "UPDATE sqlite_master SET sql = $s WHERE type = 'table' AND name = $n", ("$s", $"CREATE TABLE [{name}] (\n  {string.Join(",\n  ", edited)}\n)"), ("$n", name));
-        Exec($"PRAGMA schema_version={v + 1}");
-        Exec("PRAGMA writable_schema=OFF");
-        return true;
-    }
-
-    /// <summary>EXEC: sp_addextendedproperty / sp_updateextendedproperty (what SubiektDemo.sql and install scripts use).</summary>
+    /// <summary>EXEC sp_addextendedproperty @name = ..., @value = ...: a database property (what SubiektDemo.sql sets).</summary>
     void Procedure(List<Tok> t)
     {
         int i = 1; string proc = Tsql.Name(t, ref i).ToLowerInvariant().Replace("sys_", "");
-        var args = Tsql.SplitTop(t, i + 1, t.Count).Select(r => t[r.a].K == TK.Var && r.b - r.a >= 3 ? (t[r.a].S.ToLowerInvariant(), t[r.b - 1]) : ((string)null, t[r.b - 1])).ToList();
-        string Arg(string n, int pos) { var x = args.FirstOrDefault(a => a.Item1 == n).Item2 ?? (pos < args.Count && args[pos].Item1 == null ? args[pos].Item2 : null); return x == null || x.Is("NULL") ? null : x.S; }
-        if (proc is not ("sp_addextendedproperty" or "sp_updateextendedproperty")) throw new SqlError(2812, $"Could not find stored procedure '{proc}'.");
-        int cls = Arg("@level0type", 2) == null ? 0 : 1;
-        Catalogs.Exec(db, "INSERT OR REPLACE INTO sys_extended_properties (class, major_id, minor_id, name, value) VALUES ($c, $m, 0, $n, $v)",
-            ("$c", cls), ("$m", cls == 0 ? 0 : Catalogs.Hash(Arg("@level1name", 5) ?? "")), ("$n", Arg("@name", 0)), ("$v", Arg("@value", 1)));
+        if (proc != "sp_addextendedproperty") throw new SqlError(2812, $"Could not find stored procedure '{proc}'.");
+        var args = Tsql.SplitTop(t, i + 1, t.Count).ToDictionary(r => t[r.a].S.ToLowerInvariant(), r => t[r.b - 1].S);
+        Catalogs.Exec(db, "INSERT OR REPLACE INTO sys_extended_properties (class, major_id, minor_id, name, value) VALUES (0, 0, 0, $n, $v)",
+            ("$n", args["@name"]), ("$v", args["@value"]));
     }
 
     // ---------- queries and DML ----------
@@ -513,20 +370,10 @@ sealed class Session(Stream net)
         return c;
     }
 
-    DataTable Query(List<Tok> t, string sql)
-    {
-        using var c = Command(t, sql); var dt = new DataTable();
-        using var r = c.ExecuteReader();
-        for (int i = 0; i < r.FieldCount; i++) dt.Columns.Add("c" + i, typeof(object));
-        while (r.Read()) { var v = new object[r.FieldCount]; r.GetValues(v); dt.Rows.Add(v); }
-        return dt;
-    }
-
     void Dml(List<Tok> t, byte done)
     {
-        string sql = t[0].Is("UPDATE") ? Tsql.Update(t, cx) : Tsql.Rw(t, 0, t.Count, cx);
+        string sql = Tsql.Rw(t, 0, t.Count, cx);
         ushort cmd = t[0].S.ToUpperInvariant() switch { "INSERT" => 0xC3, "UPDATE" => 0xC5, "DELETE" => 0xC4, _ => 0xC1 };
-        ushort count = (ushort)(nocount ? 0 : 0x10);
         using var c = Command(t, sql);
         using var r = c.ExecuteReader();
         if (r.FieldCount == 0)
@@ -536,7 +383,7 @@ sealed class Session(Stream net)
             int i = 1;
             if (i < t.Count && (t[i].Is("INTO") || t[i].Is("FROM"))) i++;
             if (cmd != 0xC1 && i < t.Count && t[i].IsName) Touch(Tsql.Name(t, ref i));
-            w.Done(done, (ushort)(0x01 | count), cmd, n);
+            w.Done(done, 0x11, cmd, n);
             return;
         }
         var types = ResultTypes(t, sql, r);
@@ -548,14 +395,13 @@ sealed class Session(Stream net)
         try { w.ColMetadata(types, names); foreach (var row in rows) w.Row(types, row); }
         catch (Exception e) { w.Ms.SetLength(pos); throw new SqlError(e is OverflowException ? 8115 : 245, "Conversion failed: " + e.Message); }
         rowcount = rows.Count;
-        w.Done(done, (ushort)(0x01 | count), 0xC1, rows.Count);
+        w.Done(done, 0x11, 0xC1, rows.Count);
     }
 
     static SqlType Infer(List<object> v) =>
         v.Count == 0 ? SqlType.Int
         : v.All(x => x is long) ? (v.All(x => (long)x is >= int.MinValue and <= int.MaxValue) ? SqlType.Int : SqlType.BigInt)
-        : v.All(x => x is long or double) ? SqlType.Float
-        : v.All(x => x is byte[]) ? new SqlType("varbinary") : SqlType.NVarChar;
+        : v.All(x => x is long or double) ? SqlType.Float : SqlType.NVarChar;
 
     /// <summary>Per result column: select-list hint, else the declared type of the base column, else null (inferred from values).</summary>
     SqlType[] ResultTypes(List<Tok> t, string sql, SqliteDataReader r)
@@ -569,19 +415,11 @@ sealed class Session(Stream net)
                     bases[i] = ColumnTypes(tb).GetValueOrDefault((string)schema.Rows[i]["BaseColumnName"]);
             baseTypes[sql] = bases;
         }
-        var items = Tsql.SelectItems(t, cx);
+        var items = Tsql.SelectItems(t);
         bool byPos = items != null && items.Count == n && !items.Any(x => x.Star);
         var res = new SqlType[n];
         for (int i = 0; i < n; i++)
-        {
             res[i] = (byPos ? items[i].Hint : items?.FirstOrDefault(x => x.Hint != null && string.Equals(x.Alias, r.GetName(i), StringComparison.OrdinalIgnoreCase)).Hint) ?? bases[i];
-            if (res[i]?.Name.StartsWith("column:") == true)   // MIN/MAX/SUM/AVG(column): the column's type in the statement's tables
-            {
-                string col = res[i].Name[7..]; res[i] = null;
-                for (int j = 1; j < t.Count && res[i] == null; j++)
-                    if ((t[j - 1].Is("FROM") || t[j - 1].Is("JOIN")) && t[j].IsName) { int k = j; res[i] = ColumnTypes(Tsql.Name(t, ref k)).GetValueOrDefault(col); }
-            }
-        }
         return res;
     }
 

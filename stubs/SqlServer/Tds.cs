@@ -1,4 +1,4 @@
-// TDS 7.4 wire format for the SQL Server stand-in: packets, LOGIN7, RPC parameters, response tokens.
+// Stands in for SQL Server's TDS 7.4 wire format: packets, LOGIN7, RPC parameters and response tokens.
 using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -8,30 +8,25 @@ namespace SqlServerStandIn;
 /// <summary>A T-SQL type as declared (column, parameter, CONVERT target); Len -1 = MAX or not given.</summary>
 sealed class SqlType
 {
-    public readonly string Name; public readonly int Len; public readonly byte Prec, Scale;
-    public SqlType(string name, int len = -1, byte prec = 18, byte scale = 0) { Name = name; Len = len; Prec = prec; Scale = scale; }
+    public readonly string Name; public readonly int Len;
+    public SqlType(string name, int len = -1) { Name = name; Len = len; }
     public static readonly SqlType Int = new("int"), BigInt = new("bigint"), NVarChar = new("nvarchar"), DateTime = new("datetime"), Float = new("float");
 
     public static SqlType Parse(string s)
     {
-        var m = Regex.Match(s.ToLowerInvariant().Replace("[", "").Replace("]", "").Replace(" ", ""), @"^(\w+)(?:\((\w+)(?:,(\d+))?\))?");
-        string name = m.Groups[1].Value, a = m.Groups[2].Value;
-        if (name is "decimal" or "numeric")
-            return new SqlType(name, -1, a.Length > 0 ? byte.Parse(a) : (byte)18, m.Groups[3].Success ? byte.Parse(m.Groups[3].Value) : (byte)0);
-        return new SqlType(name, int.TryParse(a, out int n) ? n : -1);
+        var m = Regex.Match(s.ToLowerInvariant().Replace("[", "").Replace("]", "").Replace(" ", ""), @"^(\w+)(?:\((\w+)\))?");
+        return new SqlType(m.Groups[1].Value, int.TryParse(m.Groups[2].Value, out int n) ? n : -1);
     }
 
-    /// <summary>i int, b bit, f float, m money, d decimal, t datetime, x binary, s string.</summary>
+    /// <summary>i int, b bit, f float, m money, t datetime, s string.</summary>
     public char Kind => Name switch
     {
-        "int" or "integer" or "smallint" or "tinyint" or "bigint" => 'i',
-        "bit" => 'b', "float" or "real" => 'f', "money" or "smallmoney" => 'm', "decimal" or "numeric" => 'd',
-        "datetime" or "smalldatetime" or "date" or "datetime2" => 't',
-        "varbinary" or "binary" or "image" or "timestamp" or "rowversion" => 'x',
+        "int" or "integer" or "smallint" or "bigint" => 'i',
+        "bit" => 'b', "float" => 'f', "money" => 'm', "datetime" or "date" => 't',
         _ => 's'
     };
-    public int IntSize => Name switch { "smallint" => 2, "tinyint" => 1, "bigint" => 8, _ => 4 };
-    public bool Max => Len < 0 || Len > (Kind == 'x' ? 8000 : 4000) || Name is "text" or "ntext" or "image" or "xml";
+    public int IntSize => Name switch { "smallint" => 2, "bigint" => 8, _ => 4 };
+    public bool Max => Len < 0 || Len > 4000 || Name == "text";
 }
 
 static class Tds
@@ -119,19 +114,19 @@ static class Tds
     public static string ToText(object v) => v switch
     {
         string s => s, long l => l.ToString(CultureInfo.InvariantCulture), double d => d.ToString("R", CultureInfo.InvariantCulture),
-        byte[] b => "0x" + Convert.ToHexString(b), _ => v.ToString()
+        _ => v.ToString()
     };
 
     static Encoding CodePage(byte[] coll) =>
         Encoding.GetEncoding((coll[0] | coll[1] << 8 | (coll[2] & 0x0F) << 16) switch { 0x0415 or 0x0405 or 0x040E or 0x041B => 1250, 0x0419 => 1251, _ => 1252 });
 
-    /// <summary>Reads one RPC parameter value of the given TYPE_INFO; returns the value as SQLite binds it (long, double, string, byte[], DBNull).</summary>
+    /// <summary>Reads one RPC parameter value of the given TYPE_INFO; returns the value as SQLite binds it (long, double, string, DBNull).</summary>
     public static object ReadParamValue(BinaryReader r)
     {
         byte t = r.ReadByte();
         switch (t)
         {
-            case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24: // INTN BITN FLTN MONEYN DATETIMN GUID
+            case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: // INTN BITN FLTN MONEYN DATETIMN
                 {
                     r.ReadByte(); int l = r.ReadByte();
                     if (l == 0) return DBNull.Value;
@@ -142,9 +137,8 @@ static class Tds
                         0x68 => b[0] != 0 ? 1L : 0L,
                         0x6D => l == 4 ? BitConverter.ToSingle(b) : BitConverter.ToDouble(b),
                         0x6E => Dbl(l == 4 ? BitConverter.ToInt32(b) / 10000m : ((long)BitConverter.ToInt32(b) << 32 | BitConverter.ToUInt32(b, 4)) / 10000m),
-                        0x6F => FormatDateTime(l == 4 ? Epoch.AddDays(BitConverter.ToUInt16(b)).AddMinutes(BitConverter.ToUInt16(b, 2))
-                                                      : Epoch.AddDays(BitConverter.ToInt32(b)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(b, 4) * 10 / 3.0))),
-                        _ => new Guid(b).ToString().ToUpperInvariant()
+                        _ => FormatDateTime(l == 4 ? Epoch.AddDays(BitConverter.ToUInt16(b)).AddMinutes(BitConverter.ToUInt16(b, 2))
+                                                     : Epoch.AddDays(BitConverter.ToInt32(b)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(b, 4) * 10 / 3.0)))
                     };
                 }
             case 0x6A: case 0x6C: // DECIMALN NUMERICN
@@ -155,18 +149,9 @@ static class Tds
                     var d = new decimal(BitConverter.ToInt32(m, 0), BitConverter.ToInt32(m, 4), BitConverter.ToInt32(m, 8), !pos, scale);
                     return Dbl(d);
                 }
-            case 0x28: // DATE
-                { int l = r.ReadByte(); if (l == 0) return DBNull.Value; var b = r.ReadBytes(3); return FormatDateTime(DateTime.MinValue.AddDays(b[0] | b[1] << 8 | b[2] << 16)); }
-            case 0x2A: // DATETIME2
+            case 0xE7: case 0xA7: case 0xAF: // NVARCHAR VARCHAR CHAR
                 {
-                    byte scale = r.ReadByte(); int l = r.ReadByte(); if (l == 0) return DBNull.Value;
-                    var b = r.ReadBytes(l); long time = 0; for (int i = l - 4; i >= 0; i--) time = time << 8 | b[i];
-                    int days = b[l - 3] | b[l - 2] << 8 | b[l - 1] << 16;
-                    return FormatDateTime(DateTime.MinValue.AddDays(days).AddTicks(time * (long)Math.Pow(10, 7 - scale)));
-                }
-            case 0xE7: case 0xEF: case 0xA7: case 0xAF: case 0xA5: case 0xAD: // (N)VARCHAR (N)CHAR VARBINARY BINARY
-                {
-                    int max = r.ReadUInt16(); byte[] coll = t is 0xA5 or 0xAD ? null : r.ReadBytes(5);
+                    int max = r.ReadUInt16(); byte[] coll = r.ReadBytes(5);
                     byte[] b;
                     if (max == 0xFFFF)
                     {
@@ -174,14 +159,14 @@ static class Tds
                         var ms = new MemoryStream(); for (uint c; (c = r.ReadUInt32()) != 0;) ms.Write(r.ReadBytes((int)c)); b = ms.ToArray();
                     }
                     else { int l = r.ReadUInt16(); if (l == 0xFFFF) return DBNull.Value; b = r.ReadBytes(l); }
-                    return t switch { 0xE7 or 0xEF => Encoding.Unicode.GetString(b), 0xA5 or 0xAD => b, _ => CodePage(coll).GetString(b) };
+                    return t == 0xE7 ? Encoding.Unicode.GetString(b) : CodePage(coll).GetString(b);
                 }
-            case 0x23: case 0x63: case 0x22: // TEXT NTEXT IMAGE
+            case 0x23: case 0x63: // TEXT NTEXT
                 {
-                    r.ReadInt32(); byte[] coll = t == 0x22 ? null : r.ReadBytes(5);
+                    r.ReadInt32(); byte[] coll = r.ReadBytes(5);
                     int l = r.ReadInt32(); if (l < 0) return DBNull.Value;
                     var b = r.ReadBytes(l);
-                    return t switch { 0x63 => Encoding.Unicode.GetString(b), 0x22 => b, _ => CodePage(coll).GetString(b) };
+                    return t == 0x63 ? Encoding.Unicode.GetString(b) : CodePage(coll).GetString(b);
                 }
             default: throw new NotSupportedException($"Parameter type 0x{t:X2} is not supported.");
         }
@@ -199,7 +184,6 @@ sealed class TokenWriter
     public TokenWriter() { W = new BinaryWriter(Ms); }
 
     public byte[] Take() { var b = Ms.ToArray(); Ms.SetLength(0); lastDone = -1; return b; }
-    public bool Empty => Ms.Length == 0;
     void BVar(string s) { W.Write((byte)s.Length); W.Write(Encoding.Unicode.GetBytes(s)); }
 
     public const byte DONE = 0xFD, DONEPROC = 0xFE, DONEINPROC = 0xFF;
@@ -257,9 +241,7 @@ sealed class TokenWriter
                 case 'b': W.Write((byte)0x68); W.Write((byte)1); break;
                 case 'f': W.Write((byte)0x6D); W.Write((byte)8); break;
                 case 'm': W.Write((byte)0x6E); W.Write((byte)8); break;
-                case 'd': W.Write((byte)0x6A); W.Write((byte)17); W.Write(t.Prec); W.Write(t.Scale); break;
                 case 't': W.Write((byte)0x6F); W.Write((byte)8); break;
-                case 'x': W.Write((byte)0xA5); W.Write((ushort)(t.Max ? 0xFFFF : t.Len)); break;
                 default: W.Write((byte)0xE7); W.Write((ushort)(t.Max ? 0xFFFF : t.Len * 2)); W.Write(Tds.Collation); break;
             }
             BVar(names[i]);
@@ -280,7 +262,7 @@ sealed class TokenWriter
                     if (isNull) { W.Write((byte)0); break; }
                     long l = Tds.ToInt64(v); W.Write((byte)t.IntSize);
                     if (t.IntSize == 8) W.Write(l);
-                    else if (t.IntSize == 4) W.Write(checked((int)l)); else if (t.IntSize == 2) W.Write(checked((short)l)); else W.Write(checked((byte)l));
+                    else if (t.IntSize == 4) W.Write(checked((int)l)); else W.Write(checked((short)l));
                     break;
                 case 'b': if (isNull) W.Write((byte)0); else { W.Write((byte)1); W.Write((byte)(Tds.ToInt64(v) != 0 ? 1 : 0)); } break;
                 case 'f': if (isNull) W.Write((byte)0); else { W.Write((byte)8); W.Write(v is string s ? double.Parse(s, CultureInfo.InvariantCulture) : Convert.ToDouble(v)); } break;
@@ -289,15 +271,6 @@ sealed class TokenWriter
                     long mv = (long)Math.Round(Tds.ToDecimal(v) * 10000m);
                     W.Write((byte)8); W.Write((int)(mv >> 32)); W.Write((uint)mv);
                     break;
-                case 'd':
-                    {
-                        if (isNull) { W.Write((byte)0); break; }
-                        decimal d = decimal.Truncate(Math.Round(Tds.ToDecimal(v), t.Scale, MidpointRounding.AwayFromZero) * (decimal)Math.Pow(10, t.Scale));
-                        var bits = decimal.GetBits(d);
-                        W.Write((byte)17); W.Write((byte)(d >= 0 ? 1 : 0));
-                        W.Write(bits[0]); W.Write(bits[1]); W.Write(bits[2]); W.Write(0);
-                        break;
-                    }
                 case 't':
                     {
                         if (isNull) { W.Write((byte)0); break; }
@@ -310,7 +283,7 @@ sealed class TokenWriter
                     }
                 default:
                     {
-                        byte[] b = isNull ? null : t.Kind == 'x' ? (v as byte[] ?? Encoding.UTF8.GetBytes(Tds.ToText(v))) : Encoding.Unicode.GetBytes(Tds.ToText(v));
+                        byte[] b = isNull ? null : Encoding.Unicode.GetBytes(Tds.ToText(v));
                         if (t.Max)
                         {
                             if (b == null) { W.Write(ulong.MaxValue); break; }

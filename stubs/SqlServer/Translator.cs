@@ -1,11 +1,10 @@
-// T-SQL to SQLite translation for the SQL Server stand-in: lexer, statement splitter, expression rewrites
-// (TOP, [dbo]., N'', CONVERT/CAST, +, @@ROWCOUNT, ...), DDL (CREATE TABLE/INDEX, UPDATE ... FROM) and result type hints.
+// Stands in for SQL Server's T-SQL dialect: lexes and splits batches and translates statements to SQLite, with result types.
 using System.Text;
 using System.Text.RegularExpressions;
 
 namespace SqlServerStandIn;
 
-enum TK { Id, QId, Str, NStr, Num, Hex, Var, Op }
+enum TK { Id, QId, Str, NStr, Num, Var, Op }
 
 sealed record Tok(TK K, string S)
 {
@@ -16,7 +15,6 @@ sealed record Tok(TK K, string S)
 
 abstract record Node;
 sealed record Stmt(List<Tok> T) : Node;
-sealed record IfNode(List<Tok> Cond, List<Node> Then, List<Node> Else) : Node;
 sealed record Block(List<Node> Body) : Node;
 
 sealed class SqlError(int number, string message, byte cls = 16) : Exception(message)
@@ -59,7 +57,6 @@ static class Tsql
             else if (c == '"') r.Add(new(TK.QId, Quoted('"')));
             else if (c == '\'') r.Add(new(TK.Str, Quoted('\'')));
             else if (c is 'N' or 'n' && At(i + 1) == '\'') { i++; r.Add(new(TK.NStr, Quoted('\''))); }
-            else if (c == '0' && At(i + 1) is 'x' or 'X') { i += 2; while (i < n && Uri.IsHexDigit(s[i])) i++; r.Add(new(TK.Hex, s[(st + 2)..i])); }
             else if (char.IsDigit(c) || c == '.' && char.IsDigit(At(i + 1)))
             {
                 while (i < n && (char.IsDigit(s[i]) || s[i] == '.')) i++;
@@ -119,8 +116,7 @@ static class Tsql
 
     // ---------- statements ----------
     static readonly HashSet<string> Starts = new(StringComparer.OrdinalIgnoreCase)
-    { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "DROP", "SET", "DECLARE", "EXEC", "EXECUTE", "IF", "BEGIN",
-      "COMMIT", "ROLLBACK", "SAVE", "USE", "PRINT", "TRUNCATE", "ELSE", "END", "WHILE", "RETURN" };
+    { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "SET", "EXEC", "BEGIN", "END" };
 
     public static List<Node> Parse(List<Tok> t) { int i = 0; return List(t, ref i, false); }
 
@@ -139,35 +135,21 @@ static class Tsql
     static Node One(List<Tok> t, ref int i)
     {
         var k = t[i];
-        if (k.Is("IF"))
-        {
-            int s = ++i; i = End(t, s, true);
-            var cond = t.GetRange(s, i - s); var then = Branch(t, ref i); var els = new List<Node>();
-            int j = i; while (j < t.Count && t[j].IsOp(";")) j++;
-            if (j < t.Count && t[j].Is("ELSE")) { i = j + 1; els = Branch(t, ref i); }
-            return new IfNode(cond, then, els);
-        }
-        if (k.Is("BEGIN") && !(i + 1 < t.Count && (t[i + 1].Is("TRAN") || t[i + 1].Is("TRANSACTION"))))
+        if (k.Is("BEGIN"))
         {
             i++; return new Block(List(t, ref i, true));
         }
         int st = i;
-        bool whole = (k.Is("CREATE") || k.Is("ALTER")) && t.Skip(i + 1).Take(3).Any(x => x.Is("TRIGGER") || x.Is("PROCEDURE") || x.Is("PROC") || x.Is("VIEW") || x.Is("FUNCTION"));
-        i = whole ? t.Count : End(t, st, false);
+        bool whole = k.Is("CREATE") && i + 1 < t.Count && t[i + 1].Is("TRIGGER");
+        i = whole ? t.Count : End(t, st);
         return new Stmt(t.GetRange(st, i - st));
     }
 
-    static List<Node> Branch(List<Tok> t, ref int i)
-    {
-        if (i >= t.Count) throw new SqlError(102, "Incorrect syntax near the end of the batch.");
-        var n = One(t, ref i); return n is Block b ? b.Body : new List<Node> { n };
-    }
-
     /// <summary>Index of the token that starts the next statement (T-SQL needs no ';').</summary>
-    static int End(List<Tok> t, int s, bool cond)
+    static int End(List<Tok> t, int s)
     {
-        int d = 0, cases = 0; bool sawSet = false, sawValues = false; var first = cond ? null : t[s];
-        for (int j = cond ? s : s + 1; j < t.Count; j++)
+        int d = 0, cases = 0; bool sawSet = false, sawValues = false; var first = t[s];
+        for (int j = s + 1; j < t.Count; j++)
         {
             var k = t[j];
             if (k.IsOp("(")) d++; else if (k.IsOp(")")) d--;
@@ -175,14 +157,13 @@ static class Tsql
             if (d > 0 || k.K != TK.Id) continue;
             if (k.Is("CASE")) { cases++; continue; }
             if (k.Is("END") && cases > 0) { cases--; continue; }
-            if (k.Is("ELSE") && cases > 0) continue;
             if (k.Is("VALUES")) sawValues = true;
             if (!Starts.Contains(k.S)) continue;
             var p = j > 0 ? t[j - 1] : null; var pp = j > 1 ? t[j - 2] : null;
             if (p != null && (p.Is("ON") || p.Is("AS") || p.Is("UNION") || p.Is("ALL") || p.Is("EXCEPT") || p.Is("INTERSECT") || p.Is("TABLE") || p.Is("INDEX") || p.Is("TRIGGER") || p.IsOp("("))) continue;
             if (k.Is("SET") && pp != null && pp.Is("ON")) continue;                        // ON DELETE SET NULL
-            if (first != null && (first.Is("UPDATE") && k.Is("SET") || first.Is("ALTER") && (k.Is("DROP") || k.Is("ALTER"))) && !sawSet) { sawSet = true; continue; }
-            if (first != null && first.Is("INSERT") && k.Is("SELECT") && !sawValues) { sawValues = true; continue; }
+            if (first.Is("UPDATE") && k.Is("SET") && !sawSet) { sawSet = true; continue; }
+            if (first.Is("INSERT") && k.Is("SELECT") && !sawValues) { sawValues = true; continue; }
             return j;
         }
         return t.Count;
@@ -221,9 +202,7 @@ static class Tsql
 
     // ---------- expressions ----------
     static readonly HashSet<string> StrFuncs = new(StringComparer.OrdinalIgnoreCase)
-    { "QUOTENAME", "UPPER", "LOWER", "LTRIM", "RTRIM", "SUBSTRING", "REPLACE", "LEFT", "RIGHT", "DB_NAME", "SUSER_SNAME", "CHAR", "NCHAR" };
-    static readonly HashSet<string> TableHints = new(StringComparer.OrdinalIgnoreCase)
-    { "NOLOCK", "UPDLOCK", "ROWLOCK", "HOLDLOCK", "READPAST", "TABLOCK", "TABLOCKX", "XLOCK", "PAGLOCK", "READCOMMITTED", "NOWAIT", "SERIALIZABLE" };
+    { "QUOTENAME" };
     static readonly HashSet<string> NotAlias = new(StringComparer.OrdinalIgnoreCase)
     { "WHERE", "ON", "INNER", "JOIN", "LEFT", "RIGHT", "FULL", "CROSS", "OUTER", "GROUP", "ORDER", "UNION", "HAVING", "END", "SET", "ELSE", "WITH" };
 
@@ -238,12 +217,10 @@ static class Tsql
             if (k.Is("SELECT"))
             {
                 Add("SELECT");
-                if (i + 1 < b && t[i + 1].Is("DISTINCT")) { Add("DISTINCT"); i++; }
                 if (i + 1 < b && t[i + 1].Is("TOP"))
                 {
                     i += 2;
                     if (t[i].IsOp("(")) { int e = Close(t, i); limit = Rw(t, i + 1, e, cx); i = e; } else limit = t[i].S;
-                    if (i + 1 < b && t[i + 1].Is("PERCENT")) throw new SqlError(102, "TOP PERCENT is not supported.");
                 }
             }
             else if (k.IsOp("("))
@@ -271,8 +248,7 @@ static class Tsql
                     case "DATEADD":
                         Add($"DATEADD('{t[i + 2].S}', {Rw(t, args[1].a, e, cx)})"); break;
                     default:
-                        string name = f switch { "ISNULL" => "ifnull", "COUNT_BIG" => "count", "SUBSTRING" => "substr", _ => k.S };
-                        Add(name + "(" + Rw(t, i + 2, e, cx) + ")", StrFuncs.Contains(f)); break;
+                        Add(k.S + "(" + Rw(t, i + 2, e, cx) + ")", StrFuncs.Contains(f)); break;
                 }
                 i = e;
             }
@@ -283,21 +259,10 @@ static class Tsql
                 else if (cx.Tables.TryGetValue(k.S, out var sub))
                     Add(sub + (i + 1 < b && (t[i + 1].Is("AS") || t[i + 1].K == TK.QId || t[i + 1].K == TK.Id && !NotAlias.Contains(t[i + 1].S)) ? "" : $" AS [{k.S}]"));
                 else if (k.Is("NOT") && i + 2 < b && t[i + 1].Is("FOR") && t[i + 2].Is("REPLICATION")) i += 2;
-                else if (k.Is("WITH") && i + 2 < b && t[i + 1].IsOp("(") && TableHints.Contains(t[i + 2].S)) i = Close(t, i + 1);
                 else Add(k.S);
             }
-            else if (k.K == TK.Var)
-            {
-                switch (k.S.ToUpperInvariant())
-                {
-                    case "@@ROWCOUNT": Add("tsql_rowcount()"); break;
-                    case "@@IDENTITY": Add("SCOPE_IDENTITY()"); break;
-                    case "@@VERSION": Add("'Microsoft SQL Server 2012 - 11.0.2100.60 (GardeVo stand-in on SQLite)'", true); break;
-                    default: Add(k.S, cx.Params.TryGetValue(k.S, out var pt) && pt.Kind == 's'); break;
-                }
-            }
+            else if (k.K == TK.Var) Add(k.S.Equals("@@ROWCOUNT", CI) ? "tsql_rowcount()" : k.S, cx.Params.TryGetValue(k.S, out var pt) && pt.Kind == 's');
             else if (k.K is TK.Str or TK.NStr) Add("'" + k.S.Replace("'", "''") + "'", true);
-            else if (k.K == TK.Hex) Add($"X'{(k.S.Length % 2 == 1 ? "0" : "")}{k.S}'");
             else if (k.IsOp("+") && (str.Count > 0 && str[^1] || o.Count > 1 && o[^2] == "||" || StrAhead(t, i + 1, b, cx))) Add("||");
             else Add(k.S);
         }
@@ -314,54 +279,15 @@ static class Tsql
         if (k.K is TK.Str or TK.NStr) return true;
         if (k.K == TK.Var) return cx.Params.TryGetValue(k.S, out var pt) && pt.Kind == 's';
         if (k.K != TK.Id || i + 1 >= b || !t[i + 1].IsOp("(")) return false;
-        return StrFuncs.Contains(k.S) || (k.Is("CONVERT") || k.Is("CAST")) && Hint(t, i, Close(t, i + 1) + 1, cx)?.Kind == 's';
-    }
-
-    /// <summary>UPDATE, including T-SQL's UPDATE alias SET ... FROM T alias JOIN U ON ... form.</summary>
-    public static string Update(List<Tok> t, Ctx cx)
-    {
-        int set = Top(t, 1, t.Count, "SET"), from = set < 0 ? -1 : Top(t, set, t.Count, "FROM");
-        if (from < 0) return Rw(t, 0, t.Count, cx);
-        int where = Top(t, from, t.Count, "WHERE"); if (where < 0) where = t.Count;
-        int ti = 1; string target = Name(t, ref ti);
-        var refs = new List<(int a, int e, string name, string alias)>(); var conds = new List<string>();
-        for (int i = from + 1; i < where;)
-        {
-            int a = i; string name = null, alias = null;
-            if (t[i].IsOp("(")) i = Close(t, i) + 1; else { name = Name(t, ref i); i++; }
-            if (i < where && t[i].Is("AS")) i++;
-            if (i < where && (t[i].K == TK.QId || t[i].K == TK.Id && !NotAlias.Contains(t[i].S))) alias = t[i++].S;
-            refs.Add((a, i, name, alias));
-            if (i < where && t[i].Is("ON"))
-            {
-                int s = ++i;
-                for (int d = 0; i < where && !(d == 0 && (t[i].IsOp(",") || t[i].Is("INNER") || t[i].Is("JOIN"))); i++)
-                    if (t[i].IsOp("(")) d++; else if (t[i].IsOp(")")) d--;
-                conds.Add("(" + Rw(t, s, i, cx) + ")");
-            }
-            if (i < where && t[i].IsOp(",")) i++;
-            else if (i < where && t[i].Is("INNER") && i + 1 < where && t[i + 1].Is("JOIN")) i += 2;
-            else if (i < where && t[i].Is("JOIN")) i++;
-            else if (i < where) throw new SqlError(102, $"Incorrect syntax near '{t[i].S}' (UPDATE ... FROM takes inner joins only).");
-        }
-        int me = refs.FindIndex(r => string.Equals(r.alias ?? r.name, target, CI));
-        var sb = new StringBuilder("UPDATE ");
-        sb.Append(me >= 0 ? $"[{refs[me].name}] AS [{refs[me].alias ?? refs[me].name}]" : Rw(t, 1, set, cx));
-        sb.Append(" SET ").Append(string.Join(", ", SplitTop(t, set + 1, from).Select(r => Rw(t, t[r.a + 1].IsOp(".") ? r.a + 2 : r.a, r.b, cx))));
-        var others = refs.Where((_, n) => n != me).Select(r => Rw(t, r.a, r.e, cx)).ToList();
-        if (others.Count > 0) sb.Append(" FROM ").Append(string.Join(", ", others));
-        if (where < t.Count) conds.Add("(" + Rw(t, where + 1, t.Count, cx) + ")");
-        if (conds.Count > 0) sb.Append(" WHERE ").Append(string.Join(" AND ", conds));
-        return sb.ToString();
+        return StrFuncs.Contains(k.S);
     }
 
     // ---------- result type hints ----------
     /// <summary>Top-level select list of a SELECT statement: alias and type hint per item; null when not a SELECT.</summary>
-    public static List<(string Alias, SqlType Hint, bool Star)> SelectItems(List<Tok> t, Ctx cx)
+    public static List<(string Alias, SqlType Hint, bool Star)> SelectItems(List<Tok> t)
     {
         if (t.Count == 0 || !t[0].Is("SELECT")) return null;
         int i = 1;
-        if (i < t.Count && t[i].Is("DISTINCT")) i++;
         if (i < t.Count && t[i].Is("TOP")) i = t[i + 1].IsOp("(") ? Close(t, i + 1) + 1 : i + 2;
         int e = t.Count;
         foreach (var w in new[] { "FROM", "WHERE", "ORDER", "GROUP", "UNION", "INTO", "HAVING", "OPTION", "EXCEPT", "INTERSECT" })
@@ -374,12 +300,12 @@ static class Tsql
             else if (b - a >= 3 && t[a].IsName && t[a + 1].IsOp("=")) { alias = t[a].S; a += 2; }
             else if (b - a >= 2 && t[b - 1].IsName && !t[b - 2].IsOp(".") && !t[b - 1].Is("END") && !t[b - 1].Is("NULL")) { alias = t[b - 1].S; b--; }
             else if (t[b - 1].IsName) alias = t[b - 1].S;
-            r.Add((alias, Hint(t, a, b, cx), t[b - 1].IsOp("*")));
+            r.Add((alias, Hint(t, a, b), t[b - 1].IsOp("*")));
         }
         return r;
     }
 
-    static SqlType Hint(List<Tok> t, int a, int b, Ctx cx)
+    static SqlType Hint(List<Tok> t, int a, int b)
     {
         while (b - a >= 2 && t[a].IsOp("(") && Close(t, a) == b - 1) { a++; b--; }
         if (b <= a) return null;
@@ -388,31 +314,20 @@ static class Tsql
         if (b - a == 1)
             return k.K switch
             {
-                TK.Num => k.S.Contains('.') ? new SqlType("decimal", -1, (byte)Math.Min(38, k.S.Length - 1), (byte)(k.S.Length - k.S.IndexOf('.') - 1)) : SqlType.Int,
+                TK.Num => SqlType.Int,
                 TK.Str => new SqlType("varchar", Math.Max(1, k.S.Length)),
                 TK.NStr => new SqlType("nvarchar", Math.Max(1, k.S.Length)),
-                TK.Var => k.S.StartsWith("@@") ? (k.S.Equals("@@VERSION", CI) ? SqlType.NVarChar : SqlType.Int) : cx.Params.GetValueOrDefault(k.S),
                 TK.Id when k.Is("NULL") => SqlType.Int,
                 _ => null
             };
-        if (k.Is("CASE")) { int th = Top(t, a, b, "THEN"); return th < 0 ? null : Hint(t, th + 1, th + 2, cx); }
         if (k.K != TK.Id || !t[a + 1].IsOp("(")) return null;
         int e = Close(t, a + 1);
         switch (k.S.ToUpperInvariant())
         {
             case "COUNT": return SqlType.Int;
-            case "COUNT_BIG": return SqlType.BigInt;
             case "CONVERT": return SqlType.Parse(TypeText(t, a + 2, SplitTop(t, a + 2, e)[0].b));
-            case "CAST": { int at = a + 2; for (int j = a + 2, d = 0; j < e; j++) { if (t[j].IsOp("(")) d++; else if (t[j].IsOp(")")) d--; else if (d == 0 && t[j].Is("AS")) at = j; } return SqlType.Parse(TypeText(t, at + 1, e)); }
-            case "GETDATE": case "DATEADD": return SqlType.DateTime;
-            case "LEN": case "IS_SRVROLEMEMBER": case "OBJECT_ID": case "DB_ID": return SqlType.Int;
-            case "SCOPE_IDENTITY": return new SqlType("numeric", -1, 38, 0);
-            case "ISNULL": case "MIN": case "MAX": case "SUM": case "AVG":
-                {   // a bare column argument is resolved by the caller through the statement's tables ("column:name")
-                    int b2 = SplitTop(t, a + 2, e)[0].b;
-                    return Hint(t, a + 2, b2, cx) ?? (t[b2 - 1].IsName && (b2 - a == 3 || t[b2 - 2].IsOp(".")) ? new SqlType("column:" + t[b2 - 1].S) : null);
-                }
-            default: return StrFuncs.Contains(k.S) ? SqlType.NVarChar : null;
+            case "GETDATE": return SqlType.DateTime;
+            default: return null;
         }
     }
 
@@ -424,11 +339,7 @@ static class Tsql
         switch (t.Kind)
         {
             case 'i': return Tds.ToInt64(v);
-            case 'b': return v is string b && bool.TryParse(b, out bool x) ? (x ? 1L : 0L) : Tds.ToInt64(v) != 0 ? 1L : 0L;
-            case 'f': return v is string s ? double.Parse(s, System.Globalization.CultureInfo.InvariantCulture) : System.Convert.ToDouble(v);
-            case 'm': case 'd': return (double)Math.Round(Tds.ToDecimal(v), t.Kind == 'm' ? 4 : t.Scale, MidpointRounding.AwayFromZero);
             case 't': { var d = Tds.ParseDateTime(v); return Tds.FormatDateTime(t.Name == "date" ? d.Date : d); }
-            case 'x': return v as byte[] ?? Encoding.Unicode.GetBytes(Tds.ToText(v));
             default: { var txt = Tds.ToText(v); int len = t.Len < 0 && !type.Contains('(') ? 30 : t.Len; return len > 0 && txt.Length > len ? txt[..len] : txt; }
         }
     }
@@ -510,33 +421,5 @@ static class Tsql
         int i = t.FindIndex(x => x.Is("INDEX")) + 1; string name = t[i].S; i += 2;
         string table = Name(t, ref i); int o = i + 1, e = Close(t, o);
         return $"CREATE {(unique ? "UNIQUE " : "")}INDEX [{name}] ON [{table}] ({Rw(t, o + 1, e, cx)})";
-    }
-
-    /// <summary>Re-emits tokens as SQLite text (used on stored CREATE TABLE items).</summary>
-    public static string Emit(IEnumerable<Tok> t) => string.Join(" ", t.Select(k => k.K switch
-    {
-        TK.QId => $"[{k.S}]", TK.Str or TK.NStr => "'" + k.S.Replace("'", "''") + "'", TK.Hex => $"X'{k.S}'", _ => k.S
-    }));
-
-    /// <summary>Removes constraint <paramref name="name"/> (or, with null, any DEFAULT) from a stored table item; null when the item is that constraint.</summary>
-    public static string StripConstraint(string item, string name)
-    {
-        var t = Lex(item);
-        if (name != null && t[0].Is("CONSTRAINT") && t[1].S.Equals(name, CI)) return null;
-        for (int i = 1; i < t.Count; i++)
-        {
-            int s = i;
-            if (name != null)
-            {
-                if (!(t[i].Is("CONSTRAINT") && i + 2 < t.Count && t[i + 1].S.Equals(name, CI) && t[i + 2].Is("DEFAULT"))) continue;
-                i += 2;
-            }
-            else if (!t[i].Is("DEFAULT")) continue;
-            else if (s >= 2 && t[s - 2].Is("CONSTRAINT")) s -= 2;
-            int e = i + 1 < t.Count && t[i + 1].IsOp("(") ? Close(t, i + 1) : i + 1;
-            t.RemoveRange(s, Math.Min(e, t.Count - 1) - s + 1);
-            break;
-        }
-        return Emit(t);
     }
 }
