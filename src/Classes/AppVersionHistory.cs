@@ -403,7 +403,6 @@ namespace GardeVo.Classes
                     "1.4702.10.3831"
                 },
                 RegInstallMethod = AppRegProcedures.Install_Simple_Current,
-                RegUpdateMethod = AppRegProcedures.Update_1_2_to_1_3,
                 HasDbInstallResource = true,
                 HasDbUninstallResource = true,
                 Predecessor = Versions["1.0.19.0-seldavex"]

@@ -33,14 +33,14 @@ namespace GardeVo.Classes
             // The reload is skipped only when both times are known and nothing has changed since
             // the last load, so an unknown time always forces a reload.
             if (tmp != null && _LastDbModificationTime != null && _LastDbModificationTime >= tmp) return;
-            if (tmp != null) _LastDbModificationTime = (DateTime)tmp;
 
             // The cache is cleared before the reload, so an exception while reading leaves it
-            // empty or partial.
+            // empty or partial; the time is kept only after a full read, so the next call reloads.
             DravarioUsers.Clear();
             using (var db = AssistantManager.GetDb(false))
                 foreach (var dbDravarioUser in (from u in db.dhla_DravarioUsers orderby u.Id select u))
                     DravarioUsers.Add(dbDravarioUser.Id, new DravarioUser(dbDravarioUser));
+            if (tmp != null) _LastDbModificationTime = (DateTime)tmp;
         }
 
         /// <summary>

@@ -29,9 +29,9 @@ namespace GardeVo.Classes
         {
             // The assistant counts as installed in this database when its settings table
             // dhla_Setting exists as a user table.
-            SqlCommand TestCommand = new SqlCommand("SELECT 1 WHERE OBJECT_ID('[dbo].[dhla_Setting]', 'U') IS NOT NULL", SqlManager.GetConnection(false, true));
-
-            return TestCommand.ExecuteReader().HasRows;
+            using (SqlCommand TestCommand = new SqlCommand("SELECT 1 WHERE OBJECT_ID('[dbo].[dhla_Setting]', 'U') IS NOT NULL", SqlManager.GetConnection(false, true)))
+            using (SqlDataReader Reader = TestCommand.ExecuteReader())
+                return Reader.HasRows;
         }
 
         public static bool HasAssistantRegistryEntries()
@@ -64,13 +64,13 @@ namespace GardeVo.Classes
             // Each resource script is split on lines holding only "GO", because GO is a batch
             // separator and not T-SQL. The batches run in one transaction. The separator must use
             // CRLF line endings, or the script stays a single batch.
-            return SqlManager.RunQueriesInTransaction(
-                new StreamReader(Assembly.GetExecutingAssembly().
+            using (StreamReader Reader = new StreamReader(Assembly.GetExecutingAssembly().
                                      GetManifestResourceStream(String.Format("GardeVo.Resources.Db.db_{0}.{1}.sql",
                                          DbResourceVersion.Replace('.', '_'),
-                                         DbResourceType)))
-                .ReadToEnd().Split(new string[] { "\r\nGO\r\n" }, StringSplitOptions.RemoveEmptyEntries)
-                );
+                                         DbResourceType))))
+                return SqlManager.RunQueriesInTransaction(
+                    Reader.ReadToEnd().Split(new string[] { "\r\nGO\r\n" }, StringSplitOptions.RemoveEmptyEntries)
+                    );
         
         }
 

@@ -23,9 +23,9 @@ namespace GardeVo.Classes
         public static void NotifyDbContentChange()
         {
             LastDbContentChanged = SqlManager.GetSqlServerDate();
-            // The stored text is what DateTime.Parse reads back in CheckDbContentChanged, so both
-            // sides depend on the same culture format.
-            SetDbKey("last_db_change", LastDbContentChanged.ToString());
+            // The stored text is what DateTime.Parse reads back in CheckDbContentChanged; the
+            // round-trip format keeps the fractions of a second, so it reads back equal.
+            SetDbKey("last_db_change", LastDbContentChanged.Value.ToString("o"));
         }
 
         /// <summary>

@@ -1117,8 +1117,8 @@ namespace GardeVo.Classes
             DravarioShipmentCreationDateTime = DbObject.DravarioShipmentCreationDateTime;
 
             DropOffType = DbObject.DropOffType.GetByValue<DRAVARIO_Enums.DropOffType>();
-            // A stored null service type is expected to convert back to a null ServiceType.
-            ServiceType = DbObject.ServiceType.GetByValue<DRAVARIO_Enums.ServiceType>();
+            // A stored null service type converts back to a null ServiceType.
+            ServiceType = DbObject.ServiceType == null ? (DRAVARIO_Enums.ServiceType?)null : DbObject.ServiceType.GetByValue<DRAVARIO_Enums.ServiceType>();
             LabelType = DbObject.LabelType.GetByValue<DRAVARIO_Enums.LabelType>();
 
             Content = DbObject.Content;
@@ -1166,42 +1166,44 @@ namespace GardeVo.Classes
         {
             // A separate context is taken per save. Only objects loaded or inserted through it are
             // tracked.
-            var Db = AssistantManager.GetDb(false);
-            dhla_Shipment SqlObject = null;
-
-            if (IdSql == null)
+            using (var Db = AssistantManager.GetDb(false))
             {
-                // Nowy obiekt - wypełniamy dane i przypisujemy Insert
-                SqlObject = GetAsDbObject();
-                Db.dhla_Shipments.InsertOnSubmit(SqlObject);
-            }
-            else
-            {
-                // Istniejący obiekt - odnajdujemy, wypełniamy dane i przypisujemy Update
-                try
+                dhla_Shipment SqlObject = null;
+
+                if (IdSql == null)
                 {
-                    // Single throws InvalidOperationException when the row was deleted. It is
-                    // translated into a readable message, and that exception type carries no other
-                    // meaning here.
-                    SqlObject = Db.dhla_Shipments.Where(s => s.Id == (int)IdSql).Single();
-                    SqlObject = GetAsDbObject(SqlObject);
+                    // Nowy obiekt - wypełniamy dane i przypisujemy Insert
+                    SqlObject = GetAsDbObject();
+                    Db.dhla_Shipments.InsertOnSubmit(SqlObject);
                 }
-                catch (InvalidOperationException)
+                else
                 {
-                    throw new Exception("Tej przesyłki nie ma w bazie danych!");
+                    // Istniejący obiekt - odnajdujemy, wypełniamy dane i przypisujemy Update
+                    try
+                    {
+                        // Single throws InvalidOperationException when the row was deleted. It is
+                        // translated into a readable message, and that exception type carries no other
+                        // meaning here.
+                        SqlObject = Db.dhla_Shipments.Where(s => s.Id == (int)IdSql).Single();
+                        SqlObject = GetAsDbObject(SqlObject);
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        throw new Exception("Tej przesyłki nie ma w bazie danych!");
+                    }
                 }
+
+                // Zapisujemy wszystkie dane
+                Db.SubmitChanges();
+
+                // W przypadku nowego obiektu przypisujemy mu numer przydzielony przez serwer
+                if (IdSql == null)
+                    IdSql = SqlObject.Id;
+
+                // Przypisujemy obiektowi datę utworzenia i modyfikacji
+                CreationDateTime = SqlObject.CreationDateTime;
+                ModificationDateTime = SqlObject.ModificationDateTime;
             }
-
-            // Zapisujemy wszystkie dane
-            Db.SubmitChanges();
-
-            // W przypadku nowego obiektu przypisujemy mu numer przydzielony przez serwer
-            if (IdSql == null)
-                IdSql = SqlObject.Id;
-
-            // Przypisujemy obiektowi datę utworzenia i modyfikacji
-            CreationDateTime = SqlObject.CreationDateTime;
-            ModificationDateTime = SqlObject.ModificationDateTime;
 
             // Powiadomienie o zmianie bazy danych w kolejce powiadomień
             SettingsManager.NotifyDbContentChange();

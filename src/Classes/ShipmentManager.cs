@@ -27,9 +27,10 @@ namespace GardeVo.Classes
             {
                 // First on an empty list throws InvalidOperationException, which is turned into a
                 // readable message.
-                Shipment.FillFromDbObject(AssistantManager.GetDb().dhla_Shipments.Where(
-                    s => s.Id == Id
-                ).ToList().First());
+                using (AssistantDbDataContext Db = AssistantManager.GetDb())
+                    Shipment.FillFromDbObject(Db.dhla_Shipments.Where(
+                        s => s.Id == Id
+                    ).ToList().First());
             }
             catch (InvalidOperationException)
             {
@@ -43,13 +44,15 @@ namespace GardeVo.Classes
         {
             Shipment Shipment = new Shipment();
 
-            AssistantDbDataContext Db = AssistantManager.GetDb();
             try
             {
-                Db.dhla_Shipments.DeleteOnSubmit(Db.dhla_Shipments.Where(
-                    s => s.Id == Id
-                ).ToList().First());
-                Db.SubmitChanges();
+                using (AssistantDbDataContext Db = AssistantManager.GetDb())
+                {
+                    Db.dhla_Shipments.DeleteOnSubmit(Db.dhla_Shipments.Where(
+                        s => s.Id == Id
+                    ).ToList().First());
+                    Db.SubmitChanges();
+                }
             }
             catch (InvalidOperationException)
             {

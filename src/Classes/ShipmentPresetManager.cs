@@ -26,15 +26,16 @@ namespace GardeVo.Classes
 				_LastDbModificationTime != null &&
 				!(_LastDbModificationTime.Value < CurrentModificationTime.Value)) return;
 
-			if (CurrentModificationTime != null)
-				_LastDbModificationTime = CurrentModificationTime.Value;
-
 			// The cache is rebuilt from scratch, so presets deleted elsewhere drop out.
 			ShipmentPresets.Clear();
 
 			using (AssistantDbDataContext Db = AssistantManager.GetDb())
 				foreach (dhla_ShipmentPreset ShipmentPresetDb in Db.dhla_ShipmentPresets.OrderBy(p => p.Id))
 					ShipmentPresets.Add(ShipmentPresetDb.Id, new ShipmentPreset(ShipmentPresetDb));
+
+			// Stored only after a full read, so a failed read is repeated by the next call.
+			if (CurrentModificationTime != null)
+				_LastDbModificationTime = CurrentModificationTime.Value;
 		}
 
 		public static ShipmentPreset GetById(Int32 Id)

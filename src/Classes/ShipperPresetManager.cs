@@ -32,13 +32,6 @@ namespace GardeVo.Classes
             {
                 return;
             }
-            // A missing modification time leaves the stored time untouched, so the next call still
-            // cannot skip the reload.
-            if (lastModificationTime.HasValue)
-            {
-                _LastDbModificationTime = lastModificationTime.Value;
-            }
-
             // Cleared before reading so presets deleted from the table do not survive in the
             // cache.
             ShipperPresets.Clear();
@@ -51,6 +44,13 @@ namespace GardeVo.Classes
                 {
                     ShipperPresets.Add(dbShipperPreset.Id, new ShipperPreset(dbShipperPreset));
                 }
+            }
+
+            // A missing modification time, or a read that failed above, leaves the stored time
+            // untouched, so the next call still cannot skip the reload.
+            if (lastModificationTime.HasValue)
+            {
+                _LastDbModificationTime = lastModificationTime.Value;
             }
         }
 

@@ -16,26 +16,27 @@ namespace GardeVo.Classes
 
 		public String GetAsString()
 		{
-			List<String> ConnectionComponents = new List<String>() {
-				String.Format("Data Source={0}", Server)
+			// The builder quotes values, so a ';' or '=' in a login or password stays part of it.
+			System.Data.SqlClient.SqlConnectionStringBuilder ConnectionComponents = new System.Data.SqlClient.SqlConnectionStringBuilder() {
+				DataSource = Server
 			};
 
 			// With no catalog, the login's default database is used.
-			if (Catalog.Length > 0) ConnectionComponents.Add(String.Format("Initial Catalog={0}", Catalog));
-			if (UsePSI) ConnectionComponents.Add("Persist Security Info=True");
+			if (Catalog.Length > 0) ConnectionComponents.InitialCatalog = Catalog;
+			if (UsePSI) ConnectionComponents.PersistSecurityInfo = true;
 
 			if (UseWindowsAuthentication)
 			{
 				// Windows authentication leaves out the login and the password.
-				ConnectionComponents.Add("Integrated Security=SSPI");
+				ConnectionComponents.IntegratedSecurity = true;
 			}
 			else
 			{
-				ConnectionComponents.Add(String.Format("User ID={0}", Login));
-				if (Password.Length > 0) ConnectionComponents.Add(String.Format("Password={0}", Password));
+				ConnectionComponents.UserID = Login;
+				if (Password.Length > 0) ConnectionComponents.Password = Password;
 			}
 
-			return String.Join(";", ConnectionComponents);
+			return ConnectionComponents.ConnectionString;
 		}
 
 		public void SaveInRegistry()
@@ -83,6 +84,7 @@ namespace GardeVo.Classes
 			}
 			catch
 			{
+				Conn.Dispose();
 				if (ThrowException) throw new Exception("Błąd połączenia z bazą danych!");
 				return false;
 			}

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Data.Sql;
@@ -7,11 +8,12 @@ using System.Data;
 namespace GardeVo.Classes
 {
 	/// <summary>
-	/// Holds one cached connection per managed thread, keyed by ManagedThreadId.
+	/// Holds one cached connection per managed thread, keyed by ManagedThreadId; the background
+	/// threads take theirs too, so the map is a concurrent one.
 	/// </summary>
 	class SqlManager
 	{
-		private static Dictionary<int, SqlConnection> _Connections = new Dictionary<int, SqlConnection>();
+		private static ConcurrentDictionary<int, SqlConnection> _Connections = new ConcurrentDictionary<int, SqlConnection>();
 		public static SqlConnectionData ConnectionData = null;
 
 		public static SqlConnection GetConnection(bool NewConnection = false, bool OpenedIfNew = true)
@@ -95,12 +97,13 @@ namespace GardeVo.Classes
 
 		public static DateTime? CheckTableLastModificationTime(String TableName)
 		{
-			// A private connection keeps this reader off the cached per-thread connection.
+			// A private connection keeps this reader off the cached per-thread connection. Its
+			// database is the one the login opened, also when no catalog was given.
 			using (SqlConnection Conn = GetConnection(true, true))
 			using (SqlDataReader Result = new SqlCommand(
 				"SELECT TOP 1 last_user_update AS result FROM sys.dm_db_index_usage_stats WHERE database_id = DB_ID(@db_name) AND OBJECT_ID=OBJECT_ID(@table_name) ORDER BY result DESC", Conn
 			) { Parameters = {
-				{ "@db_name", ConnectionData.Catalog }, { "@table_name", TableName }
+				{ "@db_name", Conn.Database }, { "@table_name", TableName }
 			} }.ExecuteReader())
 			{
 				if (Result.Read())

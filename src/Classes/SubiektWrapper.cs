@@ -35,10 +35,19 @@ namespace GardeVo.Classes
             // A context passed in by the caller is used as is and never disposed here. Only a
             // context created here is disposed, and only when no document is found.
             var temp_db = (ExtDb != null) ? ExtDb : SubiektWrapper.GetDb();
-            if (!SubiektWrapper.CheckDocumentIsInDbById(DocumentId, RaiseException, temp_db))
+            try
             {
+                if (!SubiektWrapper.CheckDocumentIsInDbById(DocumentId, RaiseException, temp_db))
+                {
+                    if (ExtDb == null) temp_db.Dispose();
+                    return null;
+                }
+            }
+            catch
+            {
+                // A missing document with RaiseException throws; the context goes with it.
                 if (ExtDb == null) temp_db.Dispose();
-                return null;
+                throw;
             }
             // Single cannot fail here, because the existence check above returned true or threw.
             // The returned entity stays attached to its context, so associations such as
@@ -55,13 +64,19 @@ namespace GardeVo.Classes
         public static bool CheckDocumentChangedInDb(SubiektDocumentInfo DocumentInfo, SubiektDbDataContext ExtDb = null)
         {
             var temp_db = (ExtDb != null) ? ExtDb : SubiektWrapper.GetDb();
-            var doc_query = from d in temp_db.dok__Dokuments where d.dok_Id == DocumentInfo.Id select d;
-            if (doc_query.Count() == 0)
-                throw new Exception("Ten dokument został w międzyczasie usunięty z bazy danych!");
-            var doc = doc_query.First();
-            if(doc.subiekt_dhla_Shipments.Count() != 0)
-                throw new Exception("Dla tego dokumentu została w międzyczasie zdefiniowana przesyłka!");
-            if (ExtDb == null) temp_db.Dispose();
+            try
+            {
+                var doc_query = from d in temp_db.dok__Dokuments where d.dok_Id == DocumentInfo.Id select d;
+                if (doc_query.Count() == 0)
+                    throw new Exception("Ten dokument został w międzyczasie usunięty z bazy danych!");
+                var doc = doc_query.First();
+                if(doc.subiekt_dhla_Shipments.Count() != 0)
+                    throw new Exception("Dla tego dokumentu została w międzyczasie zdefiniowana przesyłka!");
+            }
+            finally
+            {
+                if (ExtDb == null) temp_db.Dispose();
+            }
             return false;
         }
 
@@ -258,35 +273,35 @@ namespace GardeVo.Classes
             // Lists the databases whose dbo.dok__Dokument table exists. The CASE runs OBJECT_ID
             // only for databases in the ONLINE state.
             var cmd = new SqlCommand("SELECT Name FROM sys.databases WHERE CASE WHEN state_desc = 'ONLINE' THEN OBJECT_ID(QUOTENAME(name) + '.[dbo].[dok__Dokument]', 'U') END IS NOT NULL", SqlManager.GetConnection(false, true));
-            var rdr = cmd.ExecuteReader();
-            while (rdr.Read())
-            {
-                result.Add((string)rdr["Name"]);
-            }
+            using (var rdr = cmd.ExecuteReader())
+                while (rdr.Read())
+                {
+                    result.Add((string)rdr["Name"]);
+                }
             return result;
         }
 
         private static dok__Dokument _GetMostRecentDocument(List<int?> DocTypes = null, List<int?> CategoryIds = null, int? OwnerId = null)
         {
-            var db = SubiektWrapper.GetDb();
-            var query = (from d in db.dok__Dokuments where
-                     LegalDocTypes.Contains(d.dok_Typ) &&
-                     d.subiekt_dhla_Shipments.Count == 0
-                     select d);
-            if (DocTypes != null && DocTypes.Count > 0)
-                query = query.Where(d => DocTypes.Contains(d.dok_Typ));
-            if (CategoryIds != null && CategoryIds.Count > 0)
-                query = query.Where(d => CategoryIds.Contains(d.dok_KatId) || (d.dok_KatId == null && CategoryIds.Contains(null)));
-            if (OwnerId != null)
-                query = query.Where(d => d.dok_PersonelId == OwnerId);
-            // Keeps only the newest matching document by id. Empty or null filter lists are
-            // ignored above.
-            query = (from d in query orderby d.dok_Id descending select d).Take(1);
-            if (query.Count() > 0)
-                return query.First();
-            // The context is disposed only when nothing was found. A found document stays attached
-            // to its context.
-            db.Dispose();
+            // Only the id of the document is used, so the context is disposed in both cases.
+            using (var db = SubiektWrapper.GetDb())
+            {
+                var query = (from d in db.dok__Dokuments where
+                         LegalDocTypes.Contains(d.dok_Typ) &&
+                         d.subiekt_dhla_Shipments.Count == 0
+                         select d);
+                if (DocTypes != null && DocTypes.Count > 0)
+                    query = query.Where(d => DocTypes.Contains(d.dok_Typ));
+                if (CategoryIds != null && CategoryIds.Count > 0)
+                    query = query.Where(d => CategoryIds.Contains(d.dok_KatId) || (d.dok_KatId == null && CategoryIds.Contains(null)));
+                if (OwnerId != null)
+                    query = query.Where(d => d.dok_PersonelId == OwnerId);
+                // Keeps only the newest matching document by id. Empty or null filter lists are
+                // ignored above.
+                query = (from d in query orderby d.dok_Id descending select d).Take(1);
+                if (query.Count() > 0)
+                    return query.First();
+            }
             return null;
         }
 

@@ -60,8 +60,8 @@ namespace GardeVo.Tests
             Assert.Equal("Baza nie zawiera klucza ustawień o nazwie \"brak\"", Assert.Throws<Exception>(() => SettingsManager.GetDbKey("brak")).Message);
 
             SettingsManager.NotifyDbContentChange();
-            Assert.Equal(SettingsManager.LastDbContentChanged.ToString(), SettingsManager.GetDbKey("last_db_change"));
-            SettingsManager.CheckDbContentChanged();
+            Assert.Equal(SettingsManager.LastDbContentChanged, DateTime.Parse(SettingsManager.GetDbKey("last_db_change")));
+            // The program's own change is not seen as another's.
             Assert.False(SettingsManager.CheckDbContentChanged());
             OtherConnection("UPDATE dhla_Setting SET Value = @v WHERE [Key] = 'last_db_change'", DateTime.Now.AddHours(1).ToString());
             Assert.True(SettingsManager.CheckDbContentChanged());
@@ -164,6 +164,10 @@ namespace GardeVo.Tests
             Assert.False(ShipmentManager.CheckShipmentChangedInDb(Read));
             Assert.Equal("Ta przesyłka została w międzyczasie zmodyfikowana w bazie danych!", Assert.Throws<Exception>(() => ShipmentManager.CheckShipmentChangedInDb(S)).Message);
 
+            // A row without a service type reads back without one.
+            OtherConnection("UPDATE dhla_Shipment SET ServiceType = NULL WHERE Id = @v", S.IdSql.Value);
+            Assert.Null(ShipmentManager.GetById(S.IdSql.Value).ServiceType);
+
             ShipmentManager.DeleteById(S.IdSql.Value);
             Assert.Equal("Tej przesyłki nie ma w bazie danych!", Assert.Throws<Exception>(() => ShipmentManager.GetById(S.IdSql.Value)).Message);
             Assert.Equal("Ta przesyłka została w międzyczasie usunięta z bazy danych!", Assert.Throws<Exception>(() => ShipmentManager.CheckShipmentChangedInDb(Read)).Message);
@@ -214,6 +218,8 @@ namespace GardeVo.Tests
             var German = SubiektWrapper.GetShipmentForDocumentId(3, markAsNotNew: true);
             Assert.Equal(new object[] { 250f, null, DRAVARIO_Enums.ServiceType.EK }, new object[] { German.SpecialServices.COD_Value, German.SpecialServices.UBEZP_Value, German.ServiceType });
             Assert.Equal(" - zaimportowana waluta ubezpieczenia (EUR) jest inna niż wymagana przez program", German.ErrorMessage);
+            // "+49 30 1234567": the prefix goes, the last nine digits stay.
+            Assert.Equal("301234567", German.Receiver.Contact.Phone);
             // A country the program does not know.
             var Czech = SubiektWrapper.GetShipmentForDocumentId(6);
             Assert.True(Czech.HasError);

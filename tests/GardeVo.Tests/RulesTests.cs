@@ -13,7 +13,7 @@ namespace GardeVo.Tests
             Data.Catalog = ""; Data.Password = ""; Data.UsePSI = false;
             Assert.Equal("Data Source=srv;User ID=sa", Data.GetAsString());
             Data.UseWindowsAuthentication = true;
-            Assert.Equal("Data Source=srv;Integrated Security=SSPI", Data.GetAsString());
+            Assert.Equal("Data Source=srv;Integrated Security=True", Data.GetAsString());
         }
     }
 }

@@ -38,7 +38,7 @@ namespace GardeVo.Tests
         {
             Assert.Equal("1.0.21.0-seldavex", AppVersionHistory.Current.Version);
             Assert.Equal(new List<string> { "1.0.12.0-standard" }, AppVersionHistory.GetDbUpdatePath("1.0.0"));
-            Assert.Equal(new List<string> { "1.0.13.0-standard", "1.0.14.0-standard", "1.0.19.0-seldavex", "1.0.20.0-seldavex", "1.0.21.0-seldavex" }, AppVersionHistory.GetRegUpdatePath("1.0"));
+            Assert.Equal(new List<string> { "1.0.13.0-standard", "1.0.14.0-standard", "1.0.19.0-seldavex", "1.0.21.0-seldavex" }, AppVersionHistory.GetRegUpdatePath("1.0"));
             Assert.Equal(new List<string> { "1.0.21.0-seldavex" }, AppVersionHistory.GetRegUpdatePath("1.3"));
             // Already current, or a version the chain never reaches: no path.
             Assert.Null(AppVersionHistory.GetDbUpdatePath("1.1.0"));
