@@ -83,8 +83,8 @@ namespace GardeVo.Classes
                 }
                 else
                 {
-                    // The house and apartment numbers are split at the first slash or space, e.g.
-                    // "12/345678" becomes "12" and "/345678".
+                    // The house and apartment numbers are split at the first slash or space, which
+                    // is dropped, e.g. "123/4567" becomes "123" and "4567".
                     int splitPoint2 = chwd.IndexOfAny("/ ".ToCharArray());
                     // A blind cut into 7 and 7 is used when there is no separator, when it comes
                     // too late, or when the rest is longer than 7.
@@ -98,7 +98,7 @@ namespace GardeVo.Classes
                     else
                     {
                         HouseNumber = chwd.Substring(0, splitPoint2);
-                        ApartmentNumber = chwd.Substring(splitPoint2);
+                        ApartmentNumber = chwd.Substring(splitPoint2 + 1);
                     }
                 }
             }
@@ -128,9 +128,10 @@ namespace GardeVo.Classes
             this.HouseNumber = HouseNumber;
             this.ApartmentNumber = ApartmentNumber;
 
-            // This both sets the alert and returns the result: the parse fails only when the
-            // street comes out empty.
-            return !(AddressParseAlert = (Street.Length == 0));
+            // The parse fails only when the street comes out empty; that raises the alert, and an
+            // alert raised before (e.g. for a cut name) stays.
+            AddressParseAlert |= (Street.Length == 0);
+            return Street.Length > 0;
         }
 
         /// <summary>

@@ -159,12 +159,19 @@ namespace GardeVo.Classes
                 EditedShipmentsDocumentIds.Add(Shipment.IdSubiektDocument.Value);
             }
 
-            ShipmentEditFrom EditForm = new ShipmentEditFrom(Shipment, ShowImportErrorMessage);
-            EditForm.BringToFront();
-            EditForm.ShowDialog(MainForm);
-            if (Shipment.IdSubiektDocument.HasValue)
+            try
             {
-                EditedShipmentsDocumentIds.Remove(Shipment.IdSubiektDocument.Value);
+                ShipmentEditFrom EditForm = new ShipmentEditFrom(Shipment, ShowImportErrorMessage);
+                EditForm.BringToFront();
+                EditForm.ShowDialog(MainForm);
+            }
+            finally
+            {
+                // Also when the dialog throws, so the document can be edited again.
+                if (Shipment.IdSubiektDocument.HasValue)
+                {
+                    EditedShipmentsDocumentIds.Remove(Shipment.IdSubiektDocument.Value);
+                }
             }
             // Forced, because the change time may not have moved even though the dialog saved
             // data.
@@ -212,12 +219,15 @@ namespace GardeVo.Classes
             return ((System.Runtime.InteropServices.GuidAttribute)typeof(Program).Assembly.GetCustomAttributes(typeof(System.Runtime.InteropServices.GuidAttribute), true)[0]).Value;
         }
 
+        private static EventWaitHandle _RunMutex;
+
         public static bool CanAppRun()
         {
             Boolean instanceExists;
-            // The handle is never disposed and lives for the whole process. The returned flag is
-            // true only when this call created it, so a second instance gets false.
-            var runMutex = new EventWaitHandle(false, EventResetMode.ManualReset, string.Format("{0}#run", GetAppGuid()), out instanceExists);
+            // The handle is kept in a static field, never disposed, so it lives for the whole
+            // process. The returned flag is true only when this call created it, so a second
+            // instance gets false.
+            _RunMutex = new EventWaitHandle(false, EventResetMode.ManualReset, string.Format("{0}#run", GetAppGuid()), out instanceExists);
             return instanceExists;
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using GardeVo.Classes.Extensions;
 using GardeVo.Databases;
 using GardeVo.Dravario24WebAPI;
@@ -111,9 +112,10 @@ namespace GardeVo.Classes
             // A missing phone or email becomes an empty string so the Length checks and the later
             // IsFilled call never see null.
             if (oResult.Phone == null) oResult.Phone = "";
-            // Cutting to 9 characters keeps the first nine, so a number that begins with a country
-            // prefix loses its last digits.
-            if (oResult.Phone.Length > 9) oResult.Phone = oResult.Phone.Substring(0, 9);
+            // A longer number is taken as its digits and cut to the last nine, so a country prefix
+            // and separators are dropped and the subscriber number stays whole.
+            if (oResult.Phone.Length > 9) oResult.Phone = new String(oResult.Phone.Where(Char.IsDigit).ToArray());
+            if (oResult.Phone.Length > 9) oResult.Phone = oResult.Phone.Substring(oResult.Phone.Length - 9);
             
             oResult.Email = SubiektWrapper.GetDefaultContractorEmailByHAddress(HAddress);
             if (oResult.Email == null) oResult.Email = "";

@@ -96,14 +96,15 @@ namespace GardeVo.Classes
             if (CompatibleDhlsList.Count == 0)
                 throw new Exception(String.Format("Niestety żaden ze zdefiniowanych użytkowników DRAVARIO nie obsługuje wysyłki typu {0} do kraju {1}.", ServiceType.GetDescription(), CountryName));
 
-            Forms.DravarioUserSelectForm DUSF = new Forms.DravarioUserSelectForm(CompatibleDhlsList,
-                String.Format("Domyślny użytkownik DRAVARIO nie obsługuje wysyłki typu {0} do kraju {1}. Wybierz innego użytkownika DRAVARIO dla tej przesyłki.", ServiceType.GetDescription(), CountryName));
+            using (Forms.DravarioUserSelectForm DUSF = new Forms.DravarioUserSelectForm(CompatibleDhlsList,
+                String.Format("Domyślny użytkownik DRAVARIO nie obsługuje wysyłki typu {0} do kraju {1}. Wybierz innego użytkownika DRAVARIO dla tej przesyłki.", ServiceType.GetDescription(), CountryName)))
+            {
+                // Shown as modal over the main form. The Id is read with no check on how the dialog
+                // was closed, so it relies on the form always setting SelectedDravarioUser.
+                DUSF.ShowDialog(AssistantManager.MainForm);
 
-            // Shown as modal over the main form. The Id is read with no check on how the dialog
-            // was closed, so it relies on the form always setting SelectedDravarioUser.
-            DUSF.ShowDialog(AssistantManager.MainForm);
-
-            return DUSF.SelectedDravarioUser.Id;
+                return DUSF.SelectedDravarioUser.Id;
+            }
         }
     }
 }

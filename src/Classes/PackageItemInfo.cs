@@ -102,14 +102,14 @@ namespace GardeVo.Classes
         {
             PackageItemInfo Copy = new PackageItemInfo();
 
-            this.Type = DRAVARIO_Enums.PackageType.ENVELOPE;
-            this.Weight = null;
-            this.Width = null;
-            this.Height = null;
-            this.Length = null;
-            this.Quantity = 1;
-            this.NonStandard = false;
-            this.EuroReturn = false;
+            Copy.Type = this.Type;
+            Copy.Weight = this.Weight;
+            Copy.Width = this.Width;
+            Copy.Height = this.Height;
+            Copy.Length = this.Length;
+            Copy.Quantity = this.Quantity;
+            Copy.NonStandard = this.NonStandard;
+            Copy.EuroReturn = this.EuroReturn;
 
             return Copy;
         }

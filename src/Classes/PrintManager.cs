@@ -94,6 +94,7 @@ namespace GardeVo.Classes
 
             e.Graphics.DrawImage(_ImgToPrintQueue.First(), new Point(0, 0));
 
+            _ImgToPrintQueue.First().Dispose();
             _ImgToPrintQueue.RemoveAt(0);
 
             e.HasMorePages = (_ImgToPrintQueue.Count > 0);
@@ -110,11 +111,23 @@ namespace GardeVo.Classes
 
             _ImgToPrintQueue.Add(Image.FromStream(new MemoryStream(Bytes)));
 
-            PrintDocument PD = new PrintDocument();
-            PD.PrinterSettings.PrinterName = PrinterName;
-            PD.PrintPage += new PrintPageEventHandler(_PrintPage);
+            using (PrintDocument PD = new PrintDocument())
+            {
+                PD.PrinterSettings.PrinterName = PrinterName;
+                PD.PrintPage += new PrintPageEventHandler(_PrintPage);
 
-            PD.Print();
+                try
+                {
+                    PD.Print();
+                }
+                finally
+                {
+                    // A failed job leaves its image queued; it is dropped, so the next job does not
+                    // print it first.
+                    _ImgToPrintQueue.ForEach(Img => Img.Dispose());
+                    _ImgToPrintQueue.Clear();
+                }
+            }
         }
 
         public static void PrintLabel(DRAVARIO_Enums.LabelType LabelType, Byte[] Bytes)

@@ -126,7 +126,7 @@ namespace GardeVo.Classes
 		public static bool SendFileToPrinter(string szPrinterName, string szFileName)
 		{
 			// Open the file.
-			FileStream fs = new FileStream(szFileName, FileMode.Open);
+			FileStream fs = new FileStream(szFileName, FileMode.Open, FileAccess.Read);
 			// Create a BinaryReader on the file.
 			BinaryReader br = new BinaryReader(fs);
 			// Create a Byte array.
@@ -165,9 +165,9 @@ namespace GardeVo.Classes
 			// the string to ANSI text.
 			pBytes = Marshal.StringToCoTaskMemAnsi(szString);
 			// Send the converted ANSI string to the printer.
-			SendBytesToPrinter(szPrinterName, pBytes, dwCount);
+			bool bSuccess = SendBytesToPrinter(szPrinterName, pBytes, dwCount);
 			Marshal.FreeCoTaskMem(pBytes);
-			return true;
+			return bSuccess;
 		}
 	}
 }

@@ -709,10 +709,12 @@ namespace GardeVo.Forms
                 // without a result cancels printing.
                 if (labelType != DRAVARIO_Enums.LabelType.None)
                 {
-                    LabelTypeSelectForm labelTypeSelectForm = new LabelTypeSelectForm(row.Shipment);
-                    labelTypeSelectForm.ShowDialog(this);
-                    if (!labelTypeSelectForm.Result.HasValue) { return; }
-                    labelType = labelTypeSelectForm.Result.Value;
+                    using (LabelTypeSelectForm labelTypeSelectForm = new LabelTypeSelectForm(row.Shipment))
+                    {
+                        labelTypeSelectForm.ShowDialog(this);
+                        if (!labelTypeSelectForm.Result.HasValue) { return; }
+                        labelType = labelTypeSelectForm.Result.Value;
+                    }
                     // Choosing None is saved on the shipment, so the next print skips the picker.
                     if (labelType == DRAVARIO_Enums.LabelType.None)
                     {
@@ -764,7 +766,8 @@ namespace GardeVo.Forms
             {
                 ShipmentInfo row = ((ShipmentInfo)this.ShipmentsDataGridView.SelectedRows[0].DataBoundItem);
                 ShipmentManager.CheckShipmentChangedInDb(row);
-                new CourierBookForm(row.Shipment).ShowDialog(this);
+                using (CourierBookForm courierBookForm = new CourierBookForm(row.Shipment))
+                    courierBookForm.ShowDialog(this);
             }
             catch (Exception ex)
             {
@@ -1009,9 +1012,8 @@ namespace GardeVo.Forms
                     }
                     catch (Exception ex)
                     {
-                        // Dictionary.Add throws on a repeated reference. That exception reaches
-                        // the outer catch and ends the loop.
-                        fails.Add(si.Reference, ex.Message);
+                        // A repeated reference keeps its last error, so the loop goes on.
+                        fails[si.Reference] = ex.Message;
                     }
                 }
             }
@@ -1295,7 +1297,7 @@ namespace GardeVo.Forms
                     }
                     catch (Exception ex)
                     {
-                        fails.Add(si.Reference, ex.Message);
+                        fails[si.Reference] = ex.Message;
                     }
                 }
             }

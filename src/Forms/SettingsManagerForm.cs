@@ -495,14 +495,13 @@ namespace GardeVo.Forms
                 // The new settings replace the active ones before saving.
                 SettingsManager.ActualSettings = GetAsSettings();
                 SettingsManager.Save();
+                // Disabled only after a save that succeeded, so a failed one can be repeated.
+                SaveButton.Enabled = false;
             }
             catch (Exception ex)
             {
                 ErrorHandler.ShowError(ex);
             }
-
-            // This runs after the catch, so Save is disabled whether or not saving succeeded.
-            SaveButton.Enabled = false;
         }
 
         private void CancelButton_Click(object sender, EventArgs e)
@@ -521,7 +520,8 @@ namespace GardeVo.Forms
 
             try
             {
-                new ShipperPresetEditFrom(ShipperPresetManager.GetById(((ShipperPresetInfo)ShipperPresetsDataGridView.SelectedRows[0].DataBoundItem).Id.Value)).ShowDialog();
+                using (ShipperPresetEditFrom EditForm = new ShipperPresetEditFrom(ShipperPresetManager.GetById(((ShipperPresetInfo)ShipperPresetsDataGridView.SelectedRows[0].DataBoundItem).Id.Value)))
+                    EditForm.ShowDialog();
                 // The sender preset combo is rebuilt because the preset's name or existence may
                 // have changed.
                 _InitDefaultShipperPresetComboBox();
@@ -539,7 +539,8 @@ namespace GardeVo.Forms
         {
             try
             {
-                new ShipperPresetEditFrom().ShowDialog();
+                using (ShipperPresetEditFrom EditForm = new ShipperPresetEditFrom())
+                    EditForm.ShowDialog();
                 _InitDefaultShipperPresetComboBox();
             }
             catch (Exception ex) { ErrorHandler.ShowError(ex); }
@@ -585,7 +586,8 @@ namespace GardeVo.Forms
             try
             {
                 // Shipment presets have no combo on this form, so only the grid is refreshed.
-                new ShipmentPresetEditFrom(ShipmentPresetManager.GetById(((ShipmentPresetInfo)ShipmentPresetsDataGridView.SelectedRows[0].DataBoundItem).Id.Value)).ShowDialog();
+                using (ShipmentPresetEditFrom EditForm = new ShipmentPresetEditFrom(ShipmentPresetManager.GetById(((ShipmentPresetInfo)ShipmentPresetsDataGridView.SelectedRows[0].DataBoundItem).Id.Value)))
+                    EditForm.ShowDialog();
             }
             catch (Exception ex) { ErrorHandler.ShowError(ex); }
             finally
@@ -598,7 +600,8 @@ namespace GardeVo.Forms
         {
             try
             {
-                new ShipmentPresetEditFrom().ShowDialog();
+                using (ShipmentPresetEditFrom EditForm = new ShipmentPresetEditFrom())
+                    EditForm.ShowDialog();
             }
             catch (Exception ex) { ErrorHandler.ShowError(ex); }
             finally
@@ -638,7 +641,8 @@ namespace GardeVo.Forms
 
             try
             {
-                new DravarioUserEditForm(DravarioUserManager.GetById(((DravarioUserInfo)DravarioUsersDataGridView.SelectedRows[0].DataBoundItem).Id.Value)).ShowDialog();
+                using (DravarioUserEditForm EditForm = new DravarioUserEditForm(DravarioUserManager.GetById(((DravarioUserInfo)DravarioUsersDataGridView.SelectedRows[0].DataBoundItem).Id.Value)))
+                    EditForm.ShowDialog();
                 _InitDefaultDravarioUserComboBox();
             }
             catch (Exception ex) { ErrorHandler.ShowError(ex); }
@@ -652,7 +656,8 @@ namespace GardeVo.Forms
         {
             // Unlike the other handlers, this one has no try/catch, so exceptions from the dialog
             // propagate out of the click handler.
-            new DravarioUserEditForm().ShowDialog();
+            using (DravarioUserEditForm EditForm = new DravarioUserEditForm())
+                EditForm.ShowDialog();
             _InitDefaultDravarioUserComboBox();
             RefreshGrids();
         }

@@ -372,7 +372,8 @@ namespace GardeVo.Forms
 
             List<CheckBox> specialServicesCheckBoxes = new List<CheckBox> { this.S_1722_CheckBox, this.S_SOBOTA_CheckBox, this.S_NAD_SOBOTA_CheckBox, this.S_UBEZP_CheckBox, this.S_COD_CheckBox, this.S_PDI_CheckBox, this.S_ROD_CheckBox, this.S_POD_CheckBox, this.S_SAS_CheckBox, this.S_ODB_CheckBox };
 
-            List<CheckBox> editableList = null;
+            // A country and service pair the rules below do not list leaves every service disabled.
+            List<CheckBox> editableList = new List<CheckBox>();
 
             switch ((DRAVARIO_Enums.Country)this.ReceiverCountryComboBox.SelectedValue)
             {

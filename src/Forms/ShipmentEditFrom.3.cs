@@ -201,9 +201,8 @@ namespace GardeVo.Forms
             {
                 var result = Dravario24Wrapper.GetPostalCodeServices((DravarioUser)DravarioUserComboBox.SelectedValue, ReceiverPostCodeTextBox.Text, ShipmentDateDateTimePicker.Value);
 
-                var frm = new PostalCodeServicesInfoForm(result);
-
-                frm.ShowDialog(this);
+                using (var frm = new PostalCodeServicesInfoForm(result))
+                    frm.ShowDialog(this);
             }
             catch (Exception ex)
             {
@@ -217,9 +216,8 @@ namespace GardeVo.Forms
             {
                 var result = Dravario24Wrapper.GetPostalCodeServices((DravarioUser)DravarioUserComboBox.SelectedValue, _Shipper.Address.PostalCode, ShipmentDateDateTimePicker.Value);
 
-                var frm = new PostalCodeServicesInfoForm(result);
-
-                frm.ShowDialog(this);
+                using (var frm = new PostalCodeServicesInfoForm(result))
+                    frm.ShowDialog(this);
             }
             catch (Exception ex)
             {
@@ -322,12 +320,13 @@ namespace GardeVo.Forms
                     return;
                 }
 
-                var frm = new ParcelShopSelectForm(resp);
+                using (var frm = new ParcelShopSelectForm(resp))
+                {
+                    frm.ShowDialog(this);
 
-                frm.ShowDialog(this);
-
-                if (frm.Result != null)
-                    ReceiverParcelShopSapTextBox.Text = frm.Result;
+                    if (frm.Result != null)
+                        ReceiverParcelShopSapTextBox.Text = frm.Result;
+                }
             }
             catch (Exception ex)
             {
@@ -354,12 +353,13 @@ namespace GardeVo.Forms
 
         private void ReceiverParcelShopMapButton1_Click(object sender, EventArgs e)
         {
-            var frm = new MapSelectForm();
+            using (var frm = new MapSelectForm())
+            {
+                frm.ShowDialog(this);
 
-            frm.ShowDialog(this);
-
-            if (frm.PointSap != null)
-                ReceiverParcelShopSapTextBox.Text = frm.PointSap.ToString();
+                if (frm.PointSap != null)
+                    ReceiverParcelShopSapTextBox.Text = frm.PointSap.ToString();
+            }
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -376,13 +376,15 @@ namespace GardeVo.Forms
         {
             // The editor gets a clone, so a cancelled dialog leaves _Shipper untouched; the edited
             // shipper replaces it only when Result is true.
-            var frm = new ShipperEditFrom(_Shipper.Clone());
-            frm.ShowDialog(this);
-            if (frm.Result)
+            using (var frm = new ShipperEditFrom(_Shipper.Clone()))
             {
-                _Shipper = frm.Shipper;
-                _SetShipperInformations();
-                _ValidateCheckPostalCodeServicesButtonsState();
+                frm.ShowDialog(this);
+                if (frm.Result)
+                {
+                    _Shipper = frm.Shipper;
+                    _SetShipperInformations();
+                    _ValidateCheckPostalCodeServicesButtonsState();
+                }
             }
         }
 
@@ -393,12 +395,14 @@ namespace GardeVo.Forms
         /// </summary>
         private void _ShowSettingsManagerForm(string TabName = null)
         {
-            var frm = new SettingsManagerForm();
-            if (TabName != null)
+            using (var frm = new SettingsManagerForm())
             {
-                frm.SelectTab(TabName);
+                if (TabName != null)
+                {
+                    frm.SelectTab(TabName);
+                }
+                frm.ShowDialog(this);
             }
-            frm.ShowDialog(this);
 
             object selected_item = null;
 
@@ -569,12 +573,14 @@ namespace GardeVo.Forms
             try
             {
                 var actShip = GetAsShipment();
-                var frm = new ShipmentAddressBookForm(actShip);
-                frm.ShowDialog(this);
-                if (frm.Result)
+                using (var frm = new ShipmentAddressBookForm(actShip))
                 {
-                    actShip.ApplyReceiver(frm.NewReceiver);
-                    FillFromShipment(actShip);
+                    frm.ShowDialog(this);
+                    if (frm.Result)
+                    {
+                        actShip.ApplyReceiver(frm.NewReceiver);
+                        FillFromShipment(actShip);
+                    }
                 }
             }
             catch (Exception ex)

@@ -126,14 +126,14 @@ namespace GardeVo.Classes.Extensions
         }
 
         /// <summary>
-        /// An empty string yields one empty piece, which int.Parse rejects, so a serialized empty
-        /// list cannot be read back.
+        /// Empty pieces are skipped, so the empty string of a serialized empty list reads back as
+        /// an empty list.
         /// </summary>
         public static List<int?> UnserializeToListOfNullableInt(this string Source)
         {
             List<int?> _lst = new List<int?>();
 
-            foreach (var i in Source.Split(','))
+            foreach (var i in Source.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 if (i == "null")
                     _lst.Add(null);
