@@ -28,7 +28,10 @@ namespace GardeVo.Classes
             if (PrinterName == null)
                 return;
 
-            RawPrinterHelper.SendBytesToPrinter(PrinterName, Bytes);
+            // A printer that is missing or refuses the job is reported, so the caller does not
+            // count the print as done.
+            if (!RawPrinterHelper.SendBytesToPrinter(PrinterName, Bytes))
+                throw new Exception(String.Format("Nie udało się wydrukować na drukarce \"{0}\"!", PrinterName));
         }
 
         public static void PrintSystem(Byte[] Bytes, string FileExtension)

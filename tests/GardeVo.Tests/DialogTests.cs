@@ -370,6 +370,9 @@ namespace GardeVo.Tests
             Assert.StartsWith("%PDF-", Assert.Single(Printed("reprint")));
             Assert.Empty(Print(DRAVARIO_Enums.LabelType.ZBLP));
             Assert.StartsWith("^XA", Assert.Single(Printed("reprint-zebra")));
+            // A printer that refuses the job is reported.
+            SettingsManager.ActualSettings.DefaultZebraPrinterName = "brak/zebra";
+            Assert.Equal(new[] { "Nie udało się wydrukować na drukarce \"brak/zebra\"!" }, Print(DRAVARIO_Enums.LabelType.ZBLP));
             // Cancelling prints nothing; "none" prints nothing and is kept for the shipment.
             Assert.Empty(Print(null));
             Assert.Empty(Print(DRAVARIO_Enums.LabelType.None));
