@@ -52,7 +52,10 @@ namespace GardeVo.Classes
             }
         }
         public string DravarioUserName { get { return this.Shipment.DravarioUser != null ? this.Shipment.DravarioUser.Name : ""; } }
-        public string ServiceType { get { return this.Shipment.ServiceType.GetDescription(); } }
+        /// <summary>
+        /// Empty for a shipment stored without a service type.
+        /// </summary>
+        public string ServiceType { get { return this.Shipment.ServiceType.HasValue ? this.Shipment.ServiceType.Value.GetDescription() : ""; } }
         public bool HasError { get { return this.Shipment.HasError; } }
         public string ErrorMessage { get { return this.Shipment.ErrorMessage; } }
         public string Status

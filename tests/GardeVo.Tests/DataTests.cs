@@ -164,9 +164,10 @@ namespace GardeVo.Tests
             Assert.False(ShipmentManager.CheckShipmentChangedInDb(Read));
             Assert.Equal("Ta przesyłka została w międzyczasie zmodyfikowana w bazie danych!", Assert.Throws<Exception>(() => ShipmentManager.CheckShipmentChangedInDb(S)).Message);
 
-            // A row without a service type reads back without one.
+            // A row without a service type reads back without one, and its grid cell stays empty.
             OtherConnection("UPDATE dhla_Shipment SET ServiceType = NULL WHERE Id = @v", S.IdSql.Value);
             Assert.Null(ShipmentManager.GetById(S.IdSql.Value).ServiceType);
+            Assert.Equal("", ShipmentManager.GetInfoList().Cast<ShipmentInfo>().Single(i => i.Id == S.IdSql).ServiceType);
 
             ShipmentManager.DeleteById(S.IdSql.Value);
             Assert.Equal("Tej przesyłki nie ma w bazie danych!", Assert.Throws<Exception>(() => ShipmentManager.GetById(S.IdSql.Value)).Message);
