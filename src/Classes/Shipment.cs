@@ -1060,7 +1060,7 @@ namespace GardeVo.Classes
             DbObject.DravarioShipmentCreationDateTime = DravarioShipmentCreationDateTime;
 
             DbObject.DropOffType = DropOffType.GetValue<DRAVARIO_Enums.DropOffType>();
-            DbObject.ServiceType = ServiceType.GetValue<DRAVARIO_Enums.ServiceType?>();
+            DbObject.ServiceType = ServiceType.HasValue ? ServiceType.Value.GetValue() : null;
             DbObject.LabelType = LabelType.GetValue<DRAVARIO_Enums.LabelType>();
 
             DbObject.Content = Content;

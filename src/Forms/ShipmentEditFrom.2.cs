@@ -20,7 +20,9 @@ namespace GardeVo.Forms
             this._ActualShipment = shipment;
 
             this.DravarioUserComboBox.SelectedValue = shipment.DravarioUser;
-            this.ShipmentServiceTypeComboBox.SelectedValue = shipment.ServiceType.Value;
+            // A shipment stored without a service type keeps the first one the user is offered.
+            if (shipment.ServiceType.HasValue)
+                this.ShipmentServiceTypeComboBox.SelectedValue = shipment.ServiceType.Value;
             this._SetFormActive(!shipment.IsSendedToDravario);
 
             this.ReceiverNameTextBox.Text = shipment.Receiver.Address.Name;

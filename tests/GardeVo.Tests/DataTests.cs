@@ -166,6 +166,8 @@ namespace GardeVo.Tests
 
             // A row without a service type reads back without one, and its grid cell stays empty.
             OtherConnection("UPDATE dhla_Shipment SET ServiceType = NULL WHERE Id = @v", S.IdSql.Value);
+            var Untyped = ShipmentManager.GetById(S.IdSql.Value);
+            Untyped.SaveToDb();
             Assert.Null(ShipmentManager.GetById(S.IdSql.Value).ServiceType);
             Assert.Equal("", ShipmentManager.GetInfoList().Cast<ShipmentInfo>().Single(i => i.Id == S.IdSql).ServiceType);
 

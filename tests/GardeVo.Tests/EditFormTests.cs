@@ -37,10 +37,10 @@ namespace GardeVo.Tests
         /// Opens the shipment of a Subiekt document as a double-click in the documents grid does,
         /// hands the edit window to Edit and closes it if Edit left it open.
         /// </summary>
-        private void Open(int DocumentId, Action<ShipmentEditFrom> Edit)
+        private void Open(int DocumentId, Action<ShipmentEditFrom> Edit, Shipment Stored = null)
         {
             Exception Error = null;
-            Ui.Run(() => AssistantManager.EditShipment(SubiektWrapper.GetShipmentForDocumentId(DocumentId, markAsNotNew: true), true), W =>
+            Ui.Run(() => AssistantManager.EditShipment(Stored ?? SubiektWrapper.GetShipmentForDocumentId(DocumentId, markAsNotNew: true), Stored == null), W =>
             {
                 try
                 {
@@ -363,6 +363,15 @@ namespace GardeVo.Tests
             Assert.Equal("Kubki", Row.Shipment.Content);
             Assert.True(Row.Shipment.ManuallyModified);
             Assert.Null(Row.DravarioShipmentId);
+            // Stored without a service type, it opens with the first one offered.
+            using (var Conn = SqlManager.GetConnection(true))
+            {
+                var Command = new System.Data.SqlClient.SqlCommand("UPDATE dhla_Shipment SET ServiceType = NULL WHERE Id = @v", Conn);
+                Command.Parameters.AddWithValue("@v", Row.Id.Value);
+                Command.ExecuteNonQuery();
+            }
+            Open(2, F => Assert.Equal("Przesyłka krajowa", Texts(F, "ShipmentServiceTypeComboBox")), ShipmentManager.GetById(Row.Id.Value));
+            Assert.Empty(Messages);
         }
 
         [Fact]
