@@ -17,7 +17,7 @@ namespace GardeVo.Classes
 
             // Builds half-hour slots from the start hour up to, but not including, the end hour,
             // e.g. start 8 and end 10 give 08:00, 08:30, 09:00, 09:30.
-            for (int x = (int)Properties.Settings.Default.ShipmentHoursStart; x < (int)Properties.Settings.Default.ShipmentHoursEnd; x++)
+            for (int x = Properties.Settings.Default.ShipmentHoursStart; x < Properties.Settings.Default.ShipmentHoursEnd; x++)
             {
                 HoursList.Add(String.Format("{0:d2}:00", x));
                 HoursList.Add(String.Format("{0:d2}:30", x));
@@ -25,7 +25,7 @@ namespace GardeVo.Classes
 
             // The end hour is added only on the full hour, so the list closes at 10:00 and never
             // reaches 10:30. If start is not below end, the list holds only this one entry.
-            HoursList.Add(String.Format("{0:d2}:00", (int)Properties.Settings.Default.ShipmentHoursEnd));
+            HoursList.Add(String.Format("{0:d2}:00", Properties.Settings.Default.ShipmentHoursEnd));
 
             return HoursList;
         }

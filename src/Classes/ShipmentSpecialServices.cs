@@ -122,7 +122,7 @@ namespace GardeVo.Classes
 				RetList.Add(new GardeVo.DravarioPsWebAPI.ServiceStructure()
 				{
 					serviceType = "UBEZP",
-					serviceValue = ((float)UBEZP_Value.Value).ToString("f2")
+					serviceValue = UBEZP_Value.Value.ToString("f2")
 				});
 
 			if (S_ROD)

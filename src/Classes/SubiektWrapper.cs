@@ -495,7 +495,7 @@ namespace GardeVo.Classes
                 var query = (from ae in db.adr__Ewids join ah in db.adr_Historias on
                                  new { Id = ae.adr_Id, IdWersja = ae.adr_IdWersja } equals
                              new { Id = ah.adrh_IdAdresu, IdWersja = ah.adrh_IdWersja }
-                             where EwidAddressTypes.Keys.Contains((int)ae.adr_TypAdresu) &&
+                             where EwidAddressTypes.Keys.Contains(ae.adr_TypAdresu) &&
                              ae.adr_IdObiektu == Contractor.kh_Id &&
                              (
                                 ah.adrh_Nazwa != "" ||
@@ -510,7 +510,7 @@ namespace GardeVo.Classes
                 {
                     // The label is the prefix plus the address type name, e.g. "Odbiorca: adres
                     // dostawy".
-                    string key = Prefix + EwidAddressTypes[(int)addr.adr_TypAdresu];
+                    string key = Prefix + EwidAddressTypes[addr.adr_TypAdresu];
                     result.Add(new KeyValuePair<int,string>(
                         addr.adrh_Id,
                         key
@@ -550,7 +550,7 @@ namespace GardeVo.Classes
                 // returned, newest first. Each version becomes its own address book entry.
                 var query = (from ah in db.adr_Historias join ae in db.adr__Ewids on
                                  ah.adrh_IdAdresu equals ae.adr_Id
-                             where EwidAddressTypes.Keys.Contains((int)ae.adr_TypAdresu) &&
+                             where EwidAddressTypes.Keys.Contains(ae.adr_TypAdresu) &&
                                                           ae.adr_IdObiektu == IdKontrahent &&
                                                           (
                                                              ah.adrh_Nazwa != "" ||
@@ -566,7 +566,7 @@ namespace GardeVo.Classes
                 {
                     // Entries are built in memory for display and bound to the contractor id.
                     var book = new AddressBook(IdKontrahent);
-                    book.Name = Prefix + EwidAddressTypes[(int)address.adr_TypAdresu];
+                    book.Name = Prefix + EwidAddressTypes[address.adr_TypAdresu];
                     book.Receiver = SubiektWrapper.GetShipmentSide(address.ah);
                     result.Add(new AddressBookInfo(book));
                 }
