@@ -475,43 +475,43 @@ namespace GardeVo.Classes
             #region SpecialServices
 
             // Usługi
-            ShipmentSpecialServices SavedAbility = SpecialServices;
+            ShipmentSpecialServices SavedServices = SpecialServices;
             // The preset's services replace the current ones wholesale. The original document
             // amounts and currency have to be copied back from the saved instance, because the
             // cloned preset does not hold them.
             SpecialServices = Preset.SpecialServices.Clone();
-            SpecialServices.OriginalCurrencyUnit = SavedAbility.OriginalCurrencyUnit;
+            SpecialServices.OriginalCurrencyUnit = SavedServices.OriginalCurrencyUnit;
 
             // UŻN
-            SpecialServices.OriginalUBEZPValue = SavedAbility.OriginalUBEZPValue;
+            SpecialServices.OriginalUBEZPValue = SavedServices.OriginalUBEZPValue;
             // A service that was already switched on keeps its amount and currency alert, so the
             // preset cannot zero a COD or insurance value taken from the document. If the service
             // was off, the preset's own state applies and only a missing value is filled from the
             // previous one.
-            if (SavedAbility.S_UBEZP) // jeżeli usługa była już włączona - zachowujemy istniejący stan
+            if (SavedServices.S_UBEZP) // jeżeli usługa była już włączona - zachowujemy istniejący stan
             {
                 SpecialServices.S_UBEZP = true;
-                SpecialServices.UBEZP_Value = SavedAbility.UBEZP_Value;
-                SpecialServices.UBEZP_CurrencyUnitAlert = SavedAbility.UBEZP_CurrencyUnitAlert;
+                SpecialServices.UBEZP_Value = SavedServices.UBEZP_Value;
+                SpecialServices.UBEZP_CurrencyUnitAlert = SavedServices.UBEZP_CurrencyUnitAlert;
             }
             else if (SpecialServices.UBEZP_Value == null)
             {
-                SpecialServices.UBEZP_Value = SavedAbility.UBEZP_Value;
+                SpecialServices.UBEZP_Value = SavedServices.UBEZP_Value;
             }
 
             // Pobranie
-            SpecialServices.OriginalCODValue = SavedAbility.OriginalCODValue;
+            SpecialServices.OriginalCODValue = SavedServices.OriginalCODValue;
             // Same rule as for insurance. A COD that was enabled at import, for example by the
             // payment-form check, survives any preset applied later.
-            if (SavedAbility.S_COD) // jeżeli usługa była już włączona - zachowujemy istniejący stan
+            if (SavedServices.S_COD) // jeżeli usługa była już włączona - zachowujemy istniejący stan
             {
                 SpecialServices.S_COD = true;
-                SpecialServices.COD_Value = SavedAbility.COD_Value;
-                SpecialServices.COD_CurrencyUnitAlert = SavedAbility.COD_CurrencyUnitAlert;
+                SpecialServices.COD_Value = SavedServices.COD_Value;
+                SpecialServices.COD_CurrencyUnitAlert = SavedServices.COD_CurrencyUnitAlert;
             }
             else if (SpecialServices.COD_Value == null)
             {
-                SpecialServices.COD_Value = SavedAbility.COD_Value;
+                SpecialServices.COD_Value = SavedServices.COD_Value;
             }
 
             #endregion
@@ -575,60 +575,60 @@ namespace GardeVo.Classes
         /// <returns></returns>
         public Dravario24WebAPI.CreateShipmentRequest GetAsDravario24Request()
         {
-            Dravario24WebAPI.CreateShipmentRequest Shon = new Dravario24WebAPI.CreateShipmentRequest();
-            Shon.content = this.Content;
-            Shon.comment = this.Comment;
+            Dravario24WebAPI.CreateShipmentRequest Request = new Dravario24WebAPI.CreateShipmentRequest();
+            Request.content = this.Content;
+            Request.comment = this.Comment;
 
-            Shon.shipmentInfo = new Dravario24WebAPI.ShipmentInfo();
-            Shon.shipmentInfo.dropOffType = DropOffType.GetValue<DRAVARIO_Enums.DropOffType>();
-            Shon.shipmentInfo.serviceType = ServiceType.GetValue<DRAVARIO_Enums.ServiceType?>();
-            Shon.shipmentInfo.labelType = LabelType.GetValue<DRAVARIO_Enums.LabelType>();
-            Shon.shipmentInfo.billing = new Dravario24WebAPI.Billing();
-            Shon.shipmentInfo.billing.shippingPaymentType = ShippingPaymentType.GetValue<DRAVARIO_Enums.ShippingPaymentType>();
-            Shon.shipmentInfo.billing.billingAccountNumber = BillingAccountNumber;
-            Shon.shipmentInfo.billing.paymentType = PaymentType.GetValue<DRAVARIO_Enums.PaymentType>();
-            Shon.shipmentInfo.billing.costsCenter = CostsCenter;
+            Request.shipmentInfo = new Dravario24WebAPI.ShipmentInfo();
+            Request.shipmentInfo.dropOffType = DropOffType.GetValue<DRAVARIO_Enums.DropOffType>();
+            Request.shipmentInfo.serviceType = ServiceType.GetValue<DRAVARIO_Enums.ServiceType?>();
+            Request.shipmentInfo.labelType = LabelType.GetValue<DRAVARIO_Enums.LabelType>();
+            Request.shipmentInfo.billing = new Dravario24WebAPI.Billing();
+            Request.shipmentInfo.billing.shippingPaymentType = ShippingPaymentType.GetValue<DRAVARIO_Enums.ShippingPaymentType>();
+            Request.shipmentInfo.billing.billingAccountNumber = BillingAccountNumber;
+            Request.shipmentInfo.billing.paymentType = PaymentType.GetValue<DRAVARIO_Enums.PaymentType>();
+            Request.shipmentInfo.billing.costsCenter = CostsCenter;
 
             List<Dravario24WebAPI.Service> SpecServices = this.SpecialServices.GetAsDravario24ServiceList();
             if (SpecServices.Count > 0)
-                Shon.shipmentInfo.specialServices = SpecServices.ToArray();
+                Request.shipmentInfo.specialServices = SpecServices.ToArray();
 
-            Shon.shipmentInfo.shipmentTime = new Dravario24WebAPI.ShipmentTime();
+            Request.shipmentInfo.shipmentTime = new Dravario24WebAPI.ShipmentTime();
             // ShipmentDate must be set before building a request, otherwise .Value throws.
-            Shon.shipmentInfo.shipmentTime.shipmentDate = this.ShipmentDate.Value.ToString("yyyy-MM-dd");
-            Shon.shipmentInfo.shipmentTime.shipmentStartHour = this.ShipmentStartHour;
-            Shon.shipmentInfo.shipmentTime.shipmentEndHour = this.ShipmentEndHour;
+            Request.shipmentInfo.shipmentTime.shipmentDate = this.ShipmentDate.Value.ToString("yyyy-MM-dd");
+            Request.shipmentInfo.shipmentTime.shipmentStartHour = this.ShipmentStartHour;
+            Request.shipmentInfo.shipmentTime.shipmentEndHour = this.ShipmentEndHour;
 
-            Shon.ship = new Dravario24WebAPI.Ship();
+            Request.ship = new Dravario24WebAPI.Ship();
 
-            Shon.ship.shipper = new Dravario24WebAPI.Addressat();
-            Shon.ship.shipper.address = this.Shipper.Address.GetAsDravario24ShipperAddress();
+            Request.ship.shipper = new Dravario24WebAPI.Addressat();
+            Request.ship.shipper.address = this.Shipper.Address.GetAsDravario24ShipperAddress();
 
             if (this.Shipper.Contact.IsFilled())
-                Shon.ship.shipper.contact = this.Shipper.Contact.GetAsDravario24PreavisoContact();
+                Request.ship.shipper.contact = this.Shipper.Contact.GetAsDravario24PreavisoContact();
 
             if (this.Shipper.Preaviso.IsFilled())
-                Shon.ship.shipper.preaviso = this.Shipper.Preaviso.GetAsDravario24PreavisoContact();
+                Request.ship.shipper.preaviso = this.Shipper.Preaviso.GetAsDravario24PreavisoContact();
 
-            Shon.ship.receiver = new Dravario24WebAPI.ReceiverAddressat();
-            Shon.ship.receiver.address = this.Receiver.Address.GetAsDravario24ReciverAddress();
+            Request.ship.receiver = new Dravario24WebAPI.ReceiverAddressat();
+            Request.ship.receiver.address = this.Receiver.Address.GetAsDravario24ReciverAddress();
 
             if (this.Receiver.Contact.IsFilled())
-                Shon.ship.receiver.contact = this.Receiver.Contact.GetAsDravario24PreavisoContact();
+                Request.ship.receiver.contact = this.Receiver.Contact.GetAsDravario24PreavisoContact();
 
             if (this.Receiver.Preaviso.IsFilled())
-                Shon.ship.receiver.preaviso = this.Receiver.Preaviso.GetAsDravario24PreavisoContact();
+                Request.ship.receiver.preaviso = this.Receiver.Preaviso.GetAsDravario24PreavisoContact();
 
             // Neighbour data is sent only with the SAS service, so a filled neighbour address is
             // otherwise ignored.
             if (this.SpecialServices.S_SAS)
-                Shon.ship.neighbour = this.Neighbour.GetAsDravario24NeighbourAddress();
+                Request.ship.neighbour = this.Neighbour.GetAsDravario24NeighbourAddress();
 
-            Shon.pieceList = new Dravario24WebAPI.Package[] {
+            Request.pieceList = new Dravario24WebAPI.Package[] {
                 this.PackageInfo.GetAsDravario24Package()
             };
 
-            return Shon;
+            return Request;
         }
 
         /// <summary>
@@ -637,57 +637,57 @@ namespace GardeVo.Classes
         /// <returns></returns>
         public DravarioPsWebAPI.ShipmentStructure GetAsDravarioPsShipmentStructure()
         {
-            DravarioPsWebAPI.ShipmentStructure Shon = new DravarioPsWebAPI.ShipmentStructure();
-            Shon.content = this.Content;
-            Shon.comment = this.Comment;
+            DravarioPsWebAPI.ShipmentStructure ShipmentData = new DravarioPsWebAPI.ShipmentStructure();
+            ShipmentData.content = this.Content;
+            ShipmentData.comment = this.Comment;
 
-            Shon.shipmentInfo = new DravarioPsWebAPI.ShipmentInfoStructure();
-            Shon.shipmentInfo.dropOffType = DropOffType.GetValue<DRAVARIO_Enums.DropOffType>();
-            Shon.shipmentInfo.serviceType = ServiceType.GetValue<DRAVARIO_Enums.ServiceType?>();
-            Shon.shipmentInfo.labelType = LabelType.GetValue<DRAVARIO_Enums.LabelType>();
-            Shon.shipmentInfo.billing = new DravarioPsWebAPI.BillingStructure();
-            Shon.shipmentInfo.billing.shippingPaymentType = ShippingPaymentType.GetValue<DRAVARIO_Enums.ShippingPaymentType>();
+            ShipmentData.shipmentInfo = new DravarioPsWebAPI.ShipmentInfoStructure();
+            ShipmentData.shipmentInfo.dropOffType = DropOffType.GetValue<DRAVARIO_Enums.DropOffType>();
+            ShipmentData.shipmentInfo.serviceType = ServiceType.GetValue<DRAVARIO_Enums.ServiceType?>();
+            ShipmentData.shipmentInfo.labelType = LabelType.GetValue<DRAVARIO_Enums.LabelType>();
+            ShipmentData.shipmentInfo.billing = new DravarioPsWebAPI.BillingStructure();
+            ShipmentData.shipmentInfo.billing.shippingPaymentType = ShippingPaymentType.GetValue<DRAVARIO_Enums.ShippingPaymentType>();
             // This service takes the account number as text, and a missing account becomes an
             // empty string instead of an omitted field.
-            Shon.shipmentInfo.billing.billingAccountNumber = BillingAccountNumber != null ? BillingAccountNumber.Value.ToString() : "";
-            Shon.shipmentInfo.billing.paymentType = PaymentType.GetValue<DRAVARIO_Enums.PaymentType>();
-            Shon.shipmentInfo.billing.costsCenter = CostsCenter;
+            ShipmentData.shipmentInfo.billing.billingAccountNumber = BillingAccountNumber != null ? BillingAccountNumber.Value.ToString() : "";
+            ShipmentData.shipmentInfo.billing.paymentType = PaymentType.GetValue<DRAVARIO_Enums.PaymentType>();
+            ShipmentData.shipmentInfo.billing.costsCenter = CostsCenter;
 
             List<DravarioPsWebAPI.ServiceStructure> SpecServices = this.SpecialServices.GetAsDravarioPsServiceList();
             if (SpecServices.Count > 0)
-                Shon.shipmentInfo.specialServices = SpecServices.ToArray();
+                ShipmentData.shipmentInfo.specialServices = SpecServices.ToArray();
 
-            Shon.shipmentInfo.shipmentDate = this.ShipmentDate.Value.ToString("yyyy-MM-dd");
+            ShipmentData.shipmentInfo.shipmentDate = this.ShipmentDate.Value.ToString("yyyy-MM-dd");
 
-            Shon.ship = new DravarioPsWebAPI.ShipStructure();
+            ShipmentData.ship = new DravarioPsWebAPI.ShipStructure();
 
-            Shon.ship.shipper = new DravarioPsWebAPI.FullAddressDataStructure();
-            Shon.ship.shipper.address = this.Shipper.Address.GetAsDravarioPsAddressStructure();
+            ShipmentData.ship.shipper = new DravarioPsWebAPI.FullAddressDataStructure();
+            ShipmentData.ship.shipper.address = this.Shipper.Address.GetAsDravarioPsAddressStructure();
 
             if (this.Shipper.Contact.IsFilled())
-                Shon.ship.shipper.contact = this.Shipper.Contact.GetAsDravarioPsContactStructure();
+                ShipmentData.ship.shipper.contact = this.Shipper.Contact.GetAsDravarioPsContactStructure();
 
             if (this.Shipper.Preaviso.IsFilled())
-                Shon.ship.shipper.preaviso = this.Shipper.Preaviso.GetAsDravarioPsPreavisoStructure();
+                ShipmentData.ship.shipper.preaviso = this.Shipper.Preaviso.GetAsDravarioPsPreavisoStructure();
 
-            Shon.ship.receiver = new DravarioPsWebAPI.FullAddressDataStructure();
-            Shon.ship.receiver.address = this.Receiver.Address.GetAsDravarioPsAddressStructure();
+            ShipmentData.ship.receiver = new DravarioPsWebAPI.FullAddressDataStructure();
+            ShipmentData.ship.receiver.address = this.Receiver.Address.GetAsDravarioPsAddressStructure();
 
             if (this.Receiver.Contact.IsFilled())
-                Shon.ship.receiver.contact = this.Receiver.Contact.GetAsDravarioPsContactStructure();
+                ShipmentData.ship.receiver.contact = this.Receiver.Contact.GetAsDravarioPsContactStructure();
 
             if (this.Receiver.Preaviso.IsFilled())
-                Shon.ship.receiver.preaviso = this.Receiver.Preaviso.GetAsDravarioPsPreavisoStructure();
+                ShipmentData.ship.receiver.preaviso = this.Receiver.Preaviso.GetAsDravarioPsPreavisoStructure();
 
             // Only this service receives the service point SAP. DRAVARIO24 requests ignore
             // ParcelShopSap.
-            Shon.ship.servicePointAccountNumber = this.ParcelShopSap;
+            ShipmentData.ship.servicePointAccountNumber = this.ParcelShopSap;
 
-            Shon.pieceList = new DravarioPsWebAPI.PieceStructure[] {
+            ShipmentData.pieceList = new DravarioPsWebAPI.PieceStructure[] {
                 this.PackageInfo.GetAsDravarioPsPieceStructure()
             };
 
-            return Shon;
+            return ShipmentData;
         }
 
         #region Operacje
@@ -839,10 +839,10 @@ namespace GardeVo.Classes
             // Nazwa pierwszej pozycji dokumentu jako uwagi
             if (SettingsManager.ActualSettings.DetectDocumentContent)
             {
-                var DocView = SubiektWrapper.GetFirstItemNameForDocumentId((int)IdSubiektDocument);
-                if (DocView != null)
+                var FirstItemName = SubiektWrapper.GetFirstItemNameForDocumentId((int)IdSubiektDocument);
+                if (FirstItemName != null)
                 {
-                    Comment = DocView;
+                    Comment = FirstItemName;
                     if (Comment.Length > 50)
                         Comment = Comment.Substring(0, 50);
                 }
@@ -902,9 +902,9 @@ namespace GardeVo.Classes
 
             byte[] Label = null;
 
-            DRAVARIO_Enums.DravarioWebApi ServicesType = DRAVARIO_Enums.GetWebApiForServiceType(ServiceType.Value);
+            DRAVARIO_Enums.DravarioWebApi WebApi = DRAVARIO_Enums.GetWebApiForServiceType(ServiceType.Value);
 
-            switch (ServicesType)
+            switch (WebApi)
             {
                 case DRAVARIO_Enums.DravarioWebApi.DRAVARIO24:
                     {
@@ -963,9 +963,9 @@ namespace GardeVo.Classes
 
             // ServiceType is assumed to be set whenever a carrier number exists. A null here
             // throws.
-            DRAVARIO_Enums.DravarioWebApi ServicesType = DRAVARIO_Enums.GetWebApiForServiceType(ServiceType.Value);
+            DRAVARIO_Enums.DravarioWebApi WebApi = DRAVARIO_Enums.GetWebApiForServiceType(ServiceType.Value);
 
-            switch (ServicesType)
+            switch (WebApi)
             {
                 case DRAVARIO_Enums.DravarioWebApi.DRAVARIO24:
                     Dravario24Wrapper.DeleteShipment(this);
