@@ -65,11 +65,11 @@ namespace GardeVo.Classes
             if (StreetLongString.Length > 22 && splitPoint >= 0)
             {
                 Street = StreetLongString.Substring(0, splitPoint);
-                string chwd = StreetLongString.Substring(splitPoint);
+                string numberPart = StreetLongString.Substring(splitPoint);
 
                 // A street of 21 or more characters, or a number part over 14, cannot fit cleanly,
                 // so the string is cut blindly.
-                if (splitPoint >= 21 || chwd.Length > 14)
+                if (splitPoint >= 21 || numberPart.Length > 14)
                 {
                     var parts = _CutStringToParts(StreetLongString, new List<int>() { 22, 7, 7 });
                     Street = parts[0];
@@ -77,28 +77,28 @@ namespace GardeVo.Classes
                     ApartmentNumber = parts[2];
                     BrutalCutAddress = true;
                 }
-                else if (chwd.Length <= 7)
+                else if (numberPart.Length <= 7)
                 {
-                    HouseNumber = chwd;
+                    HouseNumber = numberPart;
                 }
                 else
                 {
                     // The house and apartment numbers are split at the first slash or space, which
                     // is dropped, e.g. "123/4567" becomes "123" and "4567".
-                    int splitPoint2 = chwd.IndexOfAny("/ ".ToCharArray());
+                    int splitPoint2 = numberPart.IndexOfAny("/ ".ToCharArray());
                     // A blind cut into 7 and 7 is used when there is no separator, when it comes
                     // too late, or when the rest is longer than 7.
-                    if (splitPoint2 < 0 || splitPoint2 >= 6 || chwd.Length - splitPoint2 > 7)
+                    if (splitPoint2 < 0 || splitPoint2 >= 6 || numberPart.Length - splitPoint2 > 7)
                     {
-                        var parts = _CutStringToParts(chwd, new List<int>() { 7, 7 });
+                        var parts = _CutStringToParts(numberPart, new List<int>() { 7, 7 });
                         HouseNumber = parts[0];
                         ApartmentNumber = parts[1];
                         BrutalCutAddress = true;
                     }
                     else
                     {
-                        HouseNumber = chwd.Substring(0, splitPoint2);
-                        ApartmentNumber = chwd.Substring(splitPoint2 + 1);
+                        HouseNumber = numberPart.Substring(0, splitPoint2);
+                        ApartmentNumber = numberPart.Substring(splitPoint2 + 1);
                     }
                 }
             }
@@ -142,9 +142,9 @@ namespace GardeVo.Classes
             int workStringPtr = 0;
             int shift;
             List<string> result = new List<string>();
-            foreach (int shift2 in StringsLenght)
+            foreach (int partLength in StringsLenght)
             {
-                shift = shift2;
+                shift = partLength;
                 // The last parts are shortened to what is left, so a short string yields empty
                 // trailing parts instead of throwing.
                 if (workStringPtr + shift > StringToCut.Length) shift = StringToCut.Length - workStringPtr;
@@ -344,21 +344,21 @@ namespace GardeVo.Classes
                 oResult.Name = oResult.Name.Substring(0, 60);
                 oResult.AddressParseAlert = true;
             }
-            bool p = true;
+            bool useNumberFields = true;
             // The street is not trimmed, so trailing spaces count towards the 22-character limit.
             oResult.Street = HAddress.adrh_Ulica;
             if (oResult.Street.Length > 22)
             {
                 // A long street is split only when the separate house and apartment fields are
-                // empty; p=false keeps the values ParseLongStreet produced.
-                if (HAddress.adrh_NrDomu.Trim().Length == 0 && HAddress.adrh_NrLokalu.Trim().Length == 0 && oResult.ParseLongStreet(oResult.Street)) p = false;
+                // empty; useNumberFields=false keeps the values ParseLongStreet produced.
+                if (HAddress.adrh_NrDomu.Trim().Length == 0 && HAddress.adrh_NrLokalu.Trim().Length == 0 && oResult.ParseLongStreet(oResult.Street)) useNumberFields = false;
                 else
                 {
                     oResult.Street = HAddress.adrh_Ulica.Substring(0, 22);
                     oResult.AddressParseAlert = true;
                 }
             }
-            if (p)
+            if (useNumberFields)
             {
                 oResult.HouseNumber = HAddress.adrh_NrDomu.Trim();
                 if (oResult.HouseNumber.Length > 7)
