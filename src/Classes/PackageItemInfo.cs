@@ -22,46 +22,46 @@ namespace GardeVo.Classes
 
         public Dravario24WebAPI.Package GetAsDravario24Package()
         {
-            Dravario24WebAPI.Package dsd = new Dravario24WebAPI.Package();
+            Dravario24WebAPI.Package Package = new Dravario24WebAPI.Package();
 
-            dsd.type = Type.GetValue();
+            Package.type = Type.GetValue();
 
             // An envelope is sent with no weight or dimensions, even if values are set here. The
             // database copy below keeps them all.
             if (Type != DRAVARIO_Enums.PackageType.ENVELOPE)
             {
-                dsd.weight = Weight;
-                dsd.width = Width;
-                dsd.height = Height;
-                dsd.length = Length;
+                Package.weight = Weight;
+                Package.width = Width;
+                Package.height = Height;
+                Package.length = Length;
             }
 
-            dsd.quantity = Quantity;
-            dsd.nonStandard = NonStandard;
-            dsd.euroReturn = EuroReturn;
+            Package.quantity = Quantity;
+            Package.nonStandard = NonStandard;
+            Package.euroReturn = EuroReturn;
 
-            return dsd;
+            return Package;
         }
 
         public DravarioPsWebAPI.PieceStructure GetAsDravarioPsPieceStructure()
         {
-            DravarioPsWebAPI.PieceStructure dsd = new DravarioPsWebAPI.PieceStructure();
+            DravarioPsWebAPI.PieceStructure Piece = new DravarioPsWebAPI.PieceStructure();
 
             // This structure has no euroReturn field, so that flag is not sent through the PS API.
-            dsd.type = Type.GetValue();
+            Piece.type = Type.GetValue();
 
             if (Type != DRAVARIO_Enums.PackageType.ENVELOPE)
             {
-                dsd.weight = Weight;
-                dsd.width = Width;
-                dsd.height = Height;
-                dsd.lenght = Length;
+                Piece.weight = Weight;
+                Piece.width = Width;
+                Piece.height = Height;
+                Piece.lenght = Length;
             }
 
-            dsd.quantity = Quantity;
-            dsd.nonStandard = NonStandard;
+            Piece.quantity = Quantity;
+            Piece.nonStandard = NonStandard;
 
-            return dsd;
+            return Piece;
         }
 
         /// <summary>
