@@ -133,23 +133,23 @@ namespace GardeVo.Classes
             {             
                 if (IsCurrentAssistantRegistryVersion() == false)//to jest wersja niższa od obecnej - aktualizacja
                 {
-                    string DbVersion = GetAssistantRegistryVersion();
+                    string RegVersion = GetAssistantRegistryVersion();
 
                     // An unequal version that is not lower is treated as newer. The same rejection
                     // applies to a version that only differs in form.
-                    if (new ComparableVersion(DbVersion).IsLowerThan(AppVersionHistory.Current.ComparableRegVersion))
+                    if (new ComparableVersion(RegVersion).IsLowerThan(AppVersionHistory.Current.ComparableRegVersion))
                     {
-                        List<string> UpdatePath = AppVersionHistory.GetRegUpdatePath(DbVersion);
+                        List<string> UpdatePath = AppVersionHistory.GetRegUpdatePath(RegVersion);
                         if (UpdatePath != null)
                         {
                             // A failed update throws, unlike the other failure branches, which
                             // only show an error and return false. The caller has to handle both.
                             if (UpdateRegistry(UpdatePath) == false)//mamy ścieżkę aktualizacji i ona zawiodła -> błąd
-                                throw new Exception(String.Format("Błąd podczsa aktualizowania wpisów rejestru {0} (wersje rejestru: {1}->{2}).", Properties.Settings.Default.AppName, DbVersion, AppVersionHistory.Current.RegVersion));
+                                throw new Exception(String.Format("Błąd podczsa aktualizowania wpisów rejestru {0} (wersje rejestru: {1}->{2}).", Properties.Settings.Default.AppName, RegVersion, AppVersionHistory.Current.RegVersion));
                         }
                         else //nie ma ścieżki aktualizacji
                         {
-                            ErrorHandler.ShowError(String.Format("Brak możliwości aktualizacji wpisów rejestru {0} do obecnej wersji (wersje rejestru: {1}->{2}).", Properties.Settings.Default.AppName, DbVersion, AppVersionHistory.Current.RegVersion));
+                            ErrorHandler.ShowError(String.Format("Brak możliwości aktualizacji wpisów rejestru {0} do obecnej wersji (wersje rejestru: {1}->{2}).", Properties.Settings.Default.AppName, RegVersion, AppVersionHistory.Current.RegVersion));
                             return false;
                         }
                     }
