@@ -29,10 +29,10 @@ namespace GardeVo.Classes
         {
             // The table's last modification time decides whether the cache is still current; a
             // null result means it could not be read.
-            DateTime? tmp = SqlManager.CheckTableLastModificationTime("dhla_DravarioUser");
+            DateTime? CurrentModificationTime = SqlManager.CheckTableLastModificationTime("dhla_DravarioUser");
             // The reload is skipped only when both times are known and nothing has changed since
             // the last load, so an unknown time always forces a reload.
-            if (tmp != null && _LastDbModificationTime != null && _LastDbModificationTime >= tmp) return;
+            if (CurrentModificationTime != null && _LastDbModificationTime != null && _LastDbModificationTime >= CurrentModificationTime) return;
 
             // The cache is cleared before the reload, so an exception while reading leaves it
             // empty or partial; the time is kept only after a full read, so the next call reloads.
@@ -40,7 +40,7 @@ namespace GardeVo.Classes
             using (var db = AssistantManager.GetDb(false))
                 foreach (var dbDravarioUser in (from u in db.dhla_DravarioUsers orderby u.Id select u))
                     DravarioUsers.Add(dbDravarioUser.Id, new DravarioUser(dbDravarioUser));
-            if (tmp != null) _LastDbModificationTime = (DateTime)tmp;
+            if (CurrentModificationTime != null) _LastDbModificationTime = (DateTime)CurrentModificationTime;
         }
 
         /// <summary>
