@@ -52,8 +52,7 @@ namespace GardeVo.Classes
             // Single cannot fail here, because the existence check above returned true or threw.
             // The returned entity stays attached to its context, so associations such as
             // subiekt_dhla_Shipments can still load later.
-            var doc = (from d in temp_db.dok__Dokuments where d.dok_Id == DocumentId select d).Single();
-            return doc;
+            return (from d in temp_db.dok__Dokuments where d.dok_Id == DocumentId select d).Single();
         }
 
         /// <summary>

@@ -15,10 +15,7 @@ namespace GardeVo.Classes.Extensions
         /// </summary>
         public static string Replace(this string s, char[] separators, string newVal)
         {
-            string[] temp;
-
-            temp = s.Split(separators, StringSplitOptions.RemoveEmptyEntries);
-            return String.Join(newVal, temp);
+            return String.Join(newVal, s.Split(separators, StringSplitOptions.RemoveEmptyEntries));
         }
         
         public static string GetValue(this Enum e)
