@@ -53,7 +53,6 @@ namespace GardeVo.Classes
 
         public static void DeleteById(int Id)
         {
-            AddressBook Shipment = new AddressBook();
             using (AssistantDbDataContext Db = AssistantManager.GetDb())
             {
                 try

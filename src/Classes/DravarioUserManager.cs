@@ -157,8 +157,6 @@ namespace GardeVo.Classes
         /// </summary>
         public static void DeleteById(int Id)
         {
-            DravarioUser oDravarioUser = new DravarioUser();
-
             using (var db = AssistantManager.GetDb(false))
             {
                 try

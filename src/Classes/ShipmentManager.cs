@@ -42,8 +42,6 @@ namespace GardeVo.Classes
 
         public static void DeleteById(int Id)
         {
-            Shipment Shipment = new Shipment();
-
             try
             {
                 using (AssistantDbDataContext Db = AssistantManager.GetDb())

@@ -70,7 +70,6 @@ namespace GardeVo.Classes
 
 		public static void DeleteById(Int32 Id)
 		{
-			ShipmentPreset PresetAsObject = new ShipmentPreset();
 			using (AssistantDbDataContext Db = AssistantManager.GetDb())
 			{
 				try
