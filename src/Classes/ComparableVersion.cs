@@ -55,7 +55,7 @@ namespace GardeVo.Classes
         }
 
         /// <summary>
-        /// No GetHashCode override is shown, so equal versions are not guaranteed to share a hash
+        /// GetHashCode is not overridden, so equal versions are not guaranteed to share a hash
         /// code in dictionaries or sets.
         /// </summary>
         public override bool Equals(object O)
