@@ -980,7 +980,7 @@ namespace GardeVo.Forms
             this.MultiImportButton.TabIndex = 120;
             this.MultiImportButton.Text = "Importuj z Subiekta GT";
             this.MultiImportButton.UseVisualStyleBackColor = true;
-            this.MultiImportButton.Click += new System.EventHandler(this.MultiSendButton_Click);
+            this.MultiImportButton.Click += new System.EventHandler(this.MultiImportButton_Click);
             // 
             // SubiektDocumentsDgvFilterDocTypesCheckedComboBox
             // 

@@ -1081,7 +1081,7 @@ namespace GardeVo.Forms
         /// settings-filter warning. With markAsNotNew set, imported documents are marked as no
         /// longer new.
         /// </summary>
-        private void MultiSendButton_Click(object sender, EventArgs e)
+        private void MultiImportButton_Click(object sender, EventArgs e)
         {
             Button btn = (Button)sender;
             btn.Enabled = false;

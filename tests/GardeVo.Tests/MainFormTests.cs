@@ -188,7 +188,7 @@ namespace GardeVo.Tests
             string Stale = Rows<SubiektDocumentInfo>(Main, "SubiektDocumentsDataGridView").Single(d => d.Id == 6).Symbol;
             // Meanwhile another workstation gives document 6 a shipment.
             InCentre(6);
-            var Shown = Click(Main, "MultiImportButton", "MultiSendButton_Click");
+            var Shown = Click(Main, "MultiImportButton", "MultiImportButton_Click");
             Assert.Equal(new[] { "Napotkano następujące problemy:\n - " + Stale + ": Dla tego dokumentu została w międzyczasie zdefiniowana przesyłka!" }, Shown);
             var Imported = Rows<ShipmentInfo>(Main, "ShipmentCenterDataGridView").Where(s => s.Shipment.IdSubiektDocument == 5).ToList();
             Assert.Single(Imported);
