@@ -40,7 +40,7 @@ namespace GardeVo.Forms
         /// While true, changing the DRAVARIO user combo does not reload the shipment-preset combo. It is
         /// set while that combo's DataSource is being replaced.
         /// </summary>
-        private bool _ShipmentPresetCheckBoxLock = false;
+        private bool _ShipmentPresetComboBoxLock = false;
         private static string _S_ShipmentAndDocumentsTabNameTemplate = "Zamówienia i dokumenty ({0})",
             _S_ShipmentCenterTabNameTemplate = "Centrum wysyłkowe ({0})";
 
@@ -281,7 +281,7 @@ namespace GardeVo.Forms
 
             // Center filter dravario_user
 
-            this._ShipmentPresetCheckBoxLock = true;
+            this._ShipmentPresetComboBoxLock = true;
             DravarioUserValue = this.ShipmentCenterDravarioUserSetComboBox.SelectedItem;
 
             this.ShipmentCenterDravarioUserSetComboBox.ValueMember = "Key";
@@ -290,7 +290,7 @@ namespace GardeVo.Forms
 
             if (DravarioUserValue != null) { this.ShipmentCenterDravarioUserSetComboBox.SelectedItem = DravarioUserValue; }
 
-            this._ShipmentPresetCheckBoxLock = false;
+            this._ShipmentPresetComboBoxLock = false;
 
 
             // Center filter shipper_preset
@@ -925,7 +925,7 @@ namespace GardeVo.Forms
         /// </summary>
         private void ShipmentCenterDravarioUserSetComboBoxLoadCompatibileContent()
         {
-            if (this._ShipmentPresetCheckBoxLock) { return; }
+            if (this._ShipmentPresetComboBoxLock) { return; }
             Object presetValue;
 
             presetValue = this.ShipmentCenterShipmentPresetSetComboBox.SelectedItem;
