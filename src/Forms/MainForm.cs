@@ -178,7 +178,7 @@ namespace GardeVo.Forms
         /// </summary>
         public void ReloadDbDependedComboBoxes()
         {
-            Object DravarioUserValue = null, ServiceTypeValue = null;
+            Object DravarioUserValue = null, OldValue = null;
 
 
             // posta filter
@@ -201,12 +201,12 @@ namespace GardeVo.Forms
 
             // Doc filter doctype
 
-            ServiceTypeValue = new List<int?>();
+            OldValue = new List<int?>();
             // The checked values are captured before Items.Clear(), which drops the check states.
             // They are re-applied by matching Value after the items are reloaded.
             foreach (CCBoxItem cci in this.SubiektDocumentsDgvFilterDocTypesCheckedComboBox.CheckedItems)
             {
-                ((List<int?>)ServiceTypeValue).Add((int?)cci.Value);
+                ((List<int?>)OldValue).Add((int?)cci.Value);
             }
             // The new items come from GetDocumentTypes in the order it returns them.
             // SetSubiektDocumentsFilters relies on that same order when it checks items by index.
@@ -219,13 +219,13 @@ namespace GardeVo.Forms
             {
                 this.SubiektDocumentsDgvFilterDocTypesCheckedComboBox.Items.Add(new CCBoxItem(kvp.Value, kvp.Key));
             }
-            if (((List<int?>)ServiceTypeValue).Count > 0)
+            if (((List<int?>)OldValue).Count > 0)
             {
                 for (int i = 0; i < this.SubiektDocumentsDgvFilterDocTypesCheckedComboBox.Items.Count; i++)
                 {
                     // Items are matched by their Value (type id), not by position, so the checks
                     // survive if the list order changes.
-                    if (((List<int?>)ServiceTypeValue).Contains(((CCBoxItem)this.SubiektDocumentsDgvFilterDocTypesCheckedComboBox.Items[i]).Value))
+                    if (((List<int?>)OldValue).Contains(((CCBoxItem)this.SubiektDocumentsDgvFilterDocTypesCheckedComboBox.Items[i]).Value))
                     {
                         this.SubiektDocumentsDgvFilterDocTypesCheckedComboBox.SetItemChecked(i, true);
                     }
@@ -235,12 +235,12 @@ namespace GardeVo.Forms
 
             // Doc filter category
 
-            ServiceTypeValue = new List<int?>();
+            OldValue = new List<int?>();
             // This works the same way as the document-type combo: save the checked category ids,
             // reload, then check them again.
             foreach (CCBoxItem cci in this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.CheckedItems)
             {
-                ((List<int?>)ServiceTypeValue).Add((int?)cci.Value);
+                ((List<int?>)OldValue).Add((int?)cci.Value);
             }
             this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.Items.Clear();
             this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.ClearSelected();
@@ -251,11 +251,11 @@ namespace GardeVo.Forms
             {
                 this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.Items.Add(new CCBoxItem(kvp.Value, kvp.Key));
             }
-            if (((List<int?>)ServiceTypeValue).Count > 0)
+            if (((List<int?>)OldValue).Count > 0)
             {
                 for (int i = 0; i < this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.Items.Count; i++)
                 {
-                    if (((List<int?>)ServiceTypeValue).Contains(((CCBoxItem)this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.Items[i]).Value))
+                    if (((List<int?>)OldValue).Contains(((CCBoxItem)this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.Items[i]).Value))
                     {
                         this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.SetItemChecked(i, true);
                     }
@@ -265,7 +265,7 @@ namespace GardeVo.Forms
 
             // Doc filter ownerT
 
-            ServiceTypeValue = this.SubiektDocumentsDgvFilterOwnerComboBox.SelectedItem;
+            OldValue = this.SubiektDocumentsDgvFilterOwnerComboBox.SelectedItem;
 
             // The "<dowolny>" entry has a null key. GetSubiektDocumentsFilters adds "owner_id"
             // only when SelectedValue is not null.
@@ -276,7 +276,7 @@ namespace GardeVo.Forms
             this.SubiektDocumentsDgvFilterOwnerComboBox.DisplayMember = "Value";
             this.SubiektDocumentsDgvFilterOwnerComboBox.DataSource = filterOwners;
 
-            if (ServiceTypeValue != null) { this.SubiektDocumentsDgvFilterOwnerComboBox.SelectedItem = ServiceTypeValue; }
+            if (OldValue != null) { this.SubiektDocumentsDgvFilterOwnerComboBox.SelectedItem = OldValue; }
 
 
             // Center filter dravario_user
