@@ -206,7 +206,7 @@ namespace GardeVo.Forms
             // They are re-applied by matching Value after the items are reloaded.
             foreach (CCBoxItem cci in this.SubiektDocumentsDgvFilterDocTypesCheckedComboBox.CheckedItems)
             {
-                ((List<int?>)OldValue).Add((int?)cci.Value);
+                ((List<int?>)OldValue).Add(cci.Value);
             }
             // The new items come from GetDocumentTypes in the order it returns them.
             // SetSubiektDocumentsFilters relies on that same order when it checks items by index.
@@ -240,7 +240,7 @@ namespace GardeVo.Forms
             // reload, then check them again.
             foreach (CCBoxItem cci in this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.CheckedItems)
             {
-                ((List<int?>)OldValue).Add((int?)cci.Value);
+                ((List<int?>)OldValue).Add(cci.Value);
             }
             this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.Items.Clear();
             this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.ClearSelected();
@@ -494,14 +494,14 @@ namespace GardeVo.Forms
             List<Int32?> docTypes = new List<Int32?>();
             foreach (CCBoxItem cci in this.SubiektDocumentsDgvFilterDocTypesCheckedComboBox.CheckedItems)                
             {
-                docTypes.Add((int?)cci.Value);
+                docTypes.Add(cci.Value);
             }
             filters.Add("type_ids", docTypes);
 
             List<Int32?> catTypes = new List<Int32?>();
             foreach (CCBoxItem cci in this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.CheckedItems)
             {
-                catTypes.Add((Int32?)cci.Value);
+                catTypes.Add(cci.Value);
             }
             filters.Add("category_ids", catTypes);
 

@@ -148,7 +148,7 @@ namespace GardeVo.Forms
             this.S_UBEZP_OriginalCurrencyUnitLabel.Text = shipment.SpecialServices.OriginalCurrencyUnit;
             // The stored value is shown with two decimals, matching the format
             // FloatTextBoxValidating produces.
-            this.S_UBEZP_ValueTextBox.Text = shipment.SpecialServices.UBEZP_Value.HasValue ? ((float)shipment.SpecialServices.UBEZP_Value.Value).ToString("f2") : "";
+            this.S_UBEZP_ValueTextBox.Text = shipment.SpecialServices.UBEZP_Value.HasValue ? shipment.SpecialServices.UBEZP_Value.Value.ToString("f2") : "";
             // This must run after the value is written, because setting the alert empties the
             // value text box.
             if (shipment.SpecialServices.UBEZP_CurrencyUnitAlert)
@@ -164,7 +164,7 @@ namespace GardeVo.Forms
             this.S_COD_OriginalValueLabel.Text = shipment.SpecialServices.OriginalCODValue;
             this.S_COD_OriginalCurrencyUnitLabel.Visible = shipment.SpecialServices.OriginalCODValue.Length > 0;
             this.S_COD_OriginalCurrencyUnitLabel.Text = shipment.SpecialServices.OriginalCurrencyUnit;
-            this.S_COD_ValueTextBox.Text = shipment.SpecialServices.COD_Value.HasValue ? ((float)shipment.SpecialServices.COD_Value.Value).ToString("f2") : "";
+            this.S_COD_ValueTextBox.Text = shipment.SpecialServices.COD_Value.HasValue ? shipment.SpecialServices.COD_Value.Value.ToString("f2") : "";
             if (shipment.SpecialServices.COD_CurrencyUnitAlert)
             {
                 this._SetCODCurrencyUnitAlert();
