@@ -816,8 +816,7 @@ namespace GardeVo.Forms
         }
 
         /// <summary>
-        /// Shared by the plain filter controls. The arguments (false, true) refresh the document
-        /// grid without keeping the selection, judging by the flags' use elsewhere.
+        /// Shared by the plain filter controls.
         /// </summary>
         private void FilterChanged(object sender, EventArgs e)
         {

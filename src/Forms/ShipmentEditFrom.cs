@@ -217,7 +217,7 @@ namespace GardeVo.Forms
             shipment.Receiver.Address.ApartmentNumber = ReceiverApartmentTextBox.Text.Trim();
             shipment.Receiver.Address.City = ReceiverCityTextBox.Text.Trim();
             // Hyphens are stripped from the masked postal code, for example "00-950" becomes
-            // "00950". The neighbour's postal code at 169 is handled the same way.
+            // "00950". The neighbour's postal code is handled the same way.
             shipment.Receiver.Address.PostalCode = ReceiverPostCodeTextBox.Text.Replace("-", "");
             shipment.Receiver.Address.Country = (DRAVARIO_Enums.Country)ReceiverCountryComboBox.SelectedValue;
             shipment.Receiver.Address.IsDEPackStation = ReceiverIsDEPackStationCheckBox.Checked;
@@ -315,7 +315,7 @@ namespace GardeVo.Forms
             ShipperPresetCB.DataSource = null;
             ShipperPresetCB.ValueMember = @"Key";
             ShipperPresetCB.DisplayMember = @"Value";
-            // True is passed here, while the user list at 260 passes false.
+            // True is passed here, while the user list passes false.
             ShipperPresetCB.DataSource = ShipperPresetManager.GetList(true);
         }
 
