@@ -40,7 +40,7 @@ namespace GardeVo.Forms
         /// While true, changing the DRAVARIO user combo does not reload the shipment-preset combo. It is
         /// set while that combo's DataSource is being replaced.
         /// </summary>
-        private bool _ShipmentPresetCheckBoxLock = false;
+        private bool _ShipmentPresetComboBoxLock = false;
         private static string _S_ShipmentAndDocumentsTabNameTemplate = "Zamówienia i dokumenty ({0})",
             _S_ShipmentCenterTabNameTemplate = "Centrum wysyłkowe ({0})";
 
@@ -178,7 +178,7 @@ namespace GardeVo.Forms
         /// </summary>
         public void ReloadDbDependedComboBoxes()
         {
-            Object DravarioUserValue = null, ServiceTypeValue = null;
+            Object DravarioUserValue = null, OldValue = null;
 
 
             // posta filter
@@ -201,12 +201,12 @@ namespace GardeVo.Forms
 
             // Doc filter doctype
 
-            ServiceTypeValue = new List<int?>();
+            OldValue = new List<int?>();
             // The checked values are captured before Items.Clear(), which drops the check states.
             // They are re-applied by matching Value after the items are reloaded.
             foreach (CCBoxItem cci in this.SubiektDocumentsDgvFilterDocTypesCheckedComboBox.CheckedItems)
             {
-                ((List<int?>)ServiceTypeValue).Add((int?)cci.Value);
+                ((List<int?>)OldValue).Add(cci.Value);
             }
             // The new items come from GetDocumentTypes in the order it returns them.
             // SetSubiektDocumentsFilters relies on that same order when it checks items by index.
@@ -219,13 +219,13 @@ namespace GardeVo.Forms
             {
                 this.SubiektDocumentsDgvFilterDocTypesCheckedComboBox.Items.Add(new CCBoxItem(kvp.Value, kvp.Key));
             }
-            if (((List<int?>)ServiceTypeValue).Count > 0)
+            if (((List<int?>)OldValue).Count > 0)
             {
                 for (int i = 0; i < this.SubiektDocumentsDgvFilterDocTypesCheckedComboBox.Items.Count; i++)
                 {
                     // Items are matched by their Value (type id), not by position, so the checks
                     // survive if the list order changes.
-                    if (((List<int?>)ServiceTypeValue).Contains(((CCBoxItem)this.SubiektDocumentsDgvFilterDocTypesCheckedComboBox.Items[i]).Value))
+                    if (((List<int?>)OldValue).Contains(((CCBoxItem)this.SubiektDocumentsDgvFilterDocTypesCheckedComboBox.Items[i]).Value))
                     {
                         this.SubiektDocumentsDgvFilterDocTypesCheckedComboBox.SetItemChecked(i, true);
                     }
@@ -235,12 +235,12 @@ namespace GardeVo.Forms
 
             // Doc filter category
 
-            ServiceTypeValue = new List<int?>();
+            OldValue = new List<int?>();
             // This works the same way as the document-type combo: save the checked category ids,
             // reload, then check them again.
             foreach (CCBoxItem cci in this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.CheckedItems)
             {
-                ((List<int?>)ServiceTypeValue).Add((int?)cci.Value);
+                ((List<int?>)OldValue).Add(cci.Value);
             }
             this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.Items.Clear();
             this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.ClearSelected();
@@ -251,11 +251,11 @@ namespace GardeVo.Forms
             {
                 this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.Items.Add(new CCBoxItem(kvp.Value, kvp.Key));
             }
-            if (((List<int?>)ServiceTypeValue).Count > 0)
+            if (((List<int?>)OldValue).Count > 0)
             {
                 for (int i = 0; i < this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.Items.Count; i++)
                 {
-                    if (((List<int?>)ServiceTypeValue).Contains(((CCBoxItem)this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.Items[i]).Value))
+                    if (((List<int?>)OldValue).Contains(((CCBoxItem)this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.Items[i]).Value))
                     {
                         this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.SetItemChecked(i, true);
                     }
@@ -265,7 +265,7 @@ namespace GardeVo.Forms
 
             // Doc filter ownerT
 
-            ServiceTypeValue = this.SubiektDocumentsDgvFilterOwnerComboBox.SelectedItem;
+            OldValue = this.SubiektDocumentsDgvFilterOwnerComboBox.SelectedItem;
 
             // The "<dowolny>" entry has a null key. GetSubiektDocumentsFilters adds "owner_id"
             // only when SelectedValue is not null.
@@ -276,12 +276,12 @@ namespace GardeVo.Forms
             this.SubiektDocumentsDgvFilterOwnerComboBox.DisplayMember = "Value";
             this.SubiektDocumentsDgvFilterOwnerComboBox.DataSource = filterOwners;
 
-            if (ServiceTypeValue != null) { this.SubiektDocumentsDgvFilterOwnerComboBox.SelectedItem = ServiceTypeValue; }
+            if (OldValue != null) { this.SubiektDocumentsDgvFilterOwnerComboBox.SelectedItem = OldValue; }
 
 
             // Center filter dravario_user
 
-            this._ShipmentPresetCheckBoxLock = true;
+            this._ShipmentPresetComboBoxLock = true;
             DravarioUserValue = this.ShipmentCenterDravarioUserSetComboBox.SelectedItem;
 
             this.ShipmentCenterDravarioUserSetComboBox.ValueMember = "Key";
@@ -290,7 +290,7 @@ namespace GardeVo.Forms
 
             if (DravarioUserValue != null) { this.ShipmentCenterDravarioUserSetComboBox.SelectedItem = DravarioUserValue; }
 
-            this._ShipmentPresetCheckBoxLock = false;
+            this._ShipmentPresetComboBoxLock = false;
 
 
             // Center filter shipper_preset
@@ -494,14 +494,14 @@ namespace GardeVo.Forms
             List<Int32?> docTypes = new List<Int32?>();
             foreach (CCBoxItem cci in this.SubiektDocumentsDgvFilterDocTypesCheckedComboBox.CheckedItems)                
             {
-                docTypes.Add((int?)cci.Value);
+                docTypes.Add(cci.Value);
             }
             filters.Add("type_ids", docTypes);
 
             List<Int32?> catTypes = new List<Int32?>();
             foreach (CCBoxItem cci in this.SubiektDocumentsDgvFilterCategoriesCheckedComboBox.CheckedItems)
             {
-                catTypes.Add((Int32?)cci.Value);
+                catTypes.Add(cci.Value);
             }
             filters.Add("category_ids", catTypes);
 
@@ -816,8 +816,7 @@ namespace GardeVo.Forms
         }
 
         /// <summary>
-        /// Shared by the plain filter controls. The arguments (false, true) refresh the document
-        /// grid without keeping the selection, judging by the flags' use elsewhere.
+        /// Shared by the plain filter controls.
         /// </summary>
         private void FilterChanged(object sender, EventArgs e)
         {
@@ -925,7 +924,7 @@ namespace GardeVo.Forms
         /// </summary>
         private void ShipmentCenterDravarioUserSetComboBoxLoadCompatibileContent()
         {
-            if (this._ShipmentPresetCheckBoxLock) { return; }
+            if (this._ShipmentPresetComboBoxLock) { return; }
             Object presetValue;
 
             presetValue = this.ShipmentCenterShipmentPresetSetComboBox.SelectedItem;
@@ -1081,7 +1080,7 @@ namespace GardeVo.Forms
         /// settings-filter warning. With markAsNotNew set, imported documents are marked as no
         /// longer new.
         /// </summary>
-        private void MultiSendButton_Click(object sender, EventArgs e)
+        private void MultiImportButton_Click(object sender, EventArgs e)
         {
             Button btn = (Button)sender;
             btn.Enabled = false;
